@@ -1,0 +1,414 @@
+using System; 
+using System.IO; 
+using System.Text; 
+using System.Collections;
+using System.Collections.Generic;
+
+namespace DRANODOR
+{
+    public class DRANODORIniParser
+    {
+        private string iniFilePath; 
+        private Hashtable hashTable_Settings = new Hashtable(); 
+        private List<string> listSection;
+        //  -----------------------------------------
+        public List<string> GetSection { get { return this.listSection; } }
+        /// <summary>
+        /// Hashtable key; as a struct it compares by Section and Key value, so two separately built
+        /// keys with equal upper-cased text find the same entry.
+        /// </summary>
+        private struct SettingKey  
+        {
+            public string Section;
+            public string Key;
+        };
+
+        private struct SettingValue
+        {
+            public string Value;
+            /// <summary>
+            /// Position of the key within its section in file order, used by GetKeys to restore
+            /// that order.
+            /// </summary>
+            public int KeyIdx;
+        };
+
+        private struct Setting
+        {
+            public string Section;
+            public int KeyIdx;
+            public string Value;
+            public string Key;
+        };
+
+        // =============================================================
+        private class CompareSetting : IComparer<Setting>
+        {
+            /// <summary>
+            /// Orders settings by their position in the file; Hashtable enumeration order is
+            /// otherwise arbitrary.
+            /// </summary>
+            public int Compare(Setting x, Setting y)
+            {
+                if (x.KeyIdx > y.KeyIdx)
+                    return 1;
+                else if (x.KeyIdx < y.KeyIdx)
+                    return -1;
+                else
+                    return 0;
+            }
+        }   // private class CompareSetting : IComparer<Setting>
+        // -------------------------------------------------------------
+
+        public DRANODORIniParser(string iniPath)  
+        {
+            TextReader iniFile = null; 
+            string strLine = null; 
+            string currentRoot = null; 
+            string[] keyPair = null;
+
+            listSection = new List<string>();
+
+            this.iniFilePath = iniPath;
+
+            if (File.Exists(iniPath))
+            { 
+                try
+                {
+                    // Encoding.Default reads with the system ANSI code page, so the file must be
+                    // written in that code page for non-ASCII text to survive.
+                    iniFile = new StreamReader(iniPath, Encoding.Default);
+                    strLine = iniFile.ReadLine();
+                    int keyIdx = 0;
+
+                    while (strLine != null)
+                    {
+                        if (strLine != "")
+                        {
+                            // A line is a section header only if it both starts with '[' and ends
+                            // with ']'; surrounding whitespace makes it a key line.
+                            if (strLine.StartsWith("[") && strLine.EndsWith("]"))
+                            {
+                                // Section and key names are stored upper-cased, so all lookups are
+                                // case-insensitive only if they upper-case too.
+                                currentRoot = strLine.Substring(1, strLine.Length - 2).ToUpper();
+                                listSection.Add(currentRoot);
+                                // Key positions restart at zero for each section.
+                                keyIdx = 0;
+
+                            }
+                            else
+                            {
+                                SettingValue sValue;
+                                SettingKey sKey;
+
+                                sValue.Value = "";
+
+                                // Splits at the first '=' only, so values may contain '='. A line
+                                // without '=' becomes a key with an empty value.
+                                keyPair = strLine.Split(new char[] { '=' }, 2);
+
+                                // Keys before any section header go to section "ROOT", which is
+                                // not added to listSection and so is left out by GetIni.
+                                if (currentRoot == null)
+                                    currentRoot = "ROOT";
+
+                                if (keyPair.Length > 1)
+                                    sValue.Value = keyPair[1];
+                                sValue.KeyIdx = keyIdx;
+
+                                sKey.Section = currentRoot;
+                                sKey.Key = keyPair[0].ToUpper();
+
+                                // A repeated key in one section makes Hashtable.Add throw; the
+                                // exception is rethrown to the caller.
+                                hashTable_Settings.Add(sKey, sValue); 
+
+                                keyIdx++;
+                            }
+                        }
+
+                        strLine = iniFile.ReadLine();
+                    }
+                }
+                catch (Exception ex) 
+                {
+                    throw ex;
+                }
+                finally
+                {
+                    if (iniFile != null)
+                        iniFile.Close();
+                }
+            }
+            else 
+                throw new FileNotFoundException("Unable to locate " + iniPath);
+        }  //   public DRANODORIniParser(string iniPath)
+        // -------------------------------------------------------------
+
+        public DRANODORIniParser(StringReader iniFile)
+        {
+            string strLine = null;
+            string currentRoot = null;
+            string[] keyPair = null;
+
+            listSection = new List<string>();
+
+            try
+            {
+
+                strLine = iniFile.ReadLine();
+                int keyIdx = 0;
+
+                while (strLine != null)
+                {
+                    if (strLine != "")
+                    {
+                        if (strLine.StartsWith("[") && strLine.EndsWith("]"))
+                        {
+                            currentRoot = strLine.Substring(1, strLine.Length - 2).ToUpper();
+                            listSection.Add(currentRoot);
+                            keyIdx = 0;
+                        }
+                        else
+                        {
+                            SettingValue sValue;
+                            SettingKey sKey;
+
+                            sValue.Value = "";
+
+                            keyPair = strLine.Split(new char[] { '=' }, 2);
+
+                            if (currentRoot == null)
+                                currentRoot = "ROOT";
+
+                            if (keyPair.Length > 1)
+                                sValue.Value = keyPair[1];
+                            sValue.KeyIdx = keyIdx;
+
+                            sKey.Section = currentRoot;
+                            sKey.Key = keyPair[0].ToUpper();
+
+                            // Unlike the file constructor, a repeated key is skipped here instead
+                            // of throwing, and the first value is kept. A key whose first value
+                            // was empty is not found as present, so its repeat still throws on Add
+                            // and the catch below ends parsing.
+                            string ddssss = GetValue(sKey.Section, sKey.Key, "");
+
+                            if (ddssss == "")
+                            {
+                                hashTable_Settings.Add(sKey, sValue);
+                                keyIdx++;
+                            }
+                        }
+                    }
+                    strLine = iniFile.ReadLine();
+                }
+            }
+            catch (Exception)
+            {
+             
+            }
+            finally
+            {
+                if (iniFile != null)
+                    iniFile.Close();
+            }
+        }
+        // ******************************************************************************
+        public string[] GetKeys(string sectionName)  
+        {
+            ArrayList tmpArray = new ArrayList();
+            List<Setting> listSetting = new List<Setting>();
+
+            SettingValue sValue;
+            Setting sSetting;
+
+            foreach (SettingKey sKey in hashTable_Settings.Keys)
+            {
+                // Section names are compared upper-cased; keys are returned in file order via the
+                // KeyIdx sort.
+                if (sKey.Section != sectionName.ToUpper())
+                    continue;
+
+                sValue =(SettingValue) hashTable_Settings[sKey]; 
+                sSetting.Section = sKey.Section;
+                sSetting.Key = sKey.Key;
+                sSetting.KeyIdx = sValue.KeyIdx;
+                sSetting.Value = sValue.Value;
+                listSetting.Add(sSetting);
+            }
+            listSetting.Sort(new CompareSetting());
+
+            foreach (Setting setting in listSetting)
+            {
+                sSetting = setting;
+                tmpArray.Add(sSetting.Key);
+            }
+
+            return (string[])tmpArray.ToArray(typeof(string)); 
+        } //   public string[] GetKeys(string sectionName)  
+        // -------------------------------------------------------------
+        public string GetValue(string section, string key, string vorgabe) 
+        { 
+            SettingKey settingKey;
+
+            settingKey.Section = section.ToUpper(); 
+            settingKey.Key = key.ToUpper();
+
+            try
+            {
+                // A missing key returns "", not the default; the default is used only when the
+                // stored value is null.
+                if (!hashTable_Settings.ContainsKey(settingKey))
+                    return "";
+
+                SettingValue sValue = (SettingValue)hashTable_Settings[settingKey];
+                string ret = sValue.Value;
+                if (ret == null)
+                    ret = vorgabe;
+                return ret;
+            }
+            catch
+            {
+                return "";
+            }
+        } //   // get a setting value 
+        // -------------------------------------------------------------------------------
+        public bool SetValue(string section, string key, string value) 
+        {
+            SettingKey settingKey;
+ 
+            // Section and key are not upper-cased here, unlike the other accessors, so callers
+            // must pass upper-case names to match parsed entries.
+            settingKey.Section = section; 
+            settingKey.Key = key;
+
+            if (!hashTable_Settings.ContainsKey(settingKey)) 
+                return false;
+ 
+            settingKey.Section = section; 
+            settingKey.Key = key; 
+
+            SettingValue sValue = (SettingValue)hashTable_Settings[settingKey];
+            sValue.Value = value;
+            hashTable_Settings.Remove(settingKey);
+            // Removing and re-adding is needed because SettingValue is a struct; changing the copy
+            // would not update the table.
+            hashTable_Settings.Add(settingKey, sValue);
+
+            return true;
+        }  // public bool SetValue(string section, string key, string value) 
+        // ------------------------------------------------------------------------------- 
+        public void AddSetting(string section, string key, string value)
+        {
+            SettingKey settingKey;
+
+            settingKey.Section = section.ToUpper();
+            settingKey.Key = key.ToUpper();
+
+            if (hashTable_Settings.ContainsKey(settingKey))
+                hashTable_Settings.Remove(settingKey);
+
+            // Stores a plain string, not a SettingValue. GetValue and GetKeys cast to SettingValue
+            // and do not handle such entries; only SaveSettings checks the type.
+            hashTable_Settings.Add(settingKey, value);
+        }  //  public void AddSetting(string section, string key, string value)
+        // -------------------------------------------------------------
+        public void AddSetting(string sectionName, string settingName)
+        {
+            // A null value is saved as the bare key with no '='.
+            AddSetting(sectionName, settingName, null);
+        }
+        // -------------------------------------------------------------
+        public void DeleteSetting(string sectionName, string settingName)
+        { 
+            SettingKey settingKey;
+
+            settingKey.Section = sectionName.ToUpper();
+            settingKey.Key = settingName.ToUpper();
+
+            if (hashTable_Settings.ContainsKey(settingKey))
+                hashTable_Settings.Remove(settingKey);
+        }
+        // ------------------------------------------------------------- 
+        public string GetIni()
+        {
+            StringWriter sb = new StringWriter();
+
+            string[] keys;
+            string value;
+            // Only sections seen while parsing are written, in file order; sections added later
+            // through AddSetting are not.
+            foreach (string section in this.listSection)
+            {
+                sb.WriteLine("[" + section + "]");
+                keys = GetKeys(section);
+
+                foreach (string key in keys)
+                {
+                    value = GetValue(section, key, "");
+                    sb.WriteLine(key + "=" + value);
+                }
+                sb.WriteLine("");
+            }
+            string ret = sb.ToString();
+            return ret;
+        }
+        //  -----------------------------------------
+        public void SaveSettings(string newFilePath)  
+        { 
+            ArrayList sectionList = new ArrayList();
+            string tmpValue = "";
+            string strToSave = "";
+
+            //  Sektionen die nur Leerstellen enthielten gehen verloren wegen  sKey
+            foreach (SettingKey sKey in hashTable_Settings.Keys)
+                if (!sectionList.Contains(sKey.Section))
+                    sectionList.Add(sKey.Section);
+
+
+            foreach (string sectionName in sectionList) 
+            {
+                strToSave += "[" + sectionName + "]\r\n"; 
+
+                foreach (SettingKey sKey in hashTable_Settings.Keys)
+                {
+                    if (sKey.Section == sectionName)
+                    {
+                        object storedValue = hashTable_Settings[sKey];
+                        if (storedValue is SettingValue)
+                            tmpValue = ((SettingValue)storedValue).Value;
+                        else
+                            tmpValue = (string)storedValue;
+
+                        if (tmpValue != null)
+                            tmpValue = "=" + tmpValue;
+
+                        strToSave += sKey.Key + tmpValue + "\r\n"; 
+                    }
+                } 
+                strToSave += "\r\n"; 
+            }
+
+            try
+            {
+                // StreamWriter writes UTF-8 here, while the file constructor reads with the system
+                // ANSI code page.
+                TextWriter tw = new StreamWriter(newFilePath);
+                tw.Write(strToSave);
+                tw.Close();
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        } // new file path
+        // -------------------------------------------------------------
+        public void SaveSettings()
+        {
+            SaveSettings(iniFilePath);
+        }
+        // -------------------------------------------------------------
+    } // public class DRANODORIniParser
+} // namespace  DRANODOR;
