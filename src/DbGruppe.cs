@@ -6,9 +6,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 
-using Extension;
 
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX
 {

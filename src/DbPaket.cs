@@ -6,7 +6,7 @@ using System.IO;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using Typ;
+using static QUATEREX.Typ;
 using DRANODOR;
 
 namespace QUATEREX

@@ -5,12 +5,8 @@ using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using KwzCommonLib;
-using KwzIniFileLib;
-using KwzEnDeCoding;
-using KwzTreeViewLib;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
 namespace QUATEREX
 {

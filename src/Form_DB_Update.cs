@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX
 {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX
 {

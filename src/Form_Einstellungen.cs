@@ -3,7 +3,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 #endregion
 
 namespace QUATEREX

@@ -1,4 +1,4 @@
-using QUATEREX.Typ;
+using static QUATEREX.Typ;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -4,7 +4,7 @@ namespace QUATEREX
     using System.IO;
     using System.Windows.Forms;
     using DRANODOR;
-    using Typ;
+    using static QUATEREX.Typ;
 
     public class QuaterexDBGruppe
     {

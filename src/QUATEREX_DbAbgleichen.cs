@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
-using Typ;
+using static QUATEREX.Typ;
 using DRANODOR;
 
 namespace QUATEREX

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 
-using Extension;
 
 using QUATEREX;
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX
 {

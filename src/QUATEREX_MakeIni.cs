@@ -6,7 +6,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 
 
 namespace QUATEREX {

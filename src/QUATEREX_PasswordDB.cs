@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX {
     /*///

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX
 {

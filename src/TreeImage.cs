@@ -1,7 +1,7 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 // ***********************************************************************************
 namespace QUATEREX
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 
 using QUATEREX;
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX {
     /// <summary>

@@ -2,7 +2,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using DRANODOR;
-using Typ;
+using static QUATEREX.Typ;
 
 namespace QUATEREX
 {
