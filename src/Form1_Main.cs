@@ -12,6 +12,941 @@ namespace QUATEREX
 {
     internal partial class Form1_Main : System.Windows.Forms.Form
     {
+        #region Start, Datei
+
+        public Form1_Main()
+        {
+            InitializeComponent();
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            // zuletzt und nur einmal: nimmt das Layout wieder auf und verbindet Load und FormClosing
+            InitializeComponentPart4();
+        }
+
+        /// <summary>
+        /// Start: the static fields and the Var structs of ti come first, because ti.Set hands copies
+        /// of the structs to the trees. Then settings, version, window layout, the helper objects and
+        /// the recently opened list; the last database is opened when the settings ask for it.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Steuerelemente
+            ti.formMain = this;
+            ti.statusLabelMain = StatusLabel_Main;
+            ti.labelStatus = Label_Status;
+            ti.imageList = ImageList_Main;
+            ti.dgv_Paket = DataGridView_Paket;
+            ti.dgv_Gruppe = DataGridView_Gruppe;
+            ti.dgv_Computer = DataGridView_Computer;
+            ti.dgv_VarPCini = DataGridView_VarPCini;
+            ti.dgv_Log = DataGridView_Log;
+            ti.listView_VarPCini = ListView_ListVarPCini;
+            ti.comboBox_ComputerGruppe = ComboBox_ComputerGruppe;
+            ti.tabControl_PlanungPakete = TabControl_PlanungPakete;
+            ti.splitter_Auswahl1 = SplitContainer_Auswahl1;
+            ti.splitter_Planung1 = SplitContainer_Planung1;
+            ti.splitter_Planung2 = SplitContainer_Planung2;
+            ti.splitter_Erzeugen1 = SplitContainer_Erzeugen1;
+            ti.splitter_Erzeugen2 = SplitContainer_Erzeugen2;
+            ti.splitter_Fertig_GruppeAuftrag = SplitContainer_Fertig_GruppeAuftrag;
+            ti.Menu_DateiZuletztGeöffnet = Menu_DateiZuletztGeöffnet;
+            ti.TreeView_ÜberwachenGruppe = TreeView_ÜberwachenGruppe;
+            ti.TreeView_ÜberwachenAuftrag = TreeView_ÜberwachenAuftrag;
+            // Pakete im Baum mit ihrem Namen anzeigen (DbPaket, DbWork)
+            ti.anzeigePakete = "Name";
+
+            // Auswahl
+            ti.varTreeAuswahlComputer.imageList = ImageList_Main;
+            ti.varTreeAuswahlComputer.treeView = TreeView_AuswahlComputer;
+            ti.varTreeAuswahlComputer.contextMenuHome = ContextMenu_AuswahlComputerRoot;
+            ti.varTreeAuswahlComputer.contextMenuGruppe = ContextMenu_AuswahlComputerGruppe;
+            ti.varTreeAuswahlComputer.contextMenuGruppeZwischen = ContextMenu_AuswahlComputerGruppeZwischen;
+            ti.varTreeAuswahlComputer.contextMenuComputer = ContextMenu_AuswahlComputerComputer;
+            ti.varTreeAuswahlComputer.contextMenu_AuftragAnzeigen = ContextMenu_AuswahlComputerGruppe_AuftragAnzeigen;
+            ti.varTreeAuswahlComputer.contextMenu_AuftragLöschen = ContextMenu_AuswahlComputerGruppe_AuftragLöschen;
+
+            ti.varTreeAuswahlStatus.treeView = TreeView_AuswahlStatus;
+            ti.varTreeAuswahlStatus.contextMenuPaket = ContextMenu_AuswahlStatusPaket;
+            ti.varTreeAuswahlStatus.contextMenuPaket__EinstellungenAnzeigen = ContextMenu_AuswahlStatusPaket_EinstellungenAnzeigen;
+
+            // Planung
+            ti.varTreePlanungAuswahl.treeView = TreeView_PlanungAuswahl;
+            ti.varTreePlanungAuswahl.contexMenuRoot = ContextMenu_PlanungAuswahlRoot;
+            ti.varTreePlanungAuswahl.contexMenuGruppe = ContextMenu_PlanungAuswahlGruppe;
+            ti.varTreePlanungAuswahl.contexMenuComputer = ContextMenu_PlanungAuswahlComputer;
+            ti.varTreePlanungAuswahl.contextMenu_AuftragAnzeigen = ContextMenu_PlanungAuswahlGruppe_AuftragAnzeigen;
+            ti.varTreePlanungAuswahl.contextMenu_AuftragLöschen = ContextMenu_PlanungAuswahlGruppe_AuftragLöschen;
+
+            ti.varTreePlanungPaketSoftware.treeView = TreeView_PlanungPaket_Software;
+            ti.varTreePlanungPaketSoftware.wartung = false;
+            ti.varTreePlanungPaketSoftware.contextMenuPaket = ContextMenu_PlanungPakete;
+            ti.varTreePlanungPaketSoftware.contextMenuPaket_Normal = ContextMenu_PLanungPaketSoftware_Normal;
+            ti.varTreePlanungPaketSoftware.contextMenuPaket_Erzwingen = ContextMenu_PLanungPaketSoftware_Force;
+            ti.varTreePlanungPaketSoftware.contextMenuPaket_DsBearbeiten = ContextMenu_PLanungPaketSoftware_DsBeareiten;
+            ti.varTreePlanungPaketSoftware.contextMenuPaket_DsLöschen = ContextMenu_PLanungPaketSoftware_DsLöschen;
+            // Konfiguration: dasselbe Kontextmenü, eigener Baum, Wartungspakete
+            ti.varTreePlanungPaketKonfiguration = ti.varTreePlanungPaketSoftware;
+            ti.varTreePlanungPaketKonfiguration.treeView = TreeView_PlanungPaket_Konfiguration;
+            ti.varTreePlanungPaketKonfiguration.wartung = true;
+
+            ti.varTreePlanungStatus.treeView = TreeView_PlanungStatus;
+            ti.varTreePlanungStatus.contextMenuPaket = ContextMenu_PlanungStatusPaket;
+            ti.varTreePlanungStatus.contextMenuPaket__EinstellungenAnzeigen = ContextMenu_PlanungStatusPaket_Einstellungen;
+
+            ti.varTreePlanungVorlage.treeView = TreeView_PlanungVorlage;
+            ti.varTreePlanungVorlage.contextMenu_PlanungVorlage = ContextMenu_PlanungVorlage;
+
+            // Vorlagen
+            ti.varTreeVorlagPaketInstall.imageList = ImageList_Main;
+            ti.varTreeVorlagPaketInstall.treeView = TreeView_VorlagePaketeInstallieren;
+            ti.varTreeVorlagPaketDeinstall.imageList = ImageList_Main;
+            ti.varTreeVorlagPaketDeinstall.treeView = TreeView_VorlagePaketeDeinstallieren;
+            ti.varTreeVorlagStatus.treeView = TreeView_VorlageStatus;
+
+            // Erzeugen
+            ti.varForm_Erzeugen.imageList = ImageList_Main;
+            ti.varForm_Erzeugen.Gruppe.treeView = TreeView_ErzeugenGruppe;
+            ti.varForm_Erzeugen.Gruppe.contextMenuRoot = ContextMenu_ErzeugenGruppeRoot;
+            ti.varForm_Erzeugen.Gruppe.contextMenuRoot_AlleÖffen = ContextMenu_ErzeugenGruppeRoot_AlleÖffnen;
+            ti.varForm_Erzeugen.Gruppe.contextMenuRoot_AlleSchließen = ContextMenu_ErzeugenGruppeRoot_AlleSchließen;
+            ti.varForm_Erzeugen.Gruppe.contexMenuGruppe = ContextMenu_ErzeugenGruppeGruppe;
+            ti.varForm_Erzeugen.Computer.treeView = TreeView_ErzeugenComputer;
+
+            // Konfigurationsdatei im Programmverzeichnis, dieselbe wie in QUATEREX_IniFile
+            ti.varStart.Quaterex_IniFile = new DRANODOR.DRANODORIniFile(System.IO.Path.Combine(
+                DRANODOR.DRANODORFile.application_getVerzeichnisQUATEREX(), Properties.Settings.Default.NAME_QUATEREX_CFG));
+
+            // Einstellungen und Version
+            ti.SetVarEinstellung();
+            ti.varVersion.QUATEREX_Version = DRANODOR.DranodorAssembly.Version;
+            ti.varVersion.QUATEREX_Name = DRANODOR.DranodorAssembly.Name;
+            string version = ti.varVersion.QUATEREX_Version[0] + "." + ti.varVersion.QUATEREX_Version[1];
+            Label_HilfeInfoVersion.Text = "QUATEREX - Console " + version;
+            this.Text = "QUATEREX-Console " + version;
+
+            // Fenstergröße, -position und Splitter, wie Form_Einstellungen sie schreibt
+            int breite, hoehe, x, y;
+            if (ReadCfgInt("FormStart", "MainWidth", out breite) && ReadCfgInt("FormStart", "MainHeight", out hoehe))
+                this.Size = new Size(breite, hoehe);
+            if (ReadCfgInt("FormStart", "LocationX", out x) && ReadCfgInt("FormStart", "LocationY", out y))
+            {
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = new Point(x, y);
+            }
+            SetSplitter(SplitContainer_Auswahl1, "SplitContainer_Auswahl1");
+            SetSplitter(SplitContainer_Planung1, "SplitContainer_Planung1");
+            SetSplitter(SplitContainer_Planung2, "SplitContainer_Planung2");
+            SetSplitter(SplitContainer_Erzeugen1, "SplitContainer_Erzeugen1");
+            SetSplitter(SplitContainer_Erzeugen2, "SplitContainer_Erzeugen2");
+            SetSplitter(SplitContainer_Fertig_GruppeAuftrag, "SplitContainer_Überwachen1");
+
+            // Hilfsobjekte und Bäume anlegen
+            ti.Set();
+            ti.quaterexMain.Init_Temp();
+            ti.quaterexDatei.Datei_MenuLastDatei_WriteItems();
+
+            // zuletzt geöffnete Datenbank laden
+            if (ti.varEinstellung.LastDBLoad)
+            {
+                List<string> liste = ti.quaterexDatei.Datei_MenuLastDatei_ListeGetConfigIni();
+                if (liste.Count > 0) ZuletztGeöffnetÖffnen(liste[0]);
+            }
+        }
+
+        /// <summary>
+        /// Beenden fragt nach, sichert und setzt ti.closeMain; ohne Bestätigung bleibt das Fenster offen.
+        /// </summary>
+        private void Form1_Main_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (!ti.closeMain)
+                e.Cancel = !ti.quaterexDatei.Beenden();
+        }
+
+        private void Menu_DateiNeu_Click(object sender, EventArgs e)
+        {
+            // Datei_Neu legt die Datenbank aus der Vorlage an und setzt ti.varStart.Path_Datenbank
+            if (!ti.quaterexDatei.Datei_Neu()) return;
+            DatenbankÖffnen(ti.varStart.Path_Datenbank);
+        }
+
+        private void Menu_DateiÖffnen_Click(object sender, EventArgs e)
+        {
+            string verzeichnis = System.IO.Path.GetDirectoryName(ti.varStart.Path_Datenbank);
+            if (verzeichnis == null)
+                verzeichnis = DRANODOR.DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\QUATEREX-Console\\DB");
+            string[] datei = DRANODOR.DRANODORFile.getFile("Datenbank öffnen", verzeichnis, System.IO.Path.GetFileName(ti.varStart.Path_Datenbank),
+                "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, false);
+            // Abbrechen liefert einen leeren Eintrag
+            if (datei[0] == "") return;
+            DatenbankÖffnen(datei[0]);
+        }
+
+        /// <summary>
+        /// Die Einträge schreibt Datei_MenuLastDatei_WriteItems ohne eigenen Handler: der Text ist der Pfad.
+        /// </summary>
+        private void Menu_DateiZuletztGeöffnet_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            ZuletztGeöffnetÖffnen(e.ClickedItem.Text);
+        }
+
+        private void Menu_DateiImportAdminConsole_Click(object sender, EventArgs e)
+        {
+            ti.quaterexImportAC.Main();
+        }
+
+        private void Menu_DateiKennwortÄndern_Click(object sender, EventArgs e)
+        {
+            Form_Passsword_DB form1 = new Form_Passsword_DB();
+            form1.DateiDatenbank = ti.varStart.Path_Datenbank;
+            form1.ShowDialog();
+            form1 = null;
+        }
+
+        private void Menu_DateiBeenden_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Eine Datei der Liste "Zuletzt geöffnet" öffnen; eine nicht mehr vorhandene wird aus der Liste genommen.
+        /// </summary>
+        private void ZuletztGeöffnetÖffnen(string datei)
+        {
+            if (!DRANODOR.DRANODORFile.fileExists(datei))
+            {
+                QUATEREX_MBox.Fehler_Ok(string.Format("Die Datenbank <{0}> wurde nicht gefunden!", datei));
+                ti.quaterexDatei.Datei_MenuLastDatei_DeleteItems(datei);
+                return;
+            }
+            DatenbankÖffnen(datei);
+        }
+
+        /// <summary>
+        /// Öffnet die Datenbank (Kennwort, Version, Freigabe) und lädt das Konto: Tabellen, Bäume und
+        /// die letzte Auswahl. Eine konvertierte Datenbank (Version 7-26) wird nicht geladen, sie steht
+        /// dann oben in "Zuletzt geöffnet".
+        /// </summary>
+        private void DatenbankÖffnen(string datei)
+        {
+            // Datei_Öffnen ersetzt ti.dbInit schon beim ersten Versuch: ein geladenes Konto gilt nicht mehr
+            ti.initAccount = false;
+            bool geöffnet = ti.quaterexDatei.Datei_ÖffnenUndTestFreigabe(datei);
+            ti.quaterexDatei.Datei_MenuLastDatei_WriteItems();
+            if (!geöffnet)
+            {
+                ti.StatusMain_Clear();
+                return;
+            }
+
+            // Computer vor Gruppe: dbGruppe.Init wählt Eintrag 0 der ComboBox_ComputerGruppe, deren
+            // Handler die Computertabelle zeigt (die Gruppentabelle hat Datei_Öffnen_TestFreigabe geladen)
+            ti.dbComputer.initTable_All();
+            ti.dbGruppe.Init();
+            ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
+            ti.dbAuftrag.init_All();
+            ti.dbAuswahl.Init();
+
+            // InitTree_All aktualisiert die Bäume nur, es legt sie nicht an
+            ti.treeAuswahlComputer.NewTree();
+            ti.treeAuswahlStatus.NewTree();
+            ti.treePlanungAuswahl.NewTree();
+            ti.treePlanungStatus.NewTree();
+            ti.treePlanungVorlage.NewTree();
+            ti.quaterexVorlageVorlage.SetCheck();
+            ti.InitTree_All();
+            ti.quaterexDbAuswahl.Load_LastAuswahl();
+
+            // Spaltenbreiten: die Spalten entstehen erst mit den Daten
+            SetSpaltenbreiten(DataGridView_Paket);
+            SetSpaltenbreiten(DataGridView_Gruppe);
+            SetSpaltenbreiten(DataGridView_Computer);
+            ti.initAccount = true;
+        }
+
+        /// <summary>
+        /// Liest eine Zahl aus der Konfigurationsdatei; false, wenn der Schlüssel fehlt.
+        /// </summary>
+        private static bool ReadCfgInt(string section, string key, out int wert)
+        {
+            return int.TryParse(QUATEREX_IniFile.readQuaterexCfg(section, key), out wert);
+        }
+
+        private static void SetSplitter(SplitContainer splitter, string section)
+        {
+            int x;
+            if (ReadCfgInt(section, "SplitX", out x)) splitter.SplitterDistance = x;
+        }
+
+        /// <summary>
+        /// Spaltenbreiten aus dem Abschnitt mit dem Namen der Tabelle (Form_Einstellungen.writeSPlitterDatenbank).
+        /// </summary>
+        private static void SetSpaltenbreiten(DataGridView dgv)
+        {
+            int breite;
+            for (int i = 0; i < dgv.ColumnCount; i++)
+            {
+                if (ReadCfgInt(dgv.Name, "With_Column_" + i, out breite)) dgv.Columns[i].Width = breite;
+            }
+        }
+
+        #endregion
+
+        #region Handler Datenbank, Extras, Hilfe, Expert, Info
+
+        private void Menu_DatenbankPaketeExport_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_DatenbankPaketeImport_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_DatenbankGruppen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_DatenbankComputer_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_DatenbankReorganisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_DatenbankAlleAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_ExtrasEinstellungen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_ExtrasVorlagen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_HilfeHilfeAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_HilfeInfo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_HilfeSupportdatei_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Menu_HilfeQuaterexMonitor_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DataGridView_Paket_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_Paket_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+        }
+
+        private void DataGridView_Paket_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void DataGridView_Paket_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void DataGridView_Paket_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_Gruppe_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_Gruppe_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_Gruppe_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void DataGridView_Gruppe_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ComboBox_ComputerGruppe_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void DataGridView_Computer_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_Computer_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+        }
+
+        private void DataGridView_Computer_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void DataGridView_Computer_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void checkBox_QUATEREX_DEBUG_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void LinkLabel_InfoEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void LinkLabel_InfoInternet_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void ContexMenuPakete_Neu_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuPakete_Ersetzen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuPakete_Bearbeiten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuPakete_Löschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuPakete_IniAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuGruppe_Neu_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuGruppe_Kopieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuGruppe_Bearbeiten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuGruppe_Löschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuComputer_Neu_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuComputer_Kopieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuComputer_Bearbeiten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContexMenuComputer_Löschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region Handler Auswahl, Planung
+
+        private void TreeView_AuswahlComputer_AfterTriStateCheck(object sender, TreeViewTriStateEventArgs e)
+        {
+        }
+
+        private void TreeView_AuswahlComputer_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void TreeView_AuswahlComputer_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_AuswahlStatus_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_AuswahlStatus_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void Button_AuswahlWieFilter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_AuswahlLaden_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_AuswahlWeiter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_AuswahlSpeichern_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungComputer_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungComputer_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Software_BeforeCheck(object sender, TreeViewCancelEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Software_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Software_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Software_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Konfiguration_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Konfiguration_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungPaket_Konfiguration_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungVorlage_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void Button_PlanungVorlage_Laden_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_PlanungVorlage_Übernehmen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungStatus_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_PlanungStatus_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void Button_PlanungUpdateStatus_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_PlanungZurück_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_PlanungWeiter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_InVorlage_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_ShowIniDatei_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_ShowLogDatei_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_ErrorNormal_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_ErrorForce_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_ErrorClrReg_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungComputerComputer_ErrorDisable_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerGruppe_AuftragAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerGruppe_AuftragLöschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerGruppe_Aktuallisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungVorlage_Laden_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungVorlage_Übernehmen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungVorlage_Löschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungVorlage_Bearbeiten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_AlleSchließen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_AlleAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_AlleAktuallisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_Laden_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_Speichern_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_WieFilter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_Filter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputer_FilterZurücksetzen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_Normal_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_ForceError_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_ForceAlle_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_ClrRegError_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_ClrRegAlle_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_DisableError_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_DisableAlle_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_DsBeareiten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungPaketSoftware_DsLöschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerComputer_ShowIniDatei_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerComputer_ShowLogDatei_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlComputerComputer_DsBearbeiten_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_AlleSchließen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_AlleAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_AlleAktuallisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_ErrorNormal_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_ErrorForce_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_ErrorClrReg_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlRoot_ErrorDisable_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PLanungAuswahlGruppe_AuftragAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_AuftragLöschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_Aktuallisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_ErrorNormal_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_ErrorForce_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_ErrorClrReg_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungAuswahlGruppe_ErrorDisable_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlStatusPaket_StatusAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_AuswahlStatusPaket_EinstellungenAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungStatusPaket_GehezuPaket_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanunglStatusPaket_StatusAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_PlanungStatusPaket_Einstellungen_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region Handler Erzeugen, Überwachen, Vorlagen
+
+        private void TreeView_ErzeugenGruppe_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_ErzeugenGruppe_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void Button_ErzeugenAbbrechen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_ErzeugenStart_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_ErzeugenZurück_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_ErzeugenWeiter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TreeView_ÜberwachenGruppe_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_ÜberwachenAuftrag_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_VorlagePaketeInstallieren_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void TreeView_VorlagePaketeInstallieren_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void TreeView_VorlagePaketeUninstallieren_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void TreeView_VorlagePaketeDeinstallieren_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        private void Button_Neu_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_Laden_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_Speichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AlleSchließen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeAnzeigen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeLöschen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppe_Aktualisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_OptionenÖffnen_Click_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_PaketeÖffnen_Click_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_GruppeÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_AlleSchließen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_EinstellungenAuftrag_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Timer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeRoot_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenGruppeRoot_AlleSchließen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenRoot_AlleAbgleichen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ÜberwachenRoot_AlleAktualisieren_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeGruppe_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeGruppe_GruppeÖffnen_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContextMenu_ErzeugenGruppeGruppe_EinstellungenAuftrag_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
         #region + Komponenten
 
         // Komponenten
