@@ -252,6 +252,9 @@ namespace QUATEREX
             ti.treePlanungAuswahl.NewTree();
             ti.treePlanungStatus.NewTree();
             ti.treePlanungVorlage.NewTree();
+            // die Statusbäume zeigen den gewählten Knoten der Computerbäume, zu Beginn die Wurzel
+            ti.treeAuswahlComputer.AfterSelect(TreeView_AuswahlComputer.Nodes[0]);
+            ti.treePlanungAuswahl.AfterSelect(TreeView_PlanungAuswahl.Nodes[0]);
             ti.quaterexVorlageVorlage.SetCheck();
             ti.InitTree_All();
             ti.quaterexDbAuswahl.Load_LastAuswahl();
