@@ -246,11 +246,12 @@ namespace QUATEREX
             ti.dbAuftrag.init_All();
             ti.dbAuswahl.Init();
 
-            // InitTree_All aktualisiert die Bäume nur, es legt sie nicht an
-            ti.treeAuswahlComputer.NewTree();
+            // InitTree_All aktualisiert die Bäume nur, es legt sie nicht an; die Statusbäume zuerst:
+            // NewTree der Computerbäume wählt die Wurzel, AfterSelect zeigt sie im Statusbaum
             ti.treeAuswahlStatus.NewTree();
-            ti.treePlanungAuswahl.NewTree();
             ti.treePlanungStatus.NewTree();
+            ti.treeAuswahlComputer.NewTree();
+            ti.treePlanungAuswahl.NewTree();
             ti.treePlanungVorlage.NewTree();
             // die Statusbäume zeigen den gewählten Knoten der Computerbäume, zu Beginn die Wurzel
             ti.treeAuswahlComputer.AfterSelect(TreeView_AuswahlComputer.Nodes[0]);
@@ -472,336 +473,517 @@ namespace QUATEREX
 
         #region Handler Auswahl, Planung
 
+        // Texte der Statuszeile für QUATEREX_SetErrorPaket
+        private const string STATUS_NORMAL = "Normal";
+        private const string STATUS_FORCE = "Erzwingen (Force)";
+        private const string STATUS_CLRREG = "Aus Registry löschen";
+        private const string STATUS_DISABLE = "Disable";
+
         private void TreeView_AuswahlComputer_AfterTriStateCheck(object sender, TreeViewTriStateEventArgs e)
         {
+            ti.treeAuswahlComputer.Ereignis_AfterCheck(e.Node, e.CheckState);
         }
 
         private void TreeView_AuswahlComputer_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            ti.treeAuswahlComputer.AfterSelect(e.Node);
         }
 
         private void TreeView_AuswahlComputer_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treeAuswahlComputer.NodeMouseClick(e.Location, e.Button, e.Node);
         }
 
         private void TreeView_AuswahlStatus_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treeAuswahlStatus.NodeMouseClick(e.Location, e.Button, e.Node);
         }
 
         private void TreeView_AuswahlStatus_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            StatusDoppelklick(e.Node);
         }
 
         private void Button_AuswahlWieFilter_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAuswahl.WieFilter();
         }
 
         private void Button_AuswahlLaden_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAuswahl.Laden();
         }
 
+        /// <summary>
+        /// Die Häkchen der Auswahl in die Computerliste, die Bäume der Planung neu, Reiter Planung.
+        /// </summary>
         private void Button_AuswahlWeiter_Click(object sender, EventArgs e)
         {
+            ti.treeAuswahlComputer.UpdateCheckListComputer();
+            ti.treePlanungAuswahl.NewTree();
+            ti.treePlanungStatus.NewTree();
+            ti.treePlanungAuswahl.AfterSelect(TreeView_PlanungAuswahl.Nodes[0]);
+            ti.treePlanungPaketeSoftware.SetCheckAlle();
+            ti.treePlanungPaketeKonfiguration.SetCheckAlle();
+            TabControl_Main.SelectedTab = tabPagePlanung;
         }
 
         private void Button_AuswahlSpeichern_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAuswahl.Speichern();
         }
 
         private void TreeView_PlanungComputer_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            ti.treePlanungAuswahl.AfterSelect(e.Node);
         }
 
         private void TreeView_PlanungComputer_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treePlanungAuswahl.MouseClick(e.Location, e.Button, e.Node);
         }
 
+        /// <summary>
+        /// Nur beim Setzen des Häkchens: Hinweis und Pflichteinstellungen des Pakets prüfen.
+        /// </summary>
         private void TreeView_PlanungPaket_Software_BeforeCheck(object sender, TreeViewCancelEventArgs e)
         {
+            if (TreeView_PlanungPaket_Software.GetNodeCheckState(e.Node) == CheckState.Checked) return;
+            Typ.TabellePaket dsPaket = ti.dbPaket.GetDs_IDX(ti.quaterexMakeNode.getTag(e.Node).idxPaket);
+            e.Cancel = !ti.quaterexDbPaket.TestPaket(Control.MousePosition, dsPaket, false);
         }
 
         private void TreeView_PlanungPaket_Software_AfterCheck(object sender, TreeViewEventArgs e)
         {
+            PaketPlanen(TreeView_PlanungPaket_Software, e.Node);
         }
 
         private void TreeView_PlanungPaket_Software_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treePlanungPaketeSoftware.LastNode = e.Node;
+            if (e.Button == MouseButtons.Right) ContextMenu_PlanungPakete.Show(TreeView_PlanungPaket_Software, e.Location);
         }
 
         private void TreeView_PlanungPaket_Software_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.quaterexDbPaket.Bearbeiten(ti.dbPaket.GetDs_IDX(ti.quaterexMakeNode.getTag(e.Node).idxPaket));
         }
 
         private void TreeView_PlanungPaket_Konfiguration_AfterCheck(object sender, TreeViewEventArgs e)
         {
+            PaketPlanen(TreeView_PlanungPaket_Konfiguration, e.Node);
         }
 
         private void TreeView_PlanungPaket_Konfiguration_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treePlanungPaketeKonfiguration.LastNode = e.Node;
+            if (e.Button == MouseButtons.Right) ContextMenu_PlanungPakete.Show(TreeView_PlanungPaket_Konfiguration, e.Location);
         }
 
         private void TreeView_PlanungPaket_Konfiguration_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.quaterexDbPaket.Bearbeiten(ti.dbPaket.GetDs_IDX(ti.quaterexMakeNode.getTag(e.Node).idxPaket));
+        }
+
+        /// <summary>
+        /// Das Häkchen eines Pakets wird die Planung (Soll) aller ausgewählten Computer; speichern
+        /// und die Statusbäume aktualisieren.
+        /// </summary>
+        private void PaketPlanen(TriStateCheckBoxesTreeView tree, TreeNode node)
+        {
+            bool soll = tree.GetNodeCheckState(node) == CheckState.Checked;
+            int idxPaket = ti.quaterexMakeNode.getTag(node).idxPaket;
+            foreach (Typ.ListComputer dsComputer in ti.dbComputer.getList_AuswahlAll())
+                ti.dbWork.SetDs_Soll(dsComputer.Computer.IDX, idxPaket, soll);
+            // init_All baut die Arbeitsliste mit Computer, Gruppe und Paket der neuen Aufträge neu
+            ti.dbAuftrag.Speichern();
+            ti.dbAuftrag.init_All();
+            ti.treeAuswahlStatus.UpdateTree_Pakete();
+            ti.treeAuswahlComputer.UpdateTreeAllImage();
+            ti.treePlanungStatus.UpdateTree_Pakete();
+            ti.treePlanungAuswahl.UpdateTree();
+        }
+
+        /// <summary>
+        /// Das Paket, auf dem das Kontextmenü geöffnet wurde: der zuletzt angeklickte Knoten des
+        /// Paketbaums im gewählten Reiter.
+        /// </summary>
+        private string PlanungPaketName()
+        {
+            if (TabControl_PlanungPakete.SelectedTab == TabPage_PlanungPaketKonfiguration)
+                return ti.treePlanungPaketeKonfiguration.LastNode.Name;
+            return ti.treePlanungPaketeSoftware.LastNode.Name;
         }
 
         private void TreeView_PlanungVorlage_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treePlanungVorlage.MouseClick(e.Location, e.Button, e.Node);
         }
 
         private void Button_PlanungVorlage_Laden_Click(object sender, EventArgs e)
         {
+            if (ti.quaterexPlanungVorlage.LadenAusDatei()) ti.treePlanungVorlage.UpdateTree();
         }
 
         private void Button_PlanungVorlage_Übernehmen_Click(object sender, EventArgs e)
         {
+            ti.quaterexPlanungVorlage.Übernehme();
         }
 
         private void TreeView_PlanungStatus_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treePlanungStatus.NodeMouseClick(e.Location, e.Button, e.Node);
         }
 
         private void TreeView_PlanungStatus_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            StatusDoppelklick(e.Node);
+        }
+
+        /// <summary>
+        /// Doppelklick in einem Statusbaum: Status eines Pakets oder die INI-Datei eines Computers.
+        /// </summary>
+        private void StatusDoppelklick(TreeNode node)
+        {
+            string knotenTyp = ti.quaterexMakeNode.getTag(node).knotenTyp;
+            if (knotenTyp == "Paket") new ShowDatei().Computer_IniDatei_Paket(node, Control.MousePosition);
+            else if (knotenTyp == "Computer") new ShowDatei().Computer_IniDatei(node);
         }
 
         private void Button_PlanungUpdateStatus_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAktualisieren.Alle();
         }
 
         private void Button_PlanungZurück_Click(object sender, EventArgs e)
         {
+            TabControl_Main.SelectedTab = tabPageAuswahl;
         }
 
         private void Button_PlanungWeiter_Click(object sender, EventArgs e)
         {
+            ti.treeErzeugenGruppe.NewTree();
+            ti.treeErzeugenComputer.NewAll();
+            TabControl_Main.SelectedTab = tabPageErzeugen;
         }
 
         private void ContextMenu_PlanungComputerComputer_InVorlage_Click(object sender, EventArgs e)
         {
+            ti.quaterexPlanungVorlage.LadenVonComputer(ti.treePlanungAuswahl.LastNodesTag.idxComputer);
+            ti.treePlanungVorlage.UpdateTree();
+            TabControl_PlanungPakete.SelectedTab = TabPage_PlanungPaketVorlage;
         }
 
         private void ContextMenu_PlanungComputerComputer_ShowIniDatei_Click(object sender, EventArgs e)
         {
+            new ShowDatei().Computer_IniDatei(ti.treePlanungAuswahl.LastNodes);
         }
 
         private void ContextMenu_PlanungComputerComputer_ShowLogDatei_Click(object sender, EventArgs e)
         {
+            new ShowDatei().Computer_LogDatei(ti.treePlanungAuswahl.LastNodes);
         }
 
         private void ContextMenu_PlanungComputerComputer_ErrorNormal_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Computer(STATUS_NORMAL, false, false, false);
         }
 
         private void ContextMenu_PlanungComputerComputer_ErrorForce_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Computer(STATUS_FORCE, true, false, false);
         }
 
         private void ContextMenu_PlanungComputerComputer_ErrorClrReg_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Computer(STATUS_CLRREG, false, true, false);
         }
 
         private void ContextMenu_PlanungComputerComputer_ErrorDisable_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Computer(STATUS_DISABLE, false, false, true);
         }
 
         private void ContextMenu_AuswahlComputerGruppe_AuftragAnzeigen_Click(object sender, EventArgs e)
         {
+            new ShowDatei().Auftrag(ti.treeAuswahlComputer.LastNodes);
         }
 
         private void ContextMenu_AuswahlComputerGruppe_AuftragLöschen_Click(object sender, EventArgs e)
         {
+            GruppeAuftragLöschen(ti.treeAuswahlComputer.LastNodes);
+        }
+
+        /// <summary>
+        /// Nach Rückfrage die Auftragsdatei der Gruppe in der Freigabe löschen; Überwachen neu.
+        /// </summary>
+        private void GruppeAuftragLöschen(TreeNode node)
+        {
+            Typ.TabelleGruppe dsGruppe = ti.dbGruppe.GetDs_IDX(ti.quaterexMakeNode.getTag(node).idxGruppe);
+            if (QUATEREX_MBox.Achtung_OKCancel("Der Auftrag der Gruppe <" + dsGruppe.Name + "> wird gelöscht!") == DialogResult.Cancel) return;
+            System.IO.File.Delete(ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(dsGruppe));
+            ti.treeÜberwachenGruppe.NewTree();
+            ti.treeÜberwachenAuftrag.NewTree();
         }
 
         private void ContextMenu_AuswahlComputerGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
         {
+            QUATEREX_DbAbgleichen.Gruppe(ti.treeAuswahlComputer.LastNodes);
         }
 
         private void ContextMenu_AuswahlComputerGruppe_Aktuallisieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAktualisieren.Gruppe(ti.treeAuswahlComputer.LastNodes);
         }
 
         private void ContextMenu_PLanungVorlage_Laden_Click(object sender, EventArgs e)
         {
+            if (ti.quaterexPlanungVorlage.LadenAusDatei()) ti.treePlanungVorlage.UpdateTree();
         }
 
         private void ContextMenu_PLanungVorlage_Übernehmen_Click(object sender, EventArgs e)
         {
+            ti.quaterexPlanungVorlage.Übernehme();
         }
 
         private void ContextMenu_PLanungVorlage_Löschen_Click(object sender, EventArgs e)
         {
+            if (ti.quaterexPlanungVorlage.Neu()) ti.treePlanungVorlage.UpdateTree();
         }
 
+        /// <summary>
+        /// Die Vorlage der Planung im Reiter Vorlagen bearbeiten.
+        /// </summary>
         private void ContextMenu_PLanungVorlage_Bearbeiten_Click(object sender, EventArgs e)
         {
+            ti.quaterexVorlageVorlage.GetList = new List<Typ.ListVorlage>(ti.quaterexPlanungVorlage.GetList);
+            ti.quaterexVorlageVorlage.SetCheck();
+            ti.treeVorlageVorlage.UpdateTree();
+            TabControl_Main.SelectedTab = tabPageVorlagen;
         }
 
         private void ContextMenu_AuswahlComputer_AlleÖffnen_Click(object sender, EventArgs e)
         {
+            ti.treeAuswahlComputer.Ereignis_AlleÖffen();
         }
 
         private void ContextMenu_AuswahlComputer_AlleSchließen_Click(object sender, EventArgs e)
         {
+            ti.treeAuswahlComputer.Ereignis_AlleSchließen();
         }
 
         private void ContextMenu_AuswahlComputer_AlleAbgleichen_Click(object sender, EventArgs e)
         {
+            QUATEREX_DbAbgleichen.Alle();
         }
 
         private void ContextMenu_AuswahlComputer_AlleAktuallisieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAktualisieren.Alle();
         }
 
         private void ContextMenu_AuswahlComputer_Laden_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAuswahl.Laden();
         }
 
         private void ContextMenu_AuswahlComputer_Speichern_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAuswahl.Speichern();
         }
 
         private void ContextMenu_AuswahlComputer_WieFilter_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAuswahl.WieFilter();
         }
 
         private void ContextMenu_AuswahlComputer_Filter_Click(object sender, EventArgs e)
         {
+            new Form_PaketFiltern().ShowDialog();
+            StatusbäumeNeu();
         }
 
         private void ContextMenu_AuswahlComputer_FilterZurücksetzen_Click(object sender, EventArgs e)
         {
+            ti.InitFilter();
+            ti.dbPaket.Show_SetAll(true);
+            StatusbäumeNeu();
+        }
+
+        /// <summary>
+        /// Die Statusbäume nach dem Filter neu aufbauen; sie zeigen wieder die gewählten Knoten.
+        /// </summary>
+        private void StatusbäumeNeu()
+        {
+            ti.treeAuswahlStatus.NewTree();
+            ti.treePlanungStatus.NewTree();
+            ti.treeAuswahlComputer.AfterSelect(TreeView_AuswahlComputer.SelectedNode);
+            ti.treePlanungAuswahl.AfterSelect(TreeView_PlanungAuswahl.SelectedNode);
         }
 
         private void ContextMenu_PLanungPaketSoftware_Normal_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetAlle_Paket(PlanungPaketName(), STATUS_NORMAL, false, false, false);
         }
 
         private void ContextMenu_PLanungPaketSoftware_ForceError_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Paket(PlanungPaketName(), STATUS_FORCE, true, false, false);
         }
 
         private void ContextMenu_PLanungPaketSoftware_ForceAlle_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetAlle_Paket(PlanungPaketName(), STATUS_FORCE, true, false, false);
         }
 
         private void ContextMenu_PLanungPaketSoftware_ClrRegError_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Paket(PlanungPaketName(), STATUS_CLRREG, false, true, false);
         }
 
         private void ContextMenu_PLanungPaketSoftware_ClrRegAlle_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetAlle_Paket(PlanungPaketName(), STATUS_CLRREG, false, true, false);
         }
 
         private void ContextMenu_PLanungPaketSoftware_DisableError_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Paket(PlanungPaketName(), STATUS_DISABLE, false, false, true);
         }
 
         private void ContextMenu_PLanungPaketSoftware_DisableAlle_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetAlle_Paket(PlanungPaketName(), STATUS_DISABLE, false, false, true);
         }
 
         private void ContextMenu_PLanungPaketSoftware_DsBeareiten_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.Bearbeiten(ti.dbPaket.GetDs_Name(PlanungPaketName()));
         }
 
         private void ContextMenu_PLanungPaketSoftware_DsLöschen_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.Löschen(ti.dbPaket.GetDs_Name(PlanungPaketName()));
         }
 
         private void ContextMenu_AuswahlComputerComputer_ShowIniDatei_Click(object sender, EventArgs e)
         {
+            new ShowDatei().Computer_IniDatei(ti.treeAuswahlComputer.LastNodes);
         }
 
         private void ContextMenu_AuswahlComputerComputer_ShowLogDatei_Click(object sender, EventArgs e)
         {
+            new ShowDatei().Computer_LogDatei(ti.treeAuswahlComputer.LastNodes);
         }
 
         private void ContextMenu_AuswahlComputerComputer_DsBearbeiten_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbComputer.Bearbeiten(ti.dbComputer.getDS_IDX(ti.treeAuswahlComputer.LastNodesTag.idxComputer));
         }
 
         private void ContextMenu_PlanungAuswahlRoot_AlleÖffnen_Click(object sender, EventArgs e)
         {
+            ti.treePlanungAuswahl.Ereignis_AlleÖffen();
         }
 
         private void ContextMenu_PlanungAuswahlRoot_AlleSchließen_Click(object sender, EventArgs e)
         {
+            ti.treePlanungAuswahl.Ereignis_AlleSchließen();
         }
 
         private void ContextMenu_PlanungAuswahlRoot_AlleAbgleichen_Click(object sender, EventArgs e)
         {
+            QUATEREX_DbAbgleichen.Alle();
         }
 
         private void ContextMenu_PlanungAuswahlRoot_AlleAktuallisieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAktualisieren.Alle();
         }
 
         private void ContextMenu_PlanungAuswahlRoot_ErrorNormal_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Alle(STATUS_NORMAL, false, false, false);
         }
 
         private void ContextMenu_PlanungAuswahlRoot_ErrorForce_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Alle(STATUS_FORCE, true, false, false);
         }
 
         private void ContextMenu_PlanungAuswahlRoot_ErrorClrReg_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Alle(STATUS_CLRREG, false, true, false);
         }
 
         private void ContextMenu_PlanungAuswahlRoot_ErrorDisable_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Alle(STATUS_DISABLE, false, false, true);
         }
 
         private void ContextMenu_PLanungAuswahlGruppe_AuftragAnzeigen_Click(object sender, EventArgs e)
         {
+            new ShowDatei().Auftrag(ti.treePlanungAuswahl.LastNodes);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_AuftragLöschen_Click(object sender, EventArgs e)
         {
+            GruppeAuftragLöschen(ti.treePlanungAuswahl.LastNodes);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
         {
+            QUATEREX_DbAbgleichen.Gruppe(ti.treePlanungAuswahl.LastNodes);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_Aktuallisieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAktualisieren.Gruppe(ti.treePlanungAuswahl.LastNodes);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_ErrorNormal_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Gruppe(STATUS_NORMAL, false, false, false);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_ErrorForce_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Gruppe(STATUS_FORCE, true, false, false);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_ErrorClrReg_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Gruppe(STATUS_CLRREG, false, true, false);
         }
 
         private void ContextMenu_PlanungAuswahlGruppe_ErrorDisable_Click(object sender, EventArgs e)
         {
+            ti.quaterexSetErrorPaket.SetError_Gruppe(STATUS_DISABLE, false, false, true);
         }
 
         private void ContextMenu_AuswahlStatusPaket_StatusAnzeigen_Click(object sender, EventArgs e)
         {
+            ti.treeAuswahlStatus.StatusAnzeigen();
         }
 
         private void ContextMenu_AuswahlStatusPaket_EinstellungenAnzeigen_Click(object sender, EventArgs e)
         {
+            ti.treeAuswahlStatus.EinstellungenAnzeigen();
         }
 
         private void ContextMenu_PlanungStatusPaket_GehezuPaket_Click(object sender, EventArgs e)
         {
+            ti.treePlanungStatus.GeheZuPaket();
         }
 
         private void ContextMenu_PlanunglStatusPaket_StatusAnzeigen_Click(object sender, EventArgs e)
         {
+            ti.treePlanungStatus.StatusAnzeigen();
         }
 
         private void ContextMenu_PlanungStatusPaket_Einstellungen_Click(object sender, EventArgs e)
         {
+            ti.treePlanungStatus.EinstellungenAnzeigen();
         }
 
         #endregion

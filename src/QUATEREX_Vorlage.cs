@@ -257,7 +257,8 @@ namespace QUATEREX
 					Typ.ListComputer pcDS = (Typ.ListComputer)dsComputer;
 					ti.dbWork.SetDs_Soll(pcDS.Computer.IDX, dsVorlage.PaketIdx, dsVorlage.Soll);
 				}
-				ti.dbPaket.SetEinstellungen(dsVorlage.PaketIdx, dsVorlage.Setting);
+				// nur eine Vorlage aus einer Datei bringt eigene Einstellungen mit
+				if (dsVorlage.Setting != null) ti.dbPaket.SetEinstellungen(dsVorlage.PaketIdx, dsVorlage.Setting);
 				cnt++;
 			}
 
