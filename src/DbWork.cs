@@ -42,6 +42,8 @@ namespace QUATEREX
             ti.dbWork.fillList();
             ti.dbWork.GetLastIdx();
             InitList();
+            // die Pakete ohne Datensatz (Paketfilter) stehen in den Aufträgen
+            ti.dbPaket.InitListOhneDs_Gesamt();
         }
 
         public void InitList()

@@ -26,7 +26,7 @@ namespace QUATEREX
         public static Label labelStatus;
         public static Label labelWorkStatus;
 
-        public static string lastDateiVorlage;
+        public static string lastDateiVorlage = "";
 
         public static ToolStripStatusLabel statusLabelMain;
 

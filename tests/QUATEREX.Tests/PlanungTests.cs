@@ -50,6 +50,8 @@ namespace QUATEREX.Tests
         public void PaketFürDieAusgewähltenComputerPlanen()
         {
             Konto();
+            // der Paketfilter braucht die Liste der Pakete ohne Datensatz
+            TestUmgebung.Handler("ContextMenu_AuswahlComputer_FilterZurücksetzen_Click");
             Auswählen("PC1", "PC2");
             Assert.Equal(2, ti.varTreePlanungAuswahl.treeView.Nodes[0].Nodes[0].Nodes.Count);
 
