@@ -298,174 +298,268 @@ namespace QUATEREX
 
         private void Menu_DatenbankPaketeExport_Click(object sender, EventArgs e)
         {
+            new Form_PaketExport().ShowDialog();
         }
 
+        /// <summary>
+        /// Die Pakete der gewählten Datei als Baum in einem Dialog; die angehakten werden importiert.
+        /// </summary>
         private void Menu_DatenbankPaketeImport_Click(object sender, EventArgs e)
         {
+            QUATEREX_PaketeExportImportFilern import = new QUATEREX_PaketeExportImportFilern();
+            string datei = import.ImportDatei_Open();
+            if (datei == "") return;
+            DbPaket dbPaketImport = import.ImportDatei_Init(datei);
+            using (Form dialog = new Form())
+            {
+                TriStateCheckBoxesTreeView baum = new TriStateCheckBoxesTreeView();
+                baum.UseTriStateCheckBoxes = true;
+                baum.Dock = DockStyle.Fill;
+                Button importieren = new Button();
+                importieren.Text = "Importieren";
+                importieren.DialogResult = DialogResult.OK;
+                importieren.Dock = DockStyle.Bottom;
+                dialog.Text = "Import Pakete";
+                dialog.Size = new Size(400, 480);
+                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.Controls.Add(baum);
+                dialog.Controls.Add(importieren);
+                import.InitTree(baum, dbPaketImport);
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                int anzahl = import.ImportMain(dbPaketImport);
+                QUATEREX_MBox.Standard_OK("Es wurden " + anzahl + " Datensätze importiert!", "Import Pakete");
+            }
         }
 
         private void Menu_DatenbankGruppen_Click(object sender, EventArgs e)
         {
+            TabControl_Main.SelectedTab = tabPageGruppen;
         }
 
         private void Menu_DatenbankComputer_Click(object sender, EventArgs e)
         {
+            TabControl_Main.SelectedTab = tabPageComputer;
         }
 
         private void Menu_DatenbankReorganisieren_Click(object sender, EventArgs e)
         {
+            if (QUATEREX_MBox.Standard_OkCancel("Möchten Sie die Datenbank reorganisieren?", "Reorganisieren")
+                == DialogResult.Cancel) return;
+            ti.quaterexDbReorganisieren.Main(true);
+            ti.InitTree_All();
         }
 
         private void Menu_DatenbankAlleAbgleichen_Click(object sender, EventArgs e)
         {
+            QUATEREX_DbAbgleichen.Alle();
         }
 
         private void Menu_ExtrasEinstellungen_Click(object sender, EventArgs e)
         {
+            ti.quaterexEinstellungen.Main("TabPage_Auftrag");
         }
 
         private void Menu_ExtrasVorlagen_Click(object sender, EventArgs e)
         {
+            TabControl_Main.SelectedTab = tabPageVorlagen;
         }
 
         private void Menu_HilfeHilfeAnzeigen_Click(object sender, EventArgs e)
         {
+            new QUATEREX_Help().Show();
         }
 
         private void Menu_HilfeInfo_Click(object sender, EventArgs e)
         {
+            TabControl_Main.SelectedTab = tabPageInfo;
         }
 
         private void Menu_HilfeSupportdatei_Click(object sender, EventArgs e)
         {
+            ti.quaterexSupport.Main();
         }
 
+        /// <summary>
+        /// Startet den Monitor aus dem Programmverzeichnis mit Adresse und Port aus den Einstellungen.
+        /// </summary>
         private void Menu_HilfeQuaterexMonitor_Click(object sender, EventArgs e)
         {
+            string programm = System.IO.Path.Combine(DRANODOR.DRANODORFile.application_getVerzeichnisQUATEREX(), "QUATEREX-Monitor.exe");
+            System.Diagnostics.Process.Start(programm,
+                ti.varEinstellung.QuaterexMonitorComputer + " " + ti.varEinstellung.QuaterexMonitorPort);
+        }
+
+        // Rechtsklick auf eine Zeile macht sie zur aktuellen, das Kontextmenü (MouseClick) wirkt auf sie
+        private static void ZeileWählen(DataGridView dgv, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                dgv.CurrentCell = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
         }
 
         private void DataGridView_Paket_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            ZeileWählen(DataGridView_Paket, e);
         }
 
         private void DataGridView_Paket_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            ti.quaterexDbPaket.BearbeitenDGV();
         }
 
+        /// <summary>
+        /// Breite in den Abschnitt mit dem Namen der Tabelle, wie Form_Einstellungen sie schreibt.
+        /// </summary>
         private void DataGridView_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
+            QUATEREX_IniFile.writeQuaterexCfg(((DataGridView)sender).Name, "With_Column_" + e.Column.Index,
+                Convert.ToString(e.Column.Width));
         }
 
         private void DataGridView_Paket_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            ti.labelStatus.Text = "Datenbank Paket: " + ti.quaterexDbPaket.GetBezeichnung(e.RowIndex);
         }
 
         private void DataGridView_Paket_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Delete) ti.quaterexDbPaket.LöschenDGV();
+            else if (e.KeyCode == Keys.Enter) ti.quaterexDbPaket.BearbeitenDGV();
+            else if (e.KeyCode == Keys.Insert) ti.quaterexDbPaket.Neu();
         }
 
         private void DataGridView_Paket_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right) ContextMenu_DatenbankPaket.Show(DataGridView_Paket, e.Location);
         }
 
         private void DataGridView_Gruppe_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            ZeileWählen(DataGridView_Gruppe, e);
         }
 
         private void DataGridView_Gruppe_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            ti.quaterexDbGruppe.Bearbeiten();
         }
 
         private void DataGridView_Gruppe_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            ti.labelStatus.Text = "Datenbank Gruppe: " + ti.quaterexDbGruppe.GetName(e.RowIndex);
         }
 
         private void DataGridView_Gruppe_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right) ContextMenu_DatenbankGruppe.Show(DataGridView_Gruppe, e.Location);
         }
 
+        /// <summary>
+        /// Eintrag 0 "Alle Gruppen" zeigt alle Computer ohne gewählte Gruppe, Eintrag i die Gruppe i - 1.
+        /// </summary>
         private void ComboBox_ComputerGruppe_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ti.dbComputer.setGriedView(ComboBox_ComputerGruppe);
+            int i = ComboBox_ComputerGruppe.SelectedIndex;
+            ti.dbGruppe.VarGruppe = i > 0 ? ti.dbGruppe.GetDs(i - 1) : new Typ.TabelleGruppe();
         }
 
         private void DataGridView_Computer_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            ZeileWählen(DataGridView_Computer, e);
         }
 
         private void DataGridView_Computer_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            ti.quaterexDbComputer.BearbeitenDGV();
         }
 
         private void DataGridView_Computer_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            ti.labelStatus.Text = "Datenbank Computer: " + ti.quaterexDbComputer.GetName(e.RowIndex);
         }
 
         private void DataGridView_Computer_MouseClick(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right) ContextMenu_DatenbankComputer.Show(DataGridView_Computer, e.Location);
         }
 
         private void checkBox_QUATEREX_DEBUG_CheckedChanged(object sender, EventArgs e)
         {
+            ti.varExpert.Debug = checkBox_QUATEREX_DEBUG.Checked;
         }
 
         private void LinkLabel_InfoEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            System.Diagnostics.Process.Start("mailto:" + LinkLabel_InfoEmail.Text);
         }
 
         private void LinkLabel_InfoInternet_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            System.Diagnostics.Process.Start(LinkLabel_InfoInternet.Text);
         }
 
         private void ContexMenuPakete_Neu_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.Neu();
         }
 
         private void ContexMenuPakete_Ersetzen_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.Ersetzen();
         }
 
         private void ContexMenuPakete_Bearbeiten_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.BearbeitenDGV();
         }
 
         private void ContexMenuPakete_Löschen_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.LöschenDGV();
         }
 
         private void ContexMenuPakete_IniAnzeigen_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbPaket.IniAnzeigen();
         }
 
         private void ContexMenuGruppe_Neu_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbGruppe.Neu();
         }
 
         private void ContexMenuGruppe_Kopieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbGruppe.Kopieren();
         }
 
         private void ContexMenuGruppe_Bearbeiten_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbGruppe.Bearbeiten();
         }
 
         private void ContexMenuGruppe_Löschen_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbGruppe.Löschen();
         }
 
         private void ContexMenuComputer_Neu_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbComputer.Neu(ti.dbGruppe.VarGruppe.IDX, "", true);
         }
 
         private void ContexMenuComputer_Kopieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbComputer.Kopieren();
         }
 
         private void ContexMenuComputer_Bearbeiten_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbComputer.BearbeitenDGV();
         }
 
         private void ContexMenuComputer_Löschen_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbComputer.Löschen();
         }
 
         #endregion

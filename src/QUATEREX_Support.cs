@@ -23,7 +23,12 @@ namespace QUATEREX
                 "zip files (*.zip)|*.zip|All files (*.*)|*.*", 1, "");
             // Abbruch
             if (dateiZip == "") return;
+            if (Erstellen(dateiZip)) QUATEREX_MBox.Meldung("Die Supportdatei <" + dateiZip + "> wurde erstellt");
+        }
 
+        // Packt die Dateien in die gewählte Zipdatei; false nach einer Fehlermeldung
+        public bool Erstellen(string dateiZip)
+        {
             ti.StatusMain_Set("Erstelle Supportdatei");
             try
             {
@@ -41,12 +46,13 @@ namespace QUATEREX
                 DKSzipFile.ZipFolder(verzeichnis, dateiZip, 4096, 9, "QUATEREX Supportdatei " + DateTime.Now);
                 DRANODORFile.userTmp_deleteVerzeichnis(VERZEICHNIS_SUPPORT);
                 ti.StatusMain_Clear();
-                QUATEREX_MBox.Meldung("Die Supportdatei <" + dateiZip + "> wurde erstellt");
+                return true;
             }
             catch (Exception exp)
             {
                 ti.StatusMain_Clear();
                 QUATEREX_MBox.Dateifehler("Fehler beim Erstellen der Supportdatei:\n " + exp.Message);
+                return false;
             }
         }
 
