@@ -808,144 +808,280 @@ namespace QUATEREX
 
         #region Handler Erzeugen, Überwachen, Vorlagen
 
+        // Start legt die angehakten Gruppen hier ab, Timer_Erzeugen arbeitet je Tick eine ab
+        private Queue<Typ.ListGruppe> erzeugenGruppen = new Queue<Typ.ListGruppe>();
+
         private void TreeView_ErzeugenGruppe_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treeErzeugenGruppe.NodeMouseClick(e.Location, e.Button, e.Node);
         }
 
         private void TreeView_ErzeugenGruppe_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
+            ti.treeErzeugenGruppe.EinstellungenAuftrag_Gruppe();
         }
 
         private void Button_ErzeugenAbbrechen_Click(object sender, EventArgs e)
         {
+            if (!Timer_Erzeugen.Enabled) return;
+            erzeugenGruppen.Clear();
+            RichtTextBox_ErzeugenAufträge.AppendText("Abgebrochen\n");
+            ErzeugenEnde();
         }
 
+        /// <summary>
+        /// Zählt die globale Guid hoch und speichert sie (die Auftragsdateien tragen sie in [CONFIG]),
+        /// dann schreibt der Timer die Aufträge der angehakten Gruppen.
+        /// </summary>
         private void Button_ErzeugenStart_Click(object sender, EventArgs e)
         {
-        }
+            erzeugenGruppen.Clear();
+            foreach (Typ.ListGruppe ds in ti.dbGruppe.ListGesamt)
+            {
+                if (ti.treeErzeugenGruppe.GetGruppeCheck(ds.Gruppe.Name)) erzeugenGruppen.Enqueue(ds);
+            }
+            if (erzeugenGruppen.Count == 0) return;
 
-        private void Button_ErzeugenZurück_Click(object sender, EventArgs e)
-        {
-        }
+            Typ.TabelleGlobal global = ti.dbGlobal.DS;
+            global.Guid++;
+            ti.dbGlobal.DS = global;
+            ti.dbGlobal.Speichern();
 
-        private void Button_ErzeugenWeiter_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void TreeView_ÜberwachenGruppe_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
-        {
-        }
-
-        private void TreeView_ÜberwachenAuftrag_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
-        {
-        }
-
-        private void TreeView_VorlagePaketeInstallieren_AfterCheck(object sender, TreeViewEventArgs e)
-        {
-        }
-
-        private void TreeView_VorlagePaketeInstallieren_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
-        {
-        }
-
-        private void TreeView_VorlagePaketeUninstallieren_AfterCheck(object sender, TreeViewEventArgs e)
-        {
-        }
-
-        private void TreeView_VorlagePaketeDeinstallieren_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
-        {
-        }
-
-        private void Button_Neu_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void Button_Laden_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void Button_Speichen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ÜberwachenGruppeGruppe_AlleÖffnen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ÜberwachenGruppeGruppe_AlleSchließen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeAnzeigen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeLöschen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ÜberwachenGruppeGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ÜberwachenGruppe_Aktualisieren_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ErzeugenGruppeRoot_OptionenÖffnen_Click_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ErzeugenGruppeRoot_PaketeÖffnen_Click_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ErzeugenGruppeRoot_GruppeÖffnen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ErzeugenGruppeRoot_AlleÖffnen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ErzeugenGruppeRoot_AlleSchließen_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ContextMenu_ErzeugenGruppeRoot_EinstellungenAuftrag_Click(object sender, EventArgs e)
-        {
+            RichtTextBox_ErzeugenAufträge.Clear();
+            Button_ErzeugenStart.Enabled = false;
+            Timer_Erzeugen.Start();
         }
 
         private void Timer_Tick(object sender, EventArgs e)
         {
+            if (erzeugenGruppen.Count == 0)
+            {
+                ErzeugenEnde();
+                return;
+            }
+            ErzeugenGruppe(erzeugenGruppen.Dequeue());
+        }
+
+        /// <summary>
+        /// Der Auftrag einer Gruppe: Auftragsdatei schreiben, Guids der Aufträge setzen, in die Freigabe
+        /// kopieren, Trigger löschen.
+        /// </summary>
+        private void ErzeugenGruppe(Typ.ListGruppe ds)
+        {
+            ti.dbGruppe.VarGruppe = ds.Gruppe;
+            ti.quaterexAuftragÜberwachen.ClearSollLastAuftrag(ds.Gruppe.IDX);
+            Typ.strOK ok = ti.quaterexMakeIni.WriteIniAll_Auftrag(ds);
+            if (!ok.OK)
+            {
+                RichtTextBox_ErzeugenAufträge.AppendText("Gruppe <" + ds.Gruppe.Name + ">: kein Auftrag (" + ok.Str + ")\n");
+                return;
+            }
+            ti.quaterexAuftragÜberwachen.SetSollGuid_LastAuftrag(ds.Gruppe.IDX);
+            ti.quaterexMakeIni.CopyFreigabe(ds.Gruppe);
+            ti.dbComputer.ClrTrigger(ds.Gruppe.IDX);
+            ti.quaterexAuftragÜberwachen.ClrAll_Trigger(ds.Gruppe.Name);
+            RichtTextBox_ErzeugenAufträge.AppendText("Gruppe <" + ds.Gruppe.Name + ">: Auftrag erzeugt\n");
+        }
+
+        /// <summary>
+        /// Timer aus; die Aufträge mit ihren Guids speichern und neu laden: SetSollGuid_LastAuftrag
+        /// ändert nur die Tabelle, und die Knoten unter Überwachen entstehen beim Laden.
+        /// </summary>
+        private void ErzeugenEnde()
+        {
+            Timer_Erzeugen.Stop();
+            ti.dbAuftrag.Speichern();
+            ti.dbAuftrag.init_All();
+            Button_ErzeugenStart.Enabled = true;
+        }
+
+        private void Button_ErzeugenZurück_Click(object sender, EventArgs e)
+        {
+            TabControl_Main.SelectedTab = tabPagePlanung;
+        }
+
+        private void Button_ErzeugenWeiter_Click(object sender, EventArgs e)
+        {
+            ti.treeÜberwachenGruppe.NewTree();
+            ti.treeÜberwachenAuftrag.NewTree();
+            TabControl_Main.SelectedTab = tabPageÜberwachen;
+        }
+
+        private void TreeView_ÜberwachenGruppe_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            ti.treeÜberwachenGruppe.LastNodes = e.Node;
+            ti.treeÜberwachenAuftrag.SetNodeToTree();
+            if (e.Button != MouseButtons.Right) return;
+            if (ti.treeÜberwachenGruppe.LastNodesTag.knotenTyp == "Root")
+                ContextMenu_ÜberwachenGruppeRoot.Show(TreeView_ÜberwachenGruppe, e.Location);
+            else
+                ContextMenu_ÜberwachenGruppe.Show(TreeView_ÜberwachenGruppe, e.Location);
+        }
+
+        private void TreeView_ÜberwachenAuftrag_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (ti.quaterexMakeNode.getTag(e.Node).knotenTyp == "Paket")
+                new ShowDatei().Computer_IniDatei_Paket(e.Node, Control.MousePosition);
+            else
+                new ShowDatei().Computer_IniDatei(e.Node);
+        }
+
+        private void TreeView_VorlagePaketeInstallieren_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            VorlagePaketCheck(e, true);
+        }
+
+        private void TreeView_VorlagePaketeInstallieren_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            ti.quaterexDbPaket.Bearbeiten(ti.dbPaket.GetDs_IDX(ti.quaterexMakeNode.getTag(e.Node).idxPaket));
+        }
+
+        private void TreeView_VorlagePaketeUninstallieren_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            VorlagePaketCheck(e, false);
+        }
+
+        private void TreeView_VorlagePaketeDeinstallieren_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            ti.quaterexDbPaket.Bearbeiten(ti.dbPaket.GetDs_IDX(ti.quaterexMakeNode.getTag(e.Node).idxPaket));
+        }
+
+        /// <summary>
+        /// Ein Haken nimmt das Paket in die Vorlage (installieren oder deinstallieren), ohne Haken fällt es
+        /// heraus. SetCheck setzt die Haken mit TreeViewAction.Unknown: die zählen nicht.
+        /// </summary>
+        private void VorlagePaketCheck(TreeViewEventArgs e, bool installieren)
+        {
+            if (e.Action == TreeViewAction.Unknown) return;
+            Typ.TabellePaket ds = ti.dbPaket.GetDs_IDX(ti.quaterexMakeNode.getTag(e.Node).idxPaket);
+            if (e.Node.Checked)
+                ti.quaterexVorlageVorlage.SetPaket(ds, installieren);
+            else
+                ti.quaterexVorlageVorlage.RemoveDatensatz(ds);
+            ti.treeVorlageVorlage.UpdateTree();
+        }
+
+        private void Button_Neu_Click(object sender, EventArgs e)
+        {
+            ti.quaterexVorlageVorlage.Neu();
+            VorlageAnzeigen();
+        }
+
+        private void Button_Laden_Click(object sender, EventArgs e)
+        {
+            ti.quaterexVorlageVorlage.LadenAusDatei();
+            VorlageAnzeigen();
+        }
+
+        private void Button_Speichen_Click(object sender, EventArgs e)
+        {
+            ti.quaterexVorlageVorlage.SpeichernInDatei();
+            VorlageAnzeigen();
+        }
+
+        private void VorlageAnzeigen()
+        {
+            ti.quaterexVorlageVorlage.SetCheck();
+            ti.treeVorlageVorlage.UpdateTree();
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+            ti.treeÜberwachenAuftrag.NodeExpandAll();
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AlleSchließen_Click(object sender, EventArgs e)
+        {
+            ti.treeÜberwachenAuftrag.NodeCollapseAll();
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeAnzeigen_Click(object sender, EventArgs e)
+        {
+            new ShowDatei().Auftrag(ti.treeÜberwachenGruppe.LastNodes);
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeLöschen_Click(object sender, EventArgs e)
+        {
+            Typ.TabelleGruppe ds = ti.dbGruppe.GetDs_IDX(ti.treeÜberwachenGruppe.LastNodesTag.idxGruppe);
+            if (QUATEREX_MBox.Achtung_OKCancel("Der Auftrag der Gruppe <" + ds.Name + "> wird gelöscht!") == DialogResult.Cancel) return;
+            System.IO.File.Delete(ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(ds));
+            ti.treeÜberwachenGruppe.NewTree();
+            ti.treeÜberwachenAuftrag.NewTree();
+        }
+
+        private void ContextMenu_ÜberwachenGruppeGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
+        {
+            QUATEREX_DbAbgleichen.Gruppe(ti.treeÜberwachenGruppe.LastNodes);
+        }
+
+        private void ContextMenu_ÜberwachenGruppe_Aktualisieren_Click(object sender, EventArgs e)
+        {
+            ti.quaterexDbAktualisieren.Gruppe(ti.treeÜberwachenGruppe.LastNodes);
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_OptionenÖffnen_Click_Click(object sender, EventArgs e)
+        {
+            ti.treeErzeugenGruppe.OptionenÖffnen_Alle();
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_PaketeÖffnen_Click_Click(object sender, EventArgs e)
+        {
+            ti.treeErzeugenGruppe.PaketeÖffnen_Alle();
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_GruppeÖffnen_Click(object sender, EventArgs e)
+        {
+            ti.treeErzeugenGruppe.GruppeÖffnen_Alle();
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_AlleÖffnen_Click(object sender, EventArgs e)
+        {
+            ti.treeErzeugenGruppe.AlleÖffnen_Alle();
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_AlleSchließen_Click(object sender, EventArgs e)
+        {
+            ti.treeErzeugenGruppe.AlleSchließen_Alle();
+        }
+
+        private void ContextMenu_ErzeugenGruppeRoot_EinstellungenAuftrag_Click(object sender, EventArgs e)
+        {
+            ti.treeErzeugenGruppe.EinstellungenAuftrag_Alle();
         }
 
         private void ContextMenu_ÜberwachenGruppeRoot_AlleÖffnen_Click(object sender, EventArgs e)
         {
+            ti.treeÜberwachenAuftrag.NodeExpandAll();
         }
 
         private void ContextMenu_ÜberwachenGruppeRoot_AlleSchließen_Click(object sender, EventArgs e)
         {
+            ti.treeÜberwachenAuftrag.NodeCollapseAll();
         }
 
         private void ContextMenu_ÜberwachenRoot_AlleAbgleichen_Click(object sender, EventArgs e)
         {
+            QUATEREX_DbAbgleichen.Alle();
         }
 
         private void ContextMenu_ÜberwachenRoot_AlleAktualisieren_Click(object sender, EventArgs e)
         {
+            ti.quaterexDbAktualisieren.Alle();
         }
 
         private void ContextMenu_ErzeugenGruppeGruppe_AlleÖffnen_Click(object sender, EventArgs e)
         {
+            ti.treeErzeugenGruppe.AlleÖffnen_Gruppe();
         }
 
         private void ContextMenu_ErzeugenGruppeGruppe_GruppeÖffnen_Click(object sender, EventArgs e)
         {
+            ti.treeErzeugenGruppe.GruppeÖffnen_Gruppe();
         }
 
         private void ContextMenu_ErzeugenGruppeGruppe_EinstellungenAuftrag_Click(object sender, EventArgs e)
         {
+            ti.treeErzeugenGruppe.EinstellungenAuftrag_Gruppe();
         }
 
         #endregion

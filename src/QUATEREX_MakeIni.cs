@@ -158,9 +158,10 @@ namespace QUATEREX {
         public strOK WriteDatei_Main(ListGruppe dsListGruppe) {
             strOK strok;
             strok.Str = "";
-            // The file is appended to and IniWriteValue does not clear it, so this relies on the
-            // temp path holding no stale content.
+            // The file is appended to and IniWriteValue does not clear it: a job written before
+            // in this session is removed first.
             fileNameTmp = ti.quaterexDatei.getPathTempAuftrag(dsListGruppe.Gruppe.INI_Datei);
+            File.Delete(fileNameTmp);
             auftragIni = new DRANODORIniFile(fileNameTmp);
             listComputer = ti.dbComputer.getList_idxGruppe(dsListGruppe.Gruppe.IDX);
             // The call order sets the order of the file's sections. Any exception aborts the file
