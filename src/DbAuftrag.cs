@@ -51,6 +51,8 @@ namespace QUATEREX
         {
             dgv.DataSource = dtAuftrag;
             dgv.ReadOnly = true;
+            // Mono zeigt auch im schreibgeschützten Grid die Zeile für neue Datensätze und trägt sie leer in die Tabelle ein
+            dgv.AllowUserToAddRows = false;
         }
 
         // Anzahl der Datensätze

@@ -244,6 +244,8 @@ namespace QUATEREX
             ti.dbGruppe.Init();
             ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
             ti.dbAuftrag.init_All();
+            // die Pakete ohne Datensatz (Filterdialog, Show_SetAll) aus den geladenen Aufträgen
+            ti.dbPaket.InitListOhneDs_Gesamt();
             ti.dbAuswahl.Init();
 
             // InitTree_All aktualisiert die Bäume nur, es legt sie nicht an

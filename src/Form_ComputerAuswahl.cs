@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace QUATEREX
@@ -32,13 +31,8 @@ namespace QUATEREX
         /// </summary>
         private void InitList()
         {
-            DataTable dtAuswahl = new DataTable();
-            OleDbConnection verbindung = new OleDbConnection(ti.dbInit.VerbindungsStr);
-            OleDbDataAdapter daAuswahl = new OleDbDataAdapter("SELECT * FROM AUSWAHL ORDER BY Name", verbindung);
-            daAuswahl.Fill(dtAuswahl);
-
             ListView_Auswahl.BeginUpdate();
-            foreach (DataRow row in dtAuswahl.Rows)
+            foreach (DataRow row in ti.dbAuswahl.DtAuswahl.Rows)
             {
                 ListViewItem item = new ListViewItem(Convert.ToString(row["Name"]));
                 item.SubItems.Add(Convert.ToString(row["Beschreibung"]));

@@ -153,9 +153,8 @@ namespace QUATEREX
         {
             string sektion, sValue, returnStr;
             System.IO.StringWriter w = new System.IO.StringWriter();
-            // Path.Combine joins the two parts with a backslash, which matches the section naming
-            // in the file.
-            string filter = System.IO.Path.Combine(paketSektion, "Environment");
+            // the section naming in the file joins the two parts with a backslash
+            string filter = paketSektion + "\\Environment";
             string[] keys = pcIni.GetKeys(filter);
             if (keys.Length == 0)
                 return "";

@@ -1,0 +1,117 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QUATEREX.Tests
+{
+    /// <summary>
+    /// A new database (TestUmgebung.NeueDatenbank) with group Raum1, its computers PC1 and PC2 and the
+    /// software packages "Paket A", "Paket B", "Paket C", written through the Db classes and opened again
+    /// as Datei › Öffnen does. Returns the folder (share folders Freigabe\ and Pakete\).
+    /// </summary>
+    internal static class Testdaten
+    {
+        public static string Anlegen()
+        {
+            string dir = TestUmgebung.NeueDatenbank();
+            ti.dbGruppe.addDS(new Typ.TabelleGruppeDb { Name = "Raum1" });
+            ti.dbGruppe.Speichern();
+            ti.dbGruppe.initTable();
+            foreach (string pc in new[] { "PC1", "PC2" })
+                ti.dbComputer.addDS(new Typ.TabelleComputer { Name = pc, idxGruppe = ti.dbGruppe.GetDs_Name("Raum1").IDX, INI_Datei = pc + ".ini" });
+            ti.dbComputer.Speichern();
+            foreach (string paket in new[] { "Paket A", "Paket B", "Paket C" })
+                ti.dbPaket.addDS(new Typ.TabellePaket { Name = paket, ID = paket, Version = "1" });
+            ti.dbPaket.Speichern();
+            TestUmgebung.Öffnen(Path.Combine(dir, "Test.mdb"));
+            return dir;
+        }
+
+        public static int Computer(string name) { return ti.dbComputer.getDS_Name(name).IDX; }
+        public static int Paket(string name) { return ti.dbPaket.GetDs_Name(name).IDX; }
+    }
+
+    public class ModellTests
+    {
+        [Fact]
+        public void PlanningAPackageForAComputerIsSavedAndReadBack()
+        {
+            Testdaten.Anlegen();
+            int pc1 = Testdaten.Computer("PC1");
+            Assert.True(ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket A"), true));
+            Assert.True(ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket B"), true));
+            ti.dbAuftrag.Speichern();
+            ti.dbAuftrag.init_All();
+
+            Typ.TabelleAuftrag a = ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket A"));
+            Assert.True(a.PlanungSoll);
+            Assert.Equal("Paket A", a.PaketName);
+            Assert.NotEqual(a.IDX, ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket B")).IDX);
+
+            // a second change of the same job updates its record, it adds none
+            Assert.False(ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket A"), false));
+            ti.dbAuftrag.Speichern();
+            ti.dbAuftrag.init_All();
+            Assert.False(ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket A")).PlanungSoll);
+            Assert.Equal(2, ti.dbAuftrag.GetNumberDS());
+        }
+
+        [Fact]
+        public void LastSelectionIsSavedAndLoadedByName()
+        {
+            Testdaten.Anlegen();
+            ti.varEinstellung.LetzteAuswahlSpeichern = true;
+            int pc1 = Testdaten.Computer("PC1"), pc2 = Testdaten.Computer("PC2");
+
+            // first save adds the row, the second overwrites it
+            ti.dbComputer.SetDsList_Check(pc1, CheckState.Checked);
+            ti.quaterexDbAuswahl.Save_LastAuswahl();
+            ti.dbAuswahl.Init();
+            ti.dbComputer.SetDsList_Check(pc2, CheckState.Checked);
+            ti.quaterexDbAuswahl.Save_LastAuswahl();
+            ti.dbAuswahl.Init();
+            Assert.Equal(1, ti.dbAuswahl.DtAuswahl.Rows.Count);
+            Assert.True(ti.dbAuswahl.TestName("Letzte Auswahl"));
+
+            ti.dbComputer.Clr_AllCheck();
+            ti.quaterexDbAuswahl.Load_LastAuswahl();
+            Assert.Equal("Letzte Auswahl", ti.nameAuswahl);
+            Assert.Equal(CheckState.Checked, ti.dbComputer.GetDsList(pc1).Check);
+            Assert.Equal(CheckState.Checked, ti.dbComputer.GetDsList(pc2).Check);
+            Assert.Null(ti.dbAuswahl.GetDs("Fehlt").Name);
+        }
+
+        [Fact]
+        public void ReorganisierenRebuildsPciniFromThePcIniInTheShare()
+        {
+            string freigabe = Path.Combine(Testdaten.Anlegen(), "Freigabe");
+            int pc1 = Testdaten.Computer("PC1");
+            // planned, but not in the PC INI: the record goes
+            ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket C"), true);
+            ti.dbAuftrag.Speichern();
+
+            string auftrag = Path.Combine(freigabe, "Raum1", "QUATEREX_Raum1.ini");
+            string pcIni = Path.Combine(freigabe, "Raum1", "PC", "PC1.ini");
+            Assert.Equal(auftrag, ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(ti.dbGruppe.GetDs_Name("Raum1")));
+            Assert.Equal(pcIni, ti.quaterexPath.ConsoleGetPath_FreigabePcIni(ti.dbComputer.GetDsList(pc1)));
+            Directory.CreateDirectory(Path.GetDirectoryName(pcIni));
+            File.WriteAllText(auftrag, "[CONFIG]\r\nGUID=4\r\n");
+            File.WriteAllText(pcIni, "[DESCRIPTION]\r\nGUID=5\r\n[PACKETS]\r\nP1=REPOSITORY\\Paket A\r\nP2=REPOSITORY\\Alt\r\n" +
+                "[REPOSITORY\\Paket A]\r\nName=Paket A\r\nID=Paket A\r\nVersion=1\r\nGUID=5\r\nMode=2\r\nStatus=5\r\nError=0\r\nRetCode=0\r\nActDate=2024/01/02-10:00:00\r\n" +
+                "[REPOSITORY\\Paket A\\Environment]\r\nA=1\r\n" +
+                "[REPOSITORY\\Alt]\r\nName=Alt\r\nID=ALT\r\nVersion=2\r\nGUID=3\r\nMode=2\r\nStatus=6\r\nError=0\r\nRetCode=1603\r\n");
+
+            ti.quaterexDbReorganisieren.Main(false);
+
+            Assert.False(File.Exists(auftrag));
+            Assert.Equal(2, ti.dbAuftrag.GetNumberDS());
+            Typ.TabelleAuftrag a = ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket A"));
+            Assert.Equal(2, a.Mode);
+            Assert.Equal(5, a.Guid_Paket);
+            Assert.Contains("A=1", a.Environments);
+            Assert.Equal(0, ti.dbWork.GetDs(pc1, "Alt").IDX_Paket);
+            Assert.Null(ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket C")).ID);
+            Assert.Equal("5", ti.dbComputer.getDS_IDX(pc1).GUID_Last_Auftrag);
+        }
+    }
+}
