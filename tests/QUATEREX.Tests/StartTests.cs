@@ -21,10 +21,8 @@ namespace QUATEREX.Tests
         public void DateiNeuStepsOnTheTemplateGiveADatabaseThatOpensWithoutPassword()
         {
             TestUmgebung.Programm();
-            // as Datei_Neu: the template in the program folder, copied over the chosen file
+            // as Datei_Neu: the template in the program folder copied to the chosen file
             string datei = Path.Combine(Path.GetTempPath(), "QX_Neu_" + System.Guid.NewGuid().ToString("N") + ".mdb");
-            File.WriteAllText(datei, "alt");
-            File.Delete(datei);
             File.Copy(Path.Combine(DRANODORFile.application_getVerzeichnisQUATEREX(), "QUATEREX_Leer_V27.mdb"), datei);
             // without password: Datei_Neu offers to set one
             Assert.True(Quaterex_DBNeu.Open_Test(datei, "").OK);
