@@ -244,8 +244,6 @@ namespace QUATEREX
             ti.dbGruppe.Init();
             ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
             ti.dbAuftrag.init_All();
-            // die Pakete ohne Datensatz (Filterdialog, Show_SetAll) aus den geladenen Aufträgen
-            ti.dbPaket.InitListOhneDs_Gesamt();
             ti.dbAuswahl.Init();
 
             // InitTree_All aktualisiert die Bäume nur, es legt sie nicht an; die Statusbäume zuerst:
@@ -420,6 +418,8 @@ namespace QUATEREX
 
         private void DataGridView_Paket_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // das Binden der Tabelle beim Laden betritt schon Zeilen, deren Listen noch fehlen
+            if (!ti.initAccount) return;
             ti.labelStatus.Text = "Datenbank Paket: " + ti.quaterexDbPaket.GetBezeichnung(e.RowIndex);
         }
 
@@ -447,6 +447,8 @@ namespace QUATEREX
 
         private void DataGridView_Gruppe_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // das Binden der Tabelle beim Laden betritt schon Zeilen, deren Listen noch fehlen
+            if (!ti.initAccount) return;
             ti.labelStatus.Text = "Datenbank Gruppe: " + ti.quaterexDbGruppe.GetName(e.RowIndex);
         }
 
@@ -477,6 +479,8 @@ namespace QUATEREX
 
         private void DataGridView_Computer_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // das Binden der Tabelle beim Laden betritt schon Zeilen, deren Listen noch fehlen
+            if (!ti.initAccount) return;
             ti.labelStatus.Text = "Datenbank Computer: " + ti.quaterexDbComputer.GetName(e.RowIndex);
         }
 

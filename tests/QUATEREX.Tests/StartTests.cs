@@ -55,9 +55,7 @@ namespace QUATEREX.Tests
             {
                 // the first form takes ti back, as its start did, with a fresh database
                 QUATEREX_IniFile.writeQuaterexCfg("Datei", "LastDBLoad", "False");
-                ti.closeMain = true;
                 zweiter.Close();
-                ti.closeMain = false;
                 TestUmgebung.Handler("Form1_Load");
                 TestUmgebung.NeueDatenbank();
             }

@@ -32,6 +32,8 @@ namespace QUATEREX.Tests
                 programm = new Form1_Main();
                 programm.Show();
                 Application.DoEvents();
+                // the test host closes the window at its end: no Beenden question then
+                ti.closeMain = true;
             }
             return programm;
         }
