@@ -44,6 +44,9 @@ namespace QUATEREX
         }
         private void computerTextBox3_Click(object sender, EventArgs e)
         {
+            // Enter beim Drücken der Maus übergehen: der Click danach öffnet den Dialog (unter Mono hält
+            // das Feld sonst die Maus fest und jeder weitere Klick öffnet ihn wieder)
+            if (Control.MouseButtons != MouseButtons.None) return;
             // With group passwords the field is read-only and no dialog opens.
             if (computerTextBox3.ReadOnly)
                 return;
@@ -60,6 +63,9 @@ namespace QUATEREX
         }
         private void computerTextBox5_Click(object sender, EventArgs e)
         {
+            // Enter beim Drücken der Maus übergehen: der Click danach öffnet den Dialog (unter Mono hält
+            // das Feld sonst die Maus fest und jeder weitere Klick öffnet ihn wieder)
+            if (Control.MouseButtons != MouseButtons.None) return;
             if (computerTextBox5.ReadOnly)
                 return;
 

@@ -53,6 +53,9 @@ namespace QUATEREX
         /// </summary>
         private void gruppeTextBox2_Click(object sender, EventArgs e)
         {
+            // Enter beim Drücken der Maus übergehen: der Click danach öffnet den Dialog (unter Mono hält
+            // das Feld sonst die Maus fest und jeder weitere Klick öffnet ihn wieder)
+            if (Control.MouseButtons != MouseButtons.None) return;
             // Also wired to Enter, so tabbing into the read-only field opens the password dialog
             // too; moving focus to the next box afterwards keeps Enter from firing again at once.
             Form_Passsword_Set fg = new Form_Passsword_Set(gruppeLabel2.Text, CheckBox_KennwortSichtbar.Checked);
@@ -66,6 +69,9 @@ namespace QUATEREX
         /// </summary>
         private void gruppeTextBox4_Click(object sender, EventArgs e)
         {
+            // Enter beim Drücken der Maus übergehen: der Click danach öffnet den Dialog (unter Mono hält
+            // das Feld sonst die Maus fest und jeder weitere Klick öffnet ihn wieder)
+            if (Control.MouseButtons != MouseButtons.None) return;
             // Same as the group password: Click and Enter both open the dialog, and focus moves on
             // to the domain box afterwards.
             Form_Passsword_Set fg = new Form_Passsword_Set(gruppeLabel4.Text, CheckBox_KennwortSichtbar.Checked);

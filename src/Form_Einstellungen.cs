@@ -17,6 +17,9 @@ namespace QUATEREX
 
     private void TextBox_FreigabeBenutzerkennwort_Click(object sender, EventArgs e)
     {
+      // Enter beim Drücken der Maus übergehen: der Click danach öffnet den Dialog (unter Mono hält
+      // das Feld sonst die Maus fest und jeder weitere Klick öffnet ihn wieder)
+      if (Control.MouseButtons != MouseButtons.None) return;
       Form_Passsword_Set formPw = new Form_Passsword_Set("Benutzerkennwort", CheckBox_KennwortSichtbar.Checked);
 
       formPw.ShowDialog();
