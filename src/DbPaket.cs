@@ -436,6 +436,8 @@ namespace QUATEREX
       DataRow[] rws = dtPaket.Select(idxs);
       if (rws.Length < 1) return false;
 
+      // Mono leaves a current cell in the deleted row half set, and the rebind in Init then throws
+      ti.dgv_Paket.CurrentCell = null;
       // Delete only marks the row; the database row is removed when Speichern calls Update.
       rws[0].Delete();
       return true;
