@@ -185,14 +185,15 @@ namespace QUATEREX.Tests
 
         private static void Sqlite(string db, string sql)
         {
-            ProcessStartInfo start = new ProcessStartInfo("sqlite3", "\"" + db + "\"")
+            // as a UTF-8 file: the encoding of a redirected input depends on the locale
+            string datei = db + ".sql";
+            File.WriteAllText(datei, sql);
+            ProcessStartInfo start = new ProcessStartInfo("sqlite3", "\"" + db + "\" \".read '" + datei + "'\"")
             {
-                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
+                UseShellExecute = false, RedirectStandardError = true
             };
             using (Process p = Process.Start(start))
             {
-                p.StandardInput.Write(sql);
-                p.StandardInput.Close();
                 string fehler = p.StandardError.ReadToEnd();
                 p.WaitForExit();
                 Assert.True(p.ExitCode == 0, fehler);
