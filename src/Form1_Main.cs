@@ -192,6 +192,8 @@ namespace QUATEREX
         private void Menu_DateiImportAdminConsole_Click(object sender, EventArgs e)
         {
             ti.quaterexImportAC.Main();
+            // das Konto mit den eingelesenen Gruppen und Computern (neu) laden
+            if (ti.varStart.Path_Datenbank != null) DatenbankÖffnen(ti.varStart.Path_Datenbank);
         }
 
         private void Menu_DateiKennwortÄndern_Click(object sender, EventArgs e)
