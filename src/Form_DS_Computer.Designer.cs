@@ -211,7 +211,7 @@ namespace QUATEREX
             this.ComboBox_Gruppe.Name = "ComboBox_Gruppe";
             this.ComboBox_Gruppe.Size = new System.Drawing.Size(224, 21);
             this.ComboBox_Gruppe.TabIndex = 3;
-            this.ComboBox_Gruppe.TextChanged += new System.EventHandler(this.ComboBox_Gruppe_TextChanged);
+            this.ComboBox_Gruppe.SelectedIndexChanged += new System.EventHandler(this.ComboBox_Gruppe_TextChanged);
             // 
             // Label_Gruppe
             // 

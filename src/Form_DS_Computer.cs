@@ -14,7 +14,7 @@ namespace QUATEREX
         private TabelleGruppe dsGruppe;
         private TabelleComputer dsComputer;
         /// <summary>
-        /// Set while the combo box is filled so the first TextChanged is ignored.
+        /// Set while the combo box is filled so the first selection change is ignored.
         /// </summary>
         private bool ComboBoxGruppeInit;
 
@@ -26,8 +26,8 @@ namespace QUATEREX
         }
         public void FillComboBox(int idxGruppe)
         {
-            // Setting the combo box text below raises TextChanged once; this flag stops that first
-            // event from overwriting the computer's group.
+            // Setting the combo box text below changes the selection once (Mono raises no TextChanged
+            // in DropDownList style); this flag stops that first event from overwriting the group.
             ComboBoxGruppeInit = true;
 
             // ComboBox füllen

@@ -160,6 +160,8 @@ namespace QUATEREX
             ti.dbComputer.Speichern();
             // Reloaded again after saving so the computer view no longer shows the removed rows.
             ti.dbComputer.initTable_All();
+            // Mono keeps a deleted row as the grid's current cell and fails on the next binding
+            ti.dgv_Gruppe.CurrentCell = null;
             ti.dbGruppe.deleteDS(DsIdx);
             ti.dbGruppe.Speichern();
             ti.dbGruppe.Init();

@@ -206,6 +206,8 @@ namespace QUATEREX
             if (result == System.Windows.Forms.DialogResult.Cancel)
                 return;
 
+            // Mono keeps a deleted row as the grid's current cell and fails on the next binding
+            ti.dgv_Computer.CurrentCell = null;
             ti.dbComputer.deleteDS(idx);
             ti.dbComputer.Speichern();
             Init();
