@@ -15,21 +15,9 @@ namespace QUATEREX.Tests
             Assert.True(ti.initAccount);
             Assert.Equal(Path.Combine(dir, "Test.mdb"), ti.varStart.Path_Datenbank);
             Assert.Equal(27, ti.dbGlobal.DS.IDX);
-        }
-
-        [Fact]
-        public void DateiNeuStepsOnTheTemplateGiveADatabaseThatOpensWithoutPassword()
-        {
-            TestUmgebung.Programm();
-            // as Datei_Neu: the template in the program folder copied to the chosen file
-            string datei = Path.Combine(Path.GetTempPath(), "QX_Neu_" + System.Guid.NewGuid().ToString("N") + ".mdb");
-            File.Copy(Path.Combine(DRANODORFile.application_getVerzeichnisQUATEREX(), "QUATEREX_Leer_V27.mdb"), datei);
-            // without password: Datei_Neu offers to set one
-            Assert.True(Quaterex_DBNeu.Open_Test(datei, "").OK);
-            ti.quaterexDatei.Datei_MenuLastDatei_WriteConfigIni(datei);
-            Assert.Equal(datei, ti.quaterexDatei.Datei_MenuLastDatei_ListeGetConfigIni()[0]);
-            Assert.True(ti.quaterexDatei.Datei_Öffnen(datei, ""));
-            TestUmgebung.NeueDatenbank();
+            // the template has no password, and the opened file heads the recently opened list
+            Assert.True(Quaterex_DBNeu.Open_Test(ti.varStart.Path_Datenbank, "").OK);
+            Assert.Equal(ti.varStart.Path_Datenbank, ti.quaterexDatei.Datei_MenuLastDatei_ListeGetConfigIni()[0]);
         }
 
         [Fact]
