@@ -743,7 +743,7 @@ namespace QUATEREX
         }
 
         /// <summary>
-        /// Doppelklick in einem Statusbaum: Status eines Pakets oder die INI-Datei eines Computers.
+        /// Doppelklick in einem Status- oder Auftragsbaum: Status eines Pakets oder die INI-Datei eines Computers.
         /// </summary>
         private void StatusDoppelklick(TreeNode node)
         {
@@ -1204,10 +1204,7 @@ namespace QUATEREX
 
         private void TreeView_ÜberwachenAuftrag_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (ti.quaterexMakeNode.getTag(e.Node).knotenTyp == "Paket")
-                new ShowDatei().Computer_IniDatei_Paket(e.Node, Control.MousePosition);
-            else
-                new ShowDatei().Computer_IniDatei(e.Node);
+            StatusDoppelklick(e.Node);
         }
 
         private void TreeView_VorlagePaketeInstallieren_AfterCheck(object sender, TreeViewEventArgs e)
@@ -1286,11 +1283,7 @@ namespace QUATEREX
 
         private void ContextMenu_ÜberwachenGruppeGruppe_AufträgeLöschen_Click(object sender, EventArgs e)
         {
-            Typ.TabelleGruppe ds = ti.dbGruppe.GetDs_IDX(ti.treeÜberwachenGruppe.LastNodesTag.idxGruppe);
-            if (QUATEREX_MBox.Achtung_OKCancel("Der Auftrag der Gruppe <" + ds.Name + "> wird gelöscht!") == DialogResult.Cancel) return;
-            System.IO.File.Delete(ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(ds));
-            ti.treeÜberwachenGruppe.NewTree();
-            ti.treeÜberwachenAuftrag.NewTree();
+            GruppeAuftragLöschen(ti.treeÜberwachenGruppe.LastNodes);
         }
 
         private void ContextMenu_ÜberwachenGruppeGruppe_PaketeAbgleichen_Click(object sender, EventArgs e)
