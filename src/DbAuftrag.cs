@@ -92,20 +92,12 @@ namespace QUATEREX
 
         public void RemoveDS_IDX(int idx)
         {
-            DataRow[] rw = dtAuftrag.Select("IDX = " + idx);
-            for (int i = 0; i < rw.Length; i++)
-            {
-                rw[i].Delete();
-            }
+            DeleteRows("IDX = " + idx);
         }
 
         public void RemoveDS_AllidxComputer(int idxComputer)
         {
-            DataRow[] rw = dtAuftrag.Select("IDX_Computer = " + idxComputer);
-            for (int i = 0; i < rw.Length; i++)
-            {
-                rw[i].Delete();
-            }
+            DeleteRows("IDX_Computer = " + idxComputer);
         }
 
         /// <summary>
@@ -114,11 +106,7 @@ namespace QUATEREX
         /// </summary>
         public void RemoveAll()
         {
-            DataRow[] rw = dtAuftrag.Select();
-            for (int i = 0; i < rw.Length; i++)
-            {
-                rw[i].Delete();
-            }
+            DeleteRows("");
             ti.dbWork.GetListWork.Clear();
         }
 
@@ -141,6 +129,12 @@ namespace QUATEREX
         }
 
         // Funktionen ------------------------------------------------
+
+        // Zeilen zum Löschen markieren; der Filter "" trifft alle
+        private void DeleteRows(string filter)
+        {
+            foreach (DataRow rw in dtAuftrag.Select(filter)) rw.Delete();
+        }
 
         /// <summary>
         /// Mode, Status, Error, the codes and GUIDs and Datum are text columns; an empty value
