@@ -165,7 +165,8 @@ namespace QUATEREX
             if (Convert.ToString(rw["Guid_Paket"]) != "") dsAuftrag.Guid_Paket = Convert.ToInt32(rw["Guid_Paket"]);
             dsAuftrag.ErrText = Convert.ToString(rw["Err_Text"]);
             dsAuftrag.PaketName = Convert.ToString(rw["Paket_Name"]);
-            dsAuftrag.ID = Convert.ToString(rw["ID"]);
+            // ein Auftrag ohne ID behält null (QUATEREX_SollIst.AbgleichGruppe löscht ihn)
+            if (rw["ID"] != DBNull.Value) dsAuftrag.ID = Convert.ToString(rw["ID"]);
             dsAuftrag.Version = Convert.ToString(rw["Version"]);
             if (Convert.ToString(rw["Datum"]) != "")
                 dsAuftrag.Datum = Convert.ToDateTime(rw["Datum"]);

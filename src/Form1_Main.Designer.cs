@@ -898,6 +898,7 @@ namespace QUATEREX
             // 
             // DataGridView_Paket
             // 
+            this.DataGridView_Paket.AllowUserToAddRows = false;
             this.DataGridView_Paket.AllowUserToDeleteRows = false;
             this.DataGridView_Paket.AllowUserToOrderColumns = true;
             this.DataGridView_Paket.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -932,6 +933,7 @@ namespace QUATEREX
             // 
             // DataGridView_Gruppe
             // 
+            this.DataGridView_Gruppe.AllowUserToAddRows = false;
             this.DataGridView_Gruppe.AllowUserToDeleteRows = false;
             this.DataGridView_Gruppe.AllowUserToOrderColumns = true;
             this.DataGridView_Gruppe.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -989,6 +991,7 @@ namespace QUATEREX
             // 
             // DataGridView_Computer
             // 
+            this.DataGridView_Computer.AllowUserToAddRows = false;
             this.DataGridView_Computer.AllowUserToDeleteRows = false;
             this.DataGridView_Computer.AllowUserToOrderColumns = true;
             this.DataGridView_Computer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;

@@ -523,7 +523,6 @@ namespace QUATEREX
             // Menu_DateiNeu
             // 
             this.Menu_DateiNeu.Name = "Menu_DateiNeu";
-            this.Menu_DateiNeu.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
             this.Menu_DateiNeu.Size = new System.Drawing.Size(186, 22);
             this.Menu_DateiNeu.Text = "Neu";
             this.Menu_DateiNeu.Click += new System.EventHandler(this.Menu_DateiNeu_Click);
@@ -531,7 +530,6 @@ namespace QUATEREX
             // Menu_DateiÖffnen
             // 
             this.Menu_DateiÖffnen.Name = "Menu_DateiÖffnen";
-            this.Menu_DateiÖffnen.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
             this.Menu_DateiÖffnen.Size = new System.Drawing.Size(186, 22);
             this.Menu_DateiÖffnen.Text = "Öffnen";
             this.Menu_DateiÖffnen.Click += new System.EventHandler(this.Menu_DateiÖffnen_Click);

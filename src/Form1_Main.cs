@@ -198,9 +198,20 @@ namespace QUATEREX
 
         private void Menu_DateiKennwortÄndern_Click(object sender, EventArgs e)
         {
+            // Open_Test ersetzt ti.dbInit auch bei einem Fehlversuch
+            DbInit dbInit = ti.dbInit;
             Form_Passsword_DB form1 = new Form_Passsword_DB();
             form1.DateiDatenbank = ti.varStart.Path_Datenbank;
-            form1.ShowDialog();
+            if (form1.ShowDialog() != DialogResult.OK)
+                ti.dbInit = dbInit;
+            else if (ti.initAccount)
+            {
+                // mit dem neuen Kennwort (ti.dbInit) weiterarbeiten: das Konto neu laden, die Auswahl bleibt
+                string auswahl = ti.quaterexDbAuswahl.GetComputerIdx();
+                ti.dbGlobal.Init();
+                KontoLaden();
+                ti.quaterexDbAuswahl.SetAuswahl(auswahl);
+            }
             form1 = null;
         }
 
@@ -239,7 +250,14 @@ namespace QUATEREX
                 ti.StatusMain_Clear();
                 return;
             }
+            KontoLaden();
+        }
 
+        /// <summary>
+        /// Lädt das Konto der geöffneten Datenbank (ti.dbInit): Tabellen, Bäume und die letzte Auswahl.
+        /// </summary>
+        private void KontoLaden()
+        {
             // Computer vor Gruppe: dbGruppe.Init wählt Eintrag 0 der ComboBox_ComputerGruppe, deren
             // Handler die Computertabelle zeigt (die Gruppentabelle hat Datei_Öffnen_TestFreigabe geladen)
             ti.dbComputer.initTable_All();
@@ -494,6 +512,11 @@ namespace QUATEREX
         private void checkBox_QUATEREX_DEBUG_CheckedChanged(object sender, EventArgs e)
         {
             ti.varExpert.Debug = checkBox_QUATEREX_DEBUG.Checked;
+        }
+
+        private void checkBox_StartAShell_CheckedChanged(object sender, EventArgs e)
+        {
+            ti.varExpert.StartAShell = checkBox_StartAShell.Checked;
         }
 
         private void LinkLabel_InfoEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -821,9 +844,7 @@ namespace QUATEREX
         /// </summary>
         private void GruppeAuftragLöschen(TreeNode node)
         {
-            Typ.TabelleGruppe dsGruppe = ti.dbGruppe.GetDs_IDX(ti.quaterexMakeNode.getTag(node).idxGruppe);
-            if (QUATEREX_MBox.Achtung_OKCancel("Der Auftrag der Gruppe <" + dsGruppe.Name + "> wird gelöscht!") == DialogResult.Cancel) return;
-            System.IO.File.Delete(ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(dsGruppe));
+            if (!QUATEREX_DbAbgleichen.ClrAuftragGruppe(ti.dbGruppe.GetDs_IDX(ti.quaterexMakeNode.getTag(node).idxGruppe))) return;
             ti.treeÜberwachenGruppe.NewTree();
             ti.treeÜberwachenAuftrag.NewTree();
         }
@@ -1239,7 +1260,8 @@ namespace QUATEREX
                 ti.quaterexVorlageVorlage.SetPaket(ds, installieren);
             else
                 ti.quaterexVorlageVorlage.RemoveDatensatz(ds);
-            ti.treeVorlageVorlage.UpdateTree();
+            // beide Paketbäume zeigen die Vorlage: ein Paket ist höchstens in einem angehakt
+            VorlageAnzeigen();
         }
 
         private void Button_Neu_Click(object sender, EventArgs e)
@@ -1671,6 +1693,7 @@ namespace QUATEREX
             this.checkBox_StartAShell.TabIndex = 0;
             this.checkBox_StartAShell.Text = "Start als Shell";
             this.checkBox_StartAShell.UseVisualStyleBackColor = true;
+            this.checkBox_StartAShell.CheckedChanged += new System.EventHandler(this.checkBox_StartAShell_CheckedChanged);
             //
             //groupBox_Settings1
             //

@@ -827,7 +827,6 @@ namespace QUATEREX
                 return;
 
             String computerName = dsComputer.Name;
-            dsComputer = ti.dbComputer.getDS_Name(computerName);
 
             Typ.TabelleGruppe dsGruppeOld = ti.dbGruppe.GetDs_IDX(dsComputer.idxGruppe);
             QUATEREX_MBox.Standard_OK("Der Computer <" + dsComputer.Name + "> ist in der Gruppe <" + dsGruppeOld.Name + "> angelegt! Er wird in die Gruppe <" + dsGruppeNew.Name + "> verschoben.", TEXT1);

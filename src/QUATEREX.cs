@@ -251,8 +251,7 @@ namespace QUATEREX
         }
 
         /// <summary>
-        /// Copies the stored record into the editable type field by field; any field not listed
-        /// here is lost on edit or copy.
+        /// Copies the stored record into the editable type field by field.
         /// </summary>
         public TabelleGruppeDb ChangeTyp(TabelleGruppe dsGruppeIn)
         {
@@ -263,7 +262,8 @@ namespace QUATEREX
                 PCW_Kennwort = dsGruppeIn.PCW_Kennwort,
                 WIN_Benutzer = dsGruppeIn.WIN_Benutzer,
                 WIN_Kennwort = dsGruppeIn.WIN_Kennwort,
-                WIN_Domaine = dsGruppeIn.WIN_Domaine
+                WIN_Domaine = dsGruppeIn.WIN_Domaine,
+                Optionen = dsGruppeIn.Optionen
             };
         }
     }

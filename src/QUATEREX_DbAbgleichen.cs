@@ -31,6 +31,8 @@ namespace QUATEREX
             foreach (int idxGruppe in tagGruppe)
             {
                 dsGruppe = ti.dbGruppe.GetDs_IDX(idxGruppe);
+                if (!ClrAuftragGruppe(dsGruppe))
+                    break;
 
                 ti.quaterexSollIst.AbgleichGruppe(idxGruppe);
 
@@ -66,7 +68,7 @@ namespace QUATEREX
 
         }  // public static void AlleRun()
         // -------------------------------------------------
-        private static bool ClrAuftragGruppe(TabelleGruppe dsGruppe)
+        public static bool ClrAuftragGruppe(TabelleGruppe dsGruppe)
         {
             string fileAuftrag=ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(dsGruppe); 
 

@@ -44,6 +44,7 @@ namespace QUATEREX {
                 QUATEREX_MBox.Fehler_Ok("Beim Öffnen der Datenbank <" + db + "> mit dem neuen Kennwort ist ein Fehler aufgetreten: " + strok.Str);
                 return false;
             }
+            ti.varStart.Password = passwordNew;
             // An empty new password means the password was removed.
             if (passwordNew == "")
                 QUATEREX_MBox.Standard_OK("Das Kennwort wurde gelöscht!", "Kennwort speichern");

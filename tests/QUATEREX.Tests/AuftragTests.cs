@@ -9,6 +9,7 @@ namespace QUATEREX.Tests
 {
     // Erzeugen, Überwachen and Vorlagen: a group "Raum1" with computer PC1 and the package "Editor"
     // planned for it, put in through the table classes below the dialogs and loaded as Datei › Öffnen does.
+    [Collection("Programm")]
     public class AuftragTests
     {
         private const string PaketIni = "[PACKET]\r\nID={E1}\r\nName=Editor\r\nVersion=1.0\r\nInstall=Editor\\setup.cmd\r\n" +

@@ -4,6 +4,7 @@ using Xunit;
 namespace QUATEREX.Tests
 {
     // Form_DS_Computer as Bearbeiten and Kopieren fill it, before ShowDialog.
+    [Collection("Programm")]
     public class ComputerDialogTests
     {
         [Fact]

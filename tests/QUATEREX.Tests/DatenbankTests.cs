@@ -1,13 +1,15 @@
 using System.IO;
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
+using static QUATEREX.Tests.TestUmgebung;
 
 namespace QUATEREX.Tests
 {
-    // The jobs of the Datenbank tabs and the Datenbank/Hilfe menus, below their file dialogs and
-    // message boxes: the calls the classes make once the user has chosen and confirmed.
+    // The jobs of the Datenbank tabs and the Datenbank/Hilfe menus, through their handlers, with the
+    // dialogs and message boxes answered as the user does.
+    [Collection("Programm")]
     public class DatenbankTests
     {
         // A package zip as the package builder makes it: DranodorPacket.ini with PACKET, RETURN_CODE
@@ -27,65 +29,45 @@ namespace QUATEREX.Tests
             return zip;
         }
 
-        // QuaterexDbPaket.Neu after its file dialog and Form_DS_Paket
-        private static Typ.TabellePaket PaketNeu(string zip)
+        // Pakete › Neu: the zip chosen, Form_DS_Paket saved with a description
+        private static void PaketNeu(string zip)
         {
-            Typ.TabellePaket ds = ti.dbPaket.getDS_ausPaketIni(zip, new Typ.TabellePaket());
-            ds.Prioritaet = 3;
-            ti.dbPaket.addDS(ds);
-            ti.dbWork.ChangePaketOhneInMitDs(ti.dbPaket.GetDs_Name(ds.Name));
-            ti.dbPaket.Speichern();
-            ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
-            return ti.dbPaket.GetDs_Name(ds.Name);
+            Antworten(() => Handler("ContexMenuPakete_Neu_Click"), Datei(zip),
+                Ausfüllen("paketButton_Speichern", "TextBox_Beschreibung", "Büro"));
         }
 
+        // Gruppen › Neu: Form_DS_Gruppe filled, then the message that lists the share folders made
         private static Typ.TabelleGruppe GruppeNeu(string name)
         {
-            ti.dbGruppe.addDS(new Typ.TabelleGruppeDb { Name = name, WIN_Benutzer = "admin" });
-            ti.dbGruppe.Speichern();
-            ti.dbGruppe.Init();
+            Antworten(() => Handler("ContexMenuGruppe_Neu_Click"),
+                Ausfüllen("Button_GruppeOK", "gruppeTextBox1", name, "gruppeTextBox3", "admin"), f => DialogResult.OK);
             return ti.dbGruppe.GetDs_Name(name);
         }
 
-        private static void ComputerNeu(string name, int idxGruppe)
-        {
-            ti.dbComputer.addDS(new Typ.TabelleComputer { Name = name, idxGruppe = idxGruppe, INI_Datei = name + ".ini" });
-            ti.dbComputer.Speichern();
-            ti.dbComputer.initTable_All();
-        }
-
         [Fact]
-        public void PaketNeuReadsTheRecordFromTheZip()
+        public void PaketNeuReadsTheZipAndErsetzenKeepsRecordAndOldSettings()
         {
-            string dir = TestUmgebung.NeueDatenbank();
-            Typ.TabellePaket ds = PaketNeu(PaketZip(dir, "012.03", "de"));
-            Assert.True(ds.IDX > 0);
-            Assert.Equal("TP01", ds.ID);
-            Assert.Equal("012.03", ds.Version);
-            Assert.Equal("Testpaket_012.03.zip", ds.DateiName);
-            Assert.True(ds.Uninstall);
-            Assert.False(ds.Wartungspaket);
-            Assert.Equal(3010u, ds.ReturCodeOK);
-            Assert.Contains("QUATEREX_1Pfad=C:\\Test", ds.Paket_Ini);
-        }
+            string dir = NeueDatenbank();
+            PaketNeu(PaketZip(dir, "012.03", "de"));
+            Typ.TabellePaket alt = ti.dbPaket.GetDs_Name("Testpaket");
+            Assert.True(alt.IDX > 0);
+            Assert.Equal("TP01", alt.ID);
+            Assert.Equal("012.03", alt.Version);
+            Assert.Equal("Testpaket_012.03.zip", alt.DateiName);
+            Assert.Equal("Büro", alt.Beschreibung);
+            Assert.Equal(3, alt.Prioritaet);
+            Assert.True(alt.Uninstall);
+            Assert.Equal(3010u, alt.ReturCodeOK);
+            Assert.Contains("QUATEREX_1Pfad=C:\\Test", alt.Paket_Ini);
 
-        [Fact]
-        public void PaketErsetzenKeepsRecordAndOldSettings()
-        {
-            string dir = TestUmgebung.NeueDatenbank();
-            Typ.TabellePaket alt = PaketNeu(PaketZip(dir, "012.03", "de"));
-            alt.Beschreibung = "Büro";
-            ti.dbPaket.setDS_IDX(alt);
-            // Ersetzen after its file dialog: read the new zip, version check, carry the old record over
-            Typ.TabellePaket neu = ti.dbPaket.getDS_ausPaketIni(PaketZip(dir, "012.05", "en"), new Typ.TabellePaket());
-            MethodInfo m = typeof(QuaterexDbPaket).GetMethod("Ersetzen_CheckVersion", BindingFlags.Instance | BindingFlags.NonPublic);
-            Assert.True((bool)m.Invoke(ti.quaterexDbPaket, new object[] { alt.Version, neu.Version }));
-            m = typeof(QuaterexDbPaket).GetMethod("Ersetzen_MoveDB", BindingFlags.Instance | BindingFlags.NonPublic);
-            neu = (Typ.TabellePaket)m.Invoke(ti.quaterexDbPaket, new object[] { alt, neu });
-            Assert.True(ti.dbPaket.setDS_IDX(neu));
-            ti.dbPaket.Speichern();
-            ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
+            // the same package again is refused
+            Antworten(() => Handler("ContexMenuPakete_Neu_Click"), Datei(PaketZip(dir, "012.03", "de")), f => DialogResult.OK);
+            Assert.Equal(1, ti.dbPaket.GetNumberDS());
 
+            // Ersetzen on its row: a newer package version takes the record, the old settings stay
+            Zeile(ti.dgv_Paket, "Testpaket");
+            Antworten(() => Handler("ContexMenuPakete_Ersetzen_Click"), Datei(PaketZip(dir, "012.05", "en")),
+                Ausfüllen("paketButton_Speichern"));
             Assert.Equal(1, ti.dbPaket.GetNumberDS());
             Typ.TabellePaket ds = ti.dbPaket.GetDs_IDX(alt.IDX);
             Assert.Equal("012.05", ds.Version);
@@ -94,68 +76,100 @@ namespace QUATEREX.Tests
         }
 
         [Fact]
-        public void GruppeRenameMovesTheShareFolderAndDeleteTakesItsComputers()
+        public void GruppeRenameMovesTheShareFolderKeepsItsOptionsAndDeleteTakesItsComputers()
         {
-            string dir = TestUmgebung.NeueDatenbank();
+            string dir = NeueDatenbank();
             Typ.TabelleGruppe g = GruppeNeu("Raum1");
-            Typ.TabelleGruppe andere = GruppeNeu("Raum2");
-            Directory.CreateDirectory(Path.Combine(dir, "Freigabe", "Raum1", "PC"));
-            ComputerNeu("PC1", g.IDX);
-            ComputerNeu("PC2", andere.IDX);
-
-            // QuaterexDBGruppe.Bearbeiten after its dialog and message: rename folder, then record
-            Typ.TabelleGruppeDb neu = ti.quaterexDbGruppe.ChangeTyp(g);
-            neu.Name = "Raum9";
-            Assert.True(DRANODOR.DRANODORFile.verzeichnisUmbenennen(
-                ti.quaterexPath.ClientGetDirectory_FreigabeAuftrag(g.Name), ti.quaterexPath.ClientGetDirectory_FreigabeAuftrag(neu.Name)));
-            Assert.True(ti.dbGruppe.setDS_IDX(neu));
+            Assert.True(Directory.Exists(Path.Combine(dir, "Freigabe", "Raum1", "PC")));
+            GruppeNeu("Raum2");
+            // a group name is taken once only: the error, then the dialog is cancelled
+            Antworten(() => Handler("ContexMenuGruppe_Neu_Click"), f =>
+            {
+                Ausfüllen("Button_GruppeOK", "gruppeTextBox1", "Raum2", "gruppeTextBox3", "admin")(f);
+                return Ausfüllen("Button_GruppeAbbrechen")(f);
+            }, f => DialogResult.OK);
+            Assert.Equal(2, ti.dbGruppe.GetNumberDS());
+            // the job options of the group (set in the Erzeugen tab)
+            Typ.TabelleGruppeDb mitOptionen = ti.quaterexDbGruppe.ChangeTyp(g);
+            mitOptionen.Optionen = new Typ.Optionen { PCausschalten = true, InstallSofort = true, InstallTag = "Montag" };
+            ti.dbGruppe.setDS_IDX(mitOptionen);
             ti.dbGruppe.Speichern();
             ti.dbGruppe.Init();
+
+            ti.comboBox_ComputerGruppe.SelectedIndex = ti.comboBox_ComputerGruppe.Items.IndexOf("Raum1");
+            Antworten(() => Handler("ContexMenuComputer_Neu_Click"), Ausfüllen("computerButton_OK", "computerTextBox2", "PC1"));
+            ti.comboBox_ComputerGruppe.SelectedIndex = ti.comboBox_ComputerGruppe.Items.IndexOf("Raum2");
+            Antworten(() => Handler("ContexMenuComputer_Neu_Click"), Ausfüllen("computerButton_OK", "computerTextBox2", "PC2"));
+
+            // Bearbeiten on its row: renamed, the message on the folder
+            Zeile(ti.dgv_Gruppe, "Raum1");
+            Antworten(() => Handler("ContexMenuGruppe_Bearbeiten_Click"),
+                Ausfüllen("Button_GruppeOK", "gruppeTextBox1", "Raum9"), f => DialogResult.OK);
+            Typ.TabelleGruppe raum9 = ti.dbGruppe.GetDs_IDX(g.IDX);
+            Assert.Equal("Raum9", raum9.Name);
+            Assert.True(raum9.Optionen.PCausschalten && raum9.Optionen.InstallSofort);
+            Assert.Equal("Montag", raum9.Optionen.InstallTag);
             Assert.True(Directory.Exists(Path.Combine(dir, "Freigabe", "Raum9", "PC")));
             Assert.False(Directory.Exists(Path.Combine(dir, "Freigabe", "Raum1")));
-            Assert.Equal(Path.Combine(dir, "Freigabe", "Raum9"), ti.dbGruppe.GetDs_IDX(g.IDX).INI_Verzeichnis);
+            Assert.Equal(Path.Combine(dir, "Freigabe", "Raum9"), raum9.INI_Verzeichnis);
 
-            // QuaterexDBGruppe.Löschen after its question
-            Typ.TabelleGruppe ds = ti.dbGruppe.GetDs_IDX(g.IDX);
-            DRANODOR.DRANODORFile.verzeichnisLöschen(ti.quaterexPath.ConsoleGetDirectory_FreigabeAuftrag(ds));
-            ti.dbComputer.initTable_All();
-            ti.dbComputer.deleteDS_idxGruppe(ds.IDX);
-            ti.dbComputer.Speichern();
-            ti.dbComputer.initTable_All();
-            ti.dbGruppe.deleteDS(ds.IDX);
-            ti.dbGruppe.Speichern();
-            ti.dbGruppe.Init();
+            // Löschen on its row, confirmed
+            Zeile(ti.dgv_Gruppe, "Raum9");
+            Antworten(() => Handler("ContexMenuGruppe_Löschen_Click"), f => DialogResult.OK);
             Assert.False(Directory.Exists(Path.Combine(dir, "Freigabe", "Raum9")));
             Assert.Equal(1, ti.dbGruppe.GetNumberDS());
             Assert.Equal("PC2", Assert.Single(ti.dbComputer.GetList).Computer.Name);
         }
 
         [Fact]
-        public void GroupComboFiltersComputersAndSelectsTheGroup()
+        public void ComputerNewEditDeleteAndTheGroupComboFilters()
         {
-            TestUmgebung.NeueDatenbank();
+            NeueDatenbank();
             Typ.TabelleGruppe g1 = GruppeNeu("Raum1");
             Typ.TabelleGruppe g2 = GruppeNeu("Raum2");
-            ComputerNeu("PC1", g1.IDX);
-            ComputerNeu("PC2", g2.IDX);
-            ComputerNeu("PC3", g2.IDX);
-            ti.dbGruppe.Init();
-
-            ti.comboBox_ComputerGruppe.SelectedIndex = 2;   // "Raum2": the handler filters
+            // without a group chosen ("Alle Gruppen") no computer is made: the error
+            ti.comboBox_ComputerGruppe.SelectedIndex = 0;
+            Antworten(() => Handler("ContexMenuComputer_Neu_Click"), f => f is Form_DS_Computer ? DialogResult.Cancel : DialogResult.OK);
+            Assert.Empty(ti.dbComputer.GetList);
+            ti.comboBox_ComputerGruppe.SelectedIndex = 1;
+            Assert.Equal(g1.IDX, ti.dbGruppe.VarGruppe.IDX);
+            Antworten(() => Handler("ContexMenuComputer_Neu_Click"), Ausfüllen("computerButton_OK", "computerTextBox2", "PC1"));
+            ti.comboBox_ComputerGruppe.SelectedIndex = 2;
+            foreach (string pc in new[] { "PC2", "PC3" })
+                Antworten(() => Handler("ContexMenuComputer_Neu_Click"), Ausfüllen("computerButton_OK", "computerTextBox2", pc));
+            ti.comboBox_ComputerGruppe.SelectedIndex = 0;
+            ti.comboBox_ComputerGruppe.SelectedIndex = 2;
             Assert.Equal(g2.IDX, ti.dbGruppe.VarGruppe.IDX);
             Assert.Same(ti.dbComputer.DtComputerGruppe, ti.dgv_Computer.DataSource);
-            Assert.Equal(2, ti.dbComputer.DtComputerGruppe.Rows.Count);
-            ti.comboBox_ComputerGruppe.SelectedIndex = 0;   // "Alle Gruppen": no group for Computer › Neu
+            Assert.Equal(2, ti.dgv_Computer.Rows.Count);
+            Typ.TabelleComputer pc2 = ti.dbComputer.getDS_Name("PC2");
+            Assert.Equal(g2.IDX, pc2.idxGruppe);
+            Assert.True(pc2.Gruppe_Kennworte);
+            Assert.Equal("PC2.ini", pc2.INI_Datei);
+
+            // Bearbeiten: its own account instead of the group's
+            Zeile(ti.dgv_Computer, "PC2");
+            Antworten(() => Handler("ContexMenuComputer_Bearbeiten_Click"),
+                Ausfüllen("computerButton_OK", "computerCheckBox", false, "computerTextBox4", "user2"));
+            pc2 = ti.dbComputer.getDS_IDX(pc2.IDX);
+            Assert.False(pc2.Gruppe_Kennworte);
+            Assert.Equal("user2", pc2.WIN_Benutzer);
+
+            // Löschen, confirmed; "Alle Gruppen" shows the rest
+            Zeile(ti.dgv_Computer, "PC2");
+            Antworten(() => Handler("ContexMenuComputer_Löschen_Click"), f => DialogResult.OK);
+            ti.comboBox_ComputerGruppe.SelectedIndex = 0;
             Assert.Equal(0, ti.dbGruppe.VarGruppe.IDX);
             Assert.Same(ti.dbComputer.DtComputerAll, ti.dgv_Computer.DataSource);
+            Assert.Equal(new[] { "PC1", "PC3" }, ti.dbComputer.GetList.Select(l => l.Computer.Name).OrderBy(n => n));
         }
 
         [Fact]
         public void RowEnterShowsTheRecordAndColumnWidthsGoToTheConfig()
         {
-            TestUmgebung.NeueDatenbank();
+            NeueDatenbank();
             GruppeNeu("Raum1");
-            TestUmgebung.Handler("DataGridView_Gruppe_RowEnter", new DataGridViewCellEventArgs(1, 0));
+            Handler("DataGridView_Gruppe_RowEnter", new DataGridViewCellEventArgs(1, 0));
             Assert.Equal("Datenbank Gruppe: Raum1", ti.labelStatus.Text);
 
             ti.dgv_Gruppe.Columns[1].Width = 137;
@@ -165,24 +179,19 @@ namespace QUATEREX.Tests
         [Fact]
         public void PaketeExportThenImportIntoAnotherDatabase()
         {
-            string dirA = TestUmgebung.NeueDatenbank();
-            Typ.TabellePaket paket = PaketNeu(PaketZip(dirA, "012.03", "de"));
-            // ExportMain after its file dialog: a copy of the template, the checked packages added
+            string dirA = NeueDatenbank();
+            PaketNeu(PaketZip(dirA, "012.03", "de"));
+            Typ.TabellePaket paket = ti.dbPaket.GetDs_Name("Testpaket");
+            // Export: the package checked in the dialog's tree, Speichern, the file, the count
             string export = Path.Combine(dirA, "export.mdb");
-            File.Copy(Path.Combine(DRANODOR.DRANODORFile.application_getVerzeichnisQUATEREX(), "QUATEREX_Leer_V27.mdb"), export);
-            QUATEREX_PaketeExportImportFilern filer = new QUATEREX_PaketeExportImportFilern();
-            DbPaket dbExport = filer.ImportDatei_Init(export);
-            dbExport.addDS(paket);
-            dbExport.Speichern();
+            Antworten(() => Handler("Menu_DatenbankPaketeExport_Click"),
+                f => { Ankreuzen(Feld<TreeView>(f, "TreeView_Pakete"), "Testpaket"); return Ausfüllen("Button_Speichern")(f); },
+                Datei(export), f => DialogResult.OK);
 
-            // Pakete Import in a second database: the tree of the file, the package checked
-            TestUmgebung.NeueDatenbank();
-            DbPaket dbImport = filer.ImportDatei_Init(export);
-            TriStateCheckBoxesTreeView baum = new TriStateCheckBoxesTreeView();
-            baum.UseTriStateCheckBoxes = true;
-            filer.InitTree(baum, dbImport);
-            baum.SetNodeCheckState(baum.Nodes.Find("Testpaket", true)[0], CheckState.Checked);
-            Assert.Equal(1, filer.ImportMain(dbImport));
+            // Import into a second database: the file, the package checked, the count
+            NeueDatenbank();
+            Antworten(() => Handler("Menu_DatenbankPaketeImport_Click"), Datei(export),
+                f => { Ankreuzen(f.Controls.OfType<TreeView>().Single(), "Testpaket"); return DialogResult.OK; }, f => DialogResult.OK);
             Typ.TabellePaket ds = ti.dbPaket.GetDs_Name("Testpaket");
             Assert.Equal("012.03", ds.Version);
             Assert.Equal(paket.Paket_Ini, ds.Paket_Ini);
@@ -191,17 +200,23 @@ namespace QUATEREX.Tests
             ds.Beschreibung = "lokal";
             ti.dbPaket.setDS_IDX(ds);
             ti.dbPaket.Speichern();
-            Assert.Equal(1, filer.ImportMain(dbImport));
+            Antworten(() => Handler("Menu_DatenbankPaketeImport_Click"), Datei(export),
+                f => { Ankreuzen(f.Controls.OfType<TreeView>().Single(), "Testpaket"); return DialogResult.OK; }, f => DialogResult.OK);
             Assert.Equal(1, ti.dbPaket.GetNumberDS());
             Assert.Equal("lokal", ti.dbPaket.GetDs_Name("Testpaket").Beschreibung);
+        }
+
+        private static void Ankreuzen(TreeView baum, string name)
+        {
+            new TriStateCheckBoxesTreeView().SetNodeCheckState(baum.Nodes.Find(name, true)[0], CheckState.Checked);
         }
 
         [Fact]
         public void SupportdateiHoldsTheDatabase()
         {
-            string dir = TestUmgebung.NeueDatenbank();
+            string dir = NeueDatenbank();
             string zip = Path.Combine(dir, "Support.zip");
-            Assert.True(ti.quaterexSupport.Erstellen(zip));
+            Antworten(() => Handler("Menu_HilfeSupportdatei_Click"), Datei(zip), f => DialogResult.OK);
             using (ZipFile z = new ZipFile(zip))
             {
                 Assert.NotNull(z.GetEntry("Test.mdb"));

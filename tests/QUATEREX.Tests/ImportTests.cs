@@ -9,6 +9,7 @@ namespace QUATEREX.Tests
 {
     // Job N: Datei › Import AdminConsole, through Form_ImportAC's own steps below its message boxes
     // (ImportSpeichern without its closing "erfolgreich" box).
+    [Collection("Programm")]
     public class ImportTests
     {
         private static string Crypt(string text)

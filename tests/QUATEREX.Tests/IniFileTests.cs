@@ -6,6 +6,7 @@ using Xunit;
 
 namespace QUATEREX.Tests
 {
+    [Collection("Programm")]
     public class IniFileTests : IDisposable
     {
         private readonly string file = Path.Combine(Path.GetTempPath(), "ini_" + Guid.NewGuid().ToString("N") + ".ini");
@@ -37,15 +38,6 @@ namespace QUATEREX.Tests
             File.WriteAllText(file, "[DIALOG.RESULTS]\r\n[PACKET]\r\nInstall=a.cmd\r\n");
             Assert.Equal(new[] { "" }, ini.IniReadKeys("DIALOG.RESULTS"));
             Assert.Equal("", ini.IniReadValue("PACKET", "Uninstall", ""));
-        }
-
-        [Fact]
-        public void ConfigFileOfTheProgramReadsBackWhatWasWritten()
-        {
-            TestUmgebung.Init();
-            QUATEREX_IniFile.writeQuaterexCfg("Datei", "PaketeDirectory", "C:\\Pakete");
-            Assert.Equal("C:\\Pakete", QUATEREX_IniFile.readQuaterexCfg("datei", "paketedirectory"));
-            Assert.Equal("", QUATEREX_IniFile.readQuaterexCfg("Datei", "Fehlt"));
         }
     }
 }

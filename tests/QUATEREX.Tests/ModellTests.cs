@@ -31,31 +31,9 @@ namespace QUATEREX.Tests
         public static int Paket(string name) { return ti.dbPaket.GetDs_Name(name).IDX; }
     }
 
+    [Collection("Programm")]
     public class ModellTests
     {
-        [Fact]
-        public void PlanningAPackageForAComputerIsSavedAndReadBack()
-        {
-            Testdaten.Anlegen();
-            int pc1 = Testdaten.Computer("PC1");
-            Assert.True(ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket A"), true));
-            Assert.True(ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket B"), true));
-            ti.dbAuftrag.Speichern();
-            ti.dbAuftrag.init_All();
-
-            Typ.TabelleAuftrag a = ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket A"));
-            Assert.True(a.PlanungSoll);
-            Assert.Equal("Paket A", a.PaketName);
-            Assert.NotEqual(a.IDX, ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket B")).IDX);
-
-            // a second change of the same job updates its record, it adds none
-            Assert.False(ti.dbWork.SetDs_Soll(pc1, Testdaten.Paket("Paket A"), false));
-            ti.dbAuftrag.Speichern();
-            ti.dbAuftrag.init_All();
-            Assert.False(ti.dbWork.GetDs(pc1, Testdaten.Paket("Paket A")).PlanungSoll);
-            Assert.Equal(2, ti.dbAuftrag.GetNumberDS());
-        }
-
         [Fact]
         public void LastSelectionIsSavedAndLoadedByName()
         {

@@ -4,6 +4,7 @@ using Xunit;
 namespace QUATEREX.Tests
 {
     // Datenbank tab Pakete, Delete key on a package row: QuaterexDbPaket.Löschen after its question.
+    [Collection("Programm")]
     public class PaketLoeschenTests
     {
         private static void Paket(string name)

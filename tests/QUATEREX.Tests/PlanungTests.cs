@@ -3,6 +3,7 @@ using Xunit;
 
 namespace QUATEREX.Tests
 {
+    [Collection("Programm")]
     public class PlanungTests
     {
         // Gruppe G1 mit PC1, PC2, Gruppe G2 mit PC3, Softwarepaket "Soft" und Konfigurationspaket "Konf",
