@@ -125,6 +125,37 @@ namespace QUATEREX.Tests
         }
 
         [Fact]
+        public void PaketeAbgleichenOfAGroupDeletesItsJobAndTheRowsWithoutId()
+        {
+            string dir = GruppeMitGeplantemPaket();
+            Erzeugen();
+            string auftrag = Path.Combine(dir, "Freigabe", "Raum1", "QUATEREX_Raum1.ini");
+            Assert.True(File.Exists(auftrag));
+            int pc1 = ti.dbComputer.getDS_Name("PC1").IDX;
+            // a package the client reported without an ID
+            ti.dbWork.SetDs(new Typ.TabelleAuftrag { IDX_Computer = pc1, PaketName = "Alt", Mode = 2, Status = 5 });
+            ti.dbAuftrag.Speichern();
+            ti.dbAuftrag.init_All();
+            Assert.Null(ti.dbWork.GetDs(pc1, "Alt").ID);
+            ti.treeAuswahlComputer.LastNodes = ti.varTreeAuswahlComputer.treeView.Nodes.Find("Raum1", true)[0];
+
+            // the warning, then Cancel on the question for the group's job: it stops, nothing goes
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("ContextMenu_AuswahlComputerGruppe_PaketeAbgleichen_Click"),
+                f => DialogResult.OK, f => DialogResult.Cancel);
+            Assert.True(File.Exists(auftrag));
+            Assert.Equal(2, ti.dbAuftrag.GetNumberDS());
+
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("ContextMenu_AuswahlComputerGruppe_PaketeAbgleichen_Click"),
+                f => DialogResult.OK, f => DialogResult.OK);
+            Assert.False(File.Exists(auftrag));
+            ti.dbAuftrag.init_All();
+            Typ.TabelleAuftrag editor = Assert.Single(ti.dbWork.GetListComputer(pc1)).Auftrag;
+            Assert.Equal("Editor", editor.PaketName);
+            // not installed by the client: no longer planned, no longer in a job
+            Assert.False(editor.PlanungSoll || editor.AufragTmp);
+        }
+
+        [Fact]
         public void TemplateSavedAndLoadedAgainHoldsTheSamePackages()
         {
             string dir = GruppeMitGeplantemPaket();

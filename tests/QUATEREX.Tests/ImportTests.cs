@@ -35,6 +35,14 @@ namespace QUATEREX.Tests
                 + "[PC02]\r\nCOMPUTER=PC02\r\nGROUP=Raum2\r\nVERSION=7.2.111\r\n" + computer
                 + "[PC03]\r\nCOMPUTER=PC03\r\nGROUP=\r\nVERSION=7.2.111\r\n" + computer);
 
+            // PC01 is already in the database, in another group and with another MAC address
+            ti.dbGruppe.addDS(new Typ.TabelleGruppeDb { Name = "Alt", WIN_Benutzer = "admin" });
+            ti.dbGruppe.Speichern();
+            ti.dbGruppe.Init();
+            ti.dbComputer.addDS(new Typ.TabelleComputer { Name = "PC01", idxGruppe = ti.dbGruppe.GetDs_Name("Alt").IDX, MAC_Adresse = "00-00" });
+            ti.dbComputer.Speichern();
+            ti.dbComputer.initTable_All();
+
             Form_ImportAC form = new Form_ImportAC(ini, "Export1");
             TreeView gruppen = (TreeView)Feld(form, "TreeView_ImportACGruppe");
             Assert.Equal(new[] { "Raum1", "Raum2" }, new[] { gruppen.Nodes[0].Name, gruppen.Nodes[1].Name });
@@ -45,7 +53,8 @@ namespace QUATEREX.Tests
             Aufruf(form, "ImportGlobal", import);
             Assert.True(ti.quaterexDatei.TestFreigabeAnmeldung());
             Assert.True((bool)Aufruf(form, "ImportGruppen", import));
-            Aufruf(form, "ImportComputer");
+            // the message that PC01 moves to Raum1
+            TestUmgebung.Antworten(() => Aufruf(form, "ImportComputer"), f => DialogResult.OK);
 
             Assert.Equal(freigabe, ti.dbGlobal.DS.VerzeichnisFreigabe_SteuerPC);
             Assert.Equal("sp", ti.dbGlobal.DS.Kennwort);
@@ -53,6 +62,8 @@ namespace QUATEREX.Tests
             Assert.Equal(new[] { "pcw", "admin", "win" }, new[] { raum1.PCW_Kennwort, raum1.WIN_Benutzer, raum1.WIN_Kennwort });
             Assert.Equal(0, ti.dbGruppe.GetDs_Name("Raum2").IDX);
             Typ.TabelleComputer pc01 = ti.dbComputer.getDS_Name("PC01");
+            // moved with the new MAC address, not added again
+            Assert.Equal(1, ti.dbComputer.GetNumberDS());
             Assert.Equal(raum1.IDX, pc01.idxGruppe);
             Assert.Equal("AA-01", pc01.MAC_Adresse);
             Assert.True(ti.dbComputer.testDS_Name("PC02") <= 0);

@@ -144,8 +144,16 @@ namespace QUATEREX.Tests
         {
             return f =>
             {
-                if (pfad != null) f.Controls.OfType<ComboBox>().Last(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = pfad;
-                ((Button)f.AcceptButton).PerformClick();
+                ComboBox name = f.Controls.OfType<ComboBox>().Last(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                Button öffnen = (Button)f.AcceptButton;
+                if (pfad != null)
+                {
+                    // from the Personal folder, as a user goes: Mono may start in its virtual Desktop folder
+                    Control persönlich = f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Single(c => c.Text == "Personal");
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(persönlich, new object[] { EventArgs.Empty });
+                    name.Text = pfad;
+                }
+                öffnen.PerformClick();
                 return DialogResult.None;
             };
         }
