@@ -166,24 +166,21 @@ namespace QUATEREX.Tests
             TestUmgebung.Handler("TreeView_VorlagePaketeInstallieren_AfterCheck", new TreeViewEventArgs(node, TreeViewAction.ByMouse));
             Assert.Equal("Editor", Feld<TreeView>("TreeView_VorlageStatus").Nodes[0].Nodes["Software Installieren"].Nodes[0].Name);
 
-            // below the file dialogs of Speichern and Laden
+            // Speichern into a file; unchecked the package leaves the template; Laden brings it back
             string datei = Path.Combine(dir, "Test.dkivrl");
-            MethodInfo schreiben = typeof(QUATEREX_Vorlage).GetMethod("WriteDatei", BindingFlags.Instance | BindingFlags.NonPublic);
-            MethodInfo lesen = typeof(QUATEREX_Vorlage).GetMethod("ReadDatei", BindingFlags.Instance | BindingFlags.NonPublic);
-            schreiben.Invoke(ti.quaterexVorlageVorlage, new object[] { datei });
-            QUATEREX_Vorlage geladen = new QUATEREX_Vorlage();
-            lesen.Invoke(geladen, new object[] { datei });
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_Speichen_Click"), TestUmgebung.Datei(datei), f => DialogResult.OK);
+            node = install.Nodes["Editor"];
+            node.Checked = false;
+            TestUmgebung.Handler("TreeView_VorlagePaketeInstallieren_AfterCheck", new TreeViewEventArgs(node, TreeViewAction.ByMouse));
+            Assert.Empty(ti.quaterexVorlageVorlage.GetList);
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_Laden_Click"), TestUmgebung.Datei(datei));
 
-            Typ.ListVorlage v = geladen.GetList.Single();
+            Typ.ListVorlage v = ti.quaterexVorlageVorlage.GetList.Single();
             Assert.Equal(ti.dbPaket.GetDs_Name("Editor").IDX, v.PaketIdx);
             Assert.True(v.Soll);
             Assert.Equal("1.0", v.PaketVersion);
             Assert.Equal("C:\\Editor", v.Setting.Single(s => s.Key == "QUATEREX_1_ZIEL").Value);
-
-            // unchecking takes it out again
-            node.Checked = false;
-            TestUmgebung.Handler("TreeView_VorlagePaketeInstallieren_AfterCheck", new TreeViewEventArgs(node, TreeViewAction.ByMouse));
-            Assert.Empty(ti.quaterexVorlageVorlage.GetList);
+            Assert.True(install.Nodes["Editor"].Checked);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -32,14 +31,16 @@ namespace QUATEREX.Tests
                 + "INSERT INTO COMPUTER (PC_Name, IDX_Gruppe, IDX_Paket_IST) VALUES ('PC1', 1, 3);"
                 + "DROP TABLE PCINI; DROP TABLE AUSWAHL; DROP TABLE LOG;", Path.Combine(dir, "Freigabe"));
 
-            // Datei_Öffnen: Open_Test, dbGlobal.Init, the version check starts the update form; its Update button
-            Assert.True(Quaterex_DBNeu.Open_Test(db, "").OK);
-            ti.dbGlobal.Init();
-            using (Form_DB_Update form = new Form_DB_Update(db, ""))
-                typeof(Form_DB_Update).GetMethod("buttonUpdate_OK_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { null, EventArgs.Empty });
+            // Datei › Öffnen: the version check shows Form_DB_Update, Update then Ende; the database is not opened yet
+            TestUmgebung.Antworten(() => TestUmgebung.Öffnen(db), f =>
+            {
+                TestUmgebung.Ausfüllen("updateButton_OK")(f);
+                return TestUmgebung.Ausfüllen("updateButton_Abbrechen")(f);
+            });
+            Assert.False(ti.initAccount);
             Assert.True(File.Exists(Path.Combine(dir, "Alt_ver26.mdb")));
 
+            // opened again, as from the recently opened list
             TestUmgebung.Öffnen(db);
             Assert.True(ti.initAccount);
             Assert.Equal(27, ti.dbGlobal.DS.IDX);

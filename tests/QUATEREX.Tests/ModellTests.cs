@@ -35,28 +35,30 @@ namespace QUATEREX.Tests
     public class ModellTests
     {
         [Fact]
-        public void LastSelectionIsSavedAndLoadedByName()
+        public void NamedSelectionIsSavedAndLoadedAgain()
         {
             Testdaten.Anlegen();
-            ti.varEinstellung.LetzteAuswahlSpeichern = true;
             int pc1 = Testdaten.Computer("PC1"), pc2 = Testdaten.Computer("PC2");
-
-            // first save adds the row, the second overwrites it
             ti.dbComputer.SetDsList_Check(pc1, CheckState.Checked);
-            ti.quaterexDbAuswahl.Save_LastAuswahl();
-            ti.dbAuswahl.Init();
-            ti.dbComputer.SetDsList_Check(pc2, CheckState.Checked);
-            ti.quaterexDbAuswahl.Save_LastAuswahl();
-            ti.dbAuswahl.Init();
-            Assert.Equal(1, ti.dbAuswahl.DtAuswahl.Rows.Count);
-            Assert.True(ti.dbAuswahl.TestName("Letzte Auswahl"));
 
+            // Auswahl › Speichern: the name in Form_DS_Auswahl; a name is taken once only
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_AuswahlSpeichern_Click"),
+                TestUmgebung.Ausfüllen("Button_AuswahlOK", "auswahlTextBox1", "Nur PC1"));
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_AuswahlSpeichern_Click"),
+                TestUmgebung.Ausfüllen("Button_AuswahlOK", "auswahlTextBox1", "Nur PC1"), f => DialogResult.OK);
+            Assert.Equal(1, ti.dbAuswahl.DtAuswahl.Rows.Count);
+
+            // Auswahl › Laden: the saved selection chosen in Form_ComputerAuswahl replaces the checks
             ti.dbComputer.Clr_AllCheck();
-            ti.quaterexDbAuswahl.Load_LastAuswahl();
-            Assert.Equal("Letzte Auswahl", ti.nameAuswahl);
+            ti.dbComputer.SetDsList_Check(pc2, CheckState.Checked);
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_AuswahlLaden_Click"), f =>
+            {
+                Assert.Equal("Nur PC1", TestUmgebung.Feld<ListView>(f, "ListView_Auswahl").SelectedItems[0].Text);
+                return TestUmgebung.Ausfüllen("Button_AuswahlLaden")(f);
+            });
+            Assert.Equal("Nur PC1", ti.nameAuswahl);
             Assert.Equal(CheckState.Checked, ti.dbComputer.GetDsList(pc1).Check);
-            Assert.Equal(CheckState.Checked, ti.dbComputer.GetDsList(pc2).Check);
-            Assert.Null(ti.dbAuswahl.GetDs("Fehlt").Name);
+            Assert.Equal(CheckState.Unchecked, ti.dbComputer.GetDsList(pc2).Check);
         }
 
         [Fact]
@@ -79,7 +81,8 @@ namespace QUATEREX.Tests
                 "[REPOSITORY\\Paket A\\Environment]\r\nA=1\r\n" +
                 "[REPOSITORY\\Alt]\r\nName=Alt\r\nID=ALT\r\nVersion=2\r\nGUID=3\r\nMode=2\r\nStatus=6\r\nError=0\r\nRetCode=1603\r\n");
 
-            ti.quaterexDbReorganisieren.Main(false);
+            // Datenbank › Reorganisieren, confirmed
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Menu_DatenbankReorganisieren_Click"), f => DialogResult.OK);
 
             Assert.False(File.Exists(auftrag));
             Assert.Equal(2, ti.dbAuftrag.GetNumberDS());

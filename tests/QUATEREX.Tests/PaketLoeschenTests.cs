@@ -3,7 +3,7 @@ using Xunit;
 
 namespace QUATEREX.Tests
 {
-    // Datenbank tab Pakete, Delete key on a package row: QuaterexDbPaket.Löschen after its question.
+    // Datenbank tab Pakete, Delete key on a package row: QuaterexDbPaket.LöschenDGV and its question.
     [Collection("Programm")]
     public class PaketLoeschenTests
     {
@@ -27,14 +27,9 @@ namespace QUATEREX.Tests
             Paket("Beta");
             ti.dbPaket.Speichern();
             ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
-            TabPage seite = (TabPage)ti.dgv_Paket.Parent;
-            ((TabControl)seite.Parent).SelectedTab = seite;
-            Application.DoEvents();
-            ti.dgv_Paket.CurrentCell = ti.dgv_Paket.Rows[1].Cells["Name"];
-
-            ti.dbPaket.deleteDS(ti.dbPaket.GetDs_Name("Beta").IDX);
-            ti.dbPaket.Speichern();
-            ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
+            // the Delete key on Beta's row, the question answered
+            TestUmgebung.Zeile(ti.dgv_Paket, "Beta");
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("DataGridView_Paket_KeyDown", new KeyEventArgs(Keys.Delete)), f => DialogResult.OK);
 
             Assert.Equal(1, ti.dbPaket.GetNumberDS());
             Assert.Equal("Alpha", ti.dgv_Paket.Rows[0].Cells["Name"].Value);

@@ -106,6 +106,10 @@ namespace QUATEREX.Tests
             DbGlobal gelesen = new DbGlobal();
             gelesen.Init();
             Assert.NotEqual("", gelesen.DS.BackupLastTime);
+            // opened again, the last selection is checked
+            TestUmgebung.Öffnen(ti.varStart.Path_Datenbank);
+            Assert.Equal(CheckState.Checked, ti.dbComputer.GetDsList(Testdaten.Computer("PC2")).Check);
+            Assert.Equal(CheckState.Unchecked, ti.dbComputer.GetDsList(Testdaten.Computer("PC1")).Check);
 
             // saved a moment ago: within the week no backup is offered
             Antworten(() => Assert.True(ti.quaterexDatei.Beenden()), f => DialogResult.Yes);
