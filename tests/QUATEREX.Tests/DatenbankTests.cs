@@ -188,10 +188,9 @@ namespace QUATEREX.Tests
                 f => { Ankreuzen(Feld<TreeView>(f, "TreeView_Pakete"), "Testpaket"); return Ausfüllen("Button_Speichern")(f); },
                 Datei(export), f => DialogResult.OK);
 
-            // Import into a second database: the file, the package checked, the count
+            // Import into a second database
             NeueDatenbank();
-            Antworten(() => Handler("Menu_DatenbankPaketeImport_Click"), Datei(export),
-                f => { Ankreuzen(f.Controls.OfType<TreeView>().Single(), "Testpaket"); return DialogResult.OK; }, f => DialogResult.OK);
+            Importieren(export);
             Typ.TabellePaket ds = ti.dbPaket.GetDs_Name("Testpaket");
             Assert.Equal("012.03", ds.Version);
             Assert.Equal(paket.Paket_Ini, ds.Paket_Ini);
@@ -200,10 +199,16 @@ namespace QUATEREX.Tests
             ds.Beschreibung = "lokal";
             ti.dbPaket.setDS_IDX(ds);
             ti.dbPaket.Speichern();
-            Antworten(() => Handler("Menu_DatenbankPaketeImport_Click"), Datei(export),
-                f => { Ankreuzen(f.Controls.OfType<TreeView>().Single(), "Testpaket"); return DialogResult.OK; }, f => DialogResult.OK);
+            Importieren(export);
             Assert.Equal(1, ti.dbPaket.GetNumberDS());
             Assert.Equal("lokal", ti.dbPaket.GetDs_Name("Testpaket").Beschreibung);
+        }
+
+        // Datenbank › Pakete Import: the file, the package checked in the dialog's tree, the count
+        private static void Importieren(string export)
+        {
+            Antworten(() => Handler("Menu_DatenbankPaketeImport_Click"), Datei(export),
+                f => { Ankreuzen(f.Controls.OfType<TreeView>().Single(), "Testpaket"); return DialogResult.OK; }, f => DialogResult.OK);
         }
 
         private static void Ankreuzen(TreeView baum, string name)
