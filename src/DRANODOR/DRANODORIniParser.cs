@@ -109,7 +109,7 @@ namespace DRANODOR
                                 keyPair = strLine.Split(new char[] { '=' }, 2);
 
                                 // Keys before any section header go to section "ROOT", which is
-                                // not added to listSection and so is left out by GetIni.
+                                // not added to listSection; GetIni writes its keys first.
                                 if (currentRoot == null)
                                     currentRoot = "ROOT";
 
@@ -190,12 +190,11 @@ namespace DRANODOR
                             sKey.Key = keyPair[0].ToUpper();
 
                             // Unlike the file constructor, a repeated key is skipped here instead
-                            // of throwing, and the first value is kept. A key whose first value
-                            // was empty is not found as present, so its repeat still throws on Add
-                            // and the catch below ends parsing.
-                            string ddssss = GetValue(sKey.Section, sKey.Key, "");
+                            // of throwing, and the first value is kept, even an empty one: only a
+                            // missing key gives the null default.
+                            string ddssss = GetValue(sKey.Section, sKey.Key, null);
 
-                            if (ddssss == "")
+                            if (ddssss == null)
                             {
                                 hashTable_Settings.Add(sKey, sValue);
                                 keyIdx++;
@@ -258,10 +257,9 @@ namespace DRANODOR
 
             try
             {
-                // A missing key returns "", not the default; the default is used only when the
-                // stored value is null.
+                // A missing key or a null stored value returns the default.
                 if (!hashTable_Settings.ContainsKey(settingKey))
-                    return "";
+                    return vorgabe;
 
                 SettingValue sValue = (SettingValue)hashTable_Settings[settingKey];
                 string ret = sValue.Value;
@@ -279,16 +277,15 @@ namespace DRANODOR
         {
             SettingKey settingKey;
  
-            // Section and key are not upper-cased here, unlike the other accessors, so callers
-            // must pass upper-case names to match parsed entries.
-            settingKey.Section = section; 
-            settingKey.Key = key;
+            // Section and key are upper-cased like in the other accessors.
+            settingKey.Section = section.ToUpper(); 
+            settingKey.Key = key.ToUpper();
 
             if (!hashTable_Settings.ContainsKey(settingKey)) 
                 return false;
  
-            settingKey.Section = section; 
-            settingKey.Key = key; 
+            settingKey.Section = section.ToUpper(); 
+            settingKey.Key = key.ToUpper(); 
 
             SettingValue sValue = (SettingValue)hashTable_Settings[settingKey];
             sValue.Value = value;
@@ -307,12 +304,17 @@ namespace DRANODOR
             settingKey.Section = section.ToUpper();
             settingKey.Key = key.ToUpper();
 
+            // Stored as a SettingValue like the parsed keys, after the keys of its section.
+            SettingValue sValue;
+            sValue.Value = value;
+            sValue.KeyIdx = GetKeys(section).Length;
+
             if (hashTable_Settings.ContainsKey(settingKey))
                 hashTable_Settings.Remove(settingKey);
 
-            // Stores a plain string, not a SettingValue. GetValue and GetKeys cast to SettingValue
-            // and do not handle such entries; only SaveSettings checks the type.
-            hashTable_Settings.Add(settingKey, value);
+            if (!listSection.Contains(settingKey.Section))
+                listSection.Add(settingKey.Section);
+            hashTable_Settings.Add(settingKey, sValue);
         }  //  public void AddSetting(string section, string key, string value)
         // -------------------------------------------------------------
         public void AddSetting(string sectionName, string settingName)
@@ -338,8 +340,11 @@ namespace DRANODOR
 
             string[] keys;
             string value;
-            // Only sections seen while parsing are written, in file order; sections added later
-            // through AddSetting are not.
+            // Keys before any section header (section "ROOT") come first, without a header; then
+            // the sections in file order, and those added through AddSetting.
+            if (!listSection.Contains("ROOT"))
+                foreach (string key in GetKeys("ROOT"))
+                    sb.WriteLine(key + "=" + GetValue("ROOT", key, ""));
             foreach (string section in this.listSection)
             {
                 sb.WriteLine("[" + section + "]");
@@ -393,9 +398,8 @@ namespace DRANODOR
 
             try
             {
-                // StreamWriter writes UTF-8 here, while the file constructor reads with the system
-                // ANSI code page.
-                TextWriter tw = new StreamWriter(newFilePath);
+                // Written in the system ANSI code page, which the file constructor reads.
+                TextWriter tw = new StreamWriter(newFilePath, false, Encoding.Default);
                 tw.Write(strToSave);
                 tw.Close();
             }

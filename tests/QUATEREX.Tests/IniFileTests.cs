@@ -39,5 +39,29 @@ namespace QUATEREX.Tests
             Assert.Equal(new[] { "" }, ini.IniReadKeys("DIALOG.RESULTS"));
             Assert.Equal("", ini.IniReadValue("PACKET", "Uninstall", ""));
         }
+
+        // The package INI as the program reads it from the database (DRANODORIniParser on its text)
+        [Fact]
+        public void ParserReadsPastARepeatedEmptyLineKeyAndGivesTheDefaultOfAMissingKey()
+        {
+            DRANODORIniParser ini = new DRANODORIniParser(new StringReader(
+                "[PACKET]\r\n;----\r\nName=Editor\r\n;----\r\n[DIALOG.RESULTS]\r\nQUATEREX_1_ZIEL=C:\\Editor\r\n"));
+            Assert.Equal("C:\\Editor", ini.GetValue("DIALOG.RESULTS", "QUATEREX_1_ZIEL", ""));
+            Assert.Equal("-1", ini.GetValue("PACKET", "GUID", "-1"));
+        }
+
+        [Fact]
+        public void ParserSetsAndAddsInAnyCaseAndGetIniHoldsEveryKey()
+        {
+            DRANODORIniParser ini = new DRANODORIniParser(new StringReader(
+                "Typ=Software\r\n[PACKET]\r\nName=Editor\r\n[DIALOG.RESULTS]\r\nZiel=C:\\Editor\r\n"));
+            Assert.True(ini.SetValue("Dialog.Results", "Ziel", "D:\\Editor"));
+            ini.AddSetting("DIALOG.RESULTS", "Sprache", "de");
+            ini.AddSetting("Neu", "A", "1");
+
+            Assert.Equal(new[] { "ZIEL", "SPRACHE" }, ini.GetKeys("DIALOG.RESULTS"));
+            Assert.Equal(string.Join(Environment.NewLine, "TYP=Software", "[PACKET]", "NAME=Editor", "", "[DIALOG.RESULTS]",
+                "ZIEL=D:\\Editor", "SPRACHE=de", "", "[NEU]", "A=1", "", ""), ini.GetIni());
+        }
     }
 }
