@@ -42,7 +42,7 @@ namespace DRANODOR
                 string param = "e \"" + zipDatei + "\" -o\"" + zipFolder + "\" \"" + datei + "\"";
 
                 System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo(zip7Path, param);
-                System.Diagnostics.Process p = System.Diagnostics.Process.Start(ps);
+                using System.Diagnostics.Process p = System.Diagnostics.Process.Start(ps);
                 p.WaitForExit();
             }
             catch (Exception)
@@ -66,7 +66,7 @@ namespace DRANODOR
                 string param = "u \"" + zipDatei + "\" \"" + zipDirectory + "\"";
 
                 System.Diagnostics.ProcessStartInfo ps = new System.Diagnostics.ProcessStartInfo(zip7Path, param);
-                System.Diagnostics.Process p = System.Diagnostics.Process.Start(ps);
+                using System.Diagnostics.Process p = System.Diagnostics.Process.Start(ps);
                 p.WaitForExit();
             }
             catch (Exception)
@@ -87,7 +87,7 @@ namespace DRANODOR
                 // The result is true when at least one entry's file name matches. The archive's
                 // folder paths are ignored, and a later match with the same name overwrites an
                 // earlier one.
-                FileStream fileStream = new FileStream(zipFileName, FileMode.Open);
+                using FileStream fileStream = new FileStream(zipFileName, FileMode.Open, FileAccess.Read);
                 ZipInputStream s = new ZipInputStream(fileStream);
 
                 ZipEntry entry;
@@ -101,7 +101,7 @@ namespace DRANODOR
                     findFile = true;
 
                     // Destination - Datei
-                    FileStream streamWriter = File.Create(Path.Combine(destDirectory, filename));
+                    using FileStream streamWriter = File.Create(Path.Combine(destDirectory, filename));
 
                     // write Zipfile
                     int size;
@@ -135,7 +135,7 @@ namespace DRANODOR
         // Entpack aller Dateien eines Zipordners in den bestimmten Ordner
         public static void ExtractToFolder(string zipFileName, string folderName)
         {
-            ZipInputStream s = new ZipInputStream(File.Open(zipFileName, FileMode.Open, FileAccess.Read));
+            using ZipInputStream s = new ZipInputStream(File.Open(zipFileName, FileMode.Open, FileAccess.Read));
 
             ZipEntry theEntry;
             while ((theEntry = s.GetNextEntry()) != null)
@@ -164,7 +164,7 @@ namespace DRANODOR
                 // Überspringen weil Verzeichnis nicht zu extrahieren ist
                 if (fileName == "") continue;
 
-                FileStream streamWriter = File.Create(Path.Combine(des, fileName));
+                using FileStream streamWriter = File.Create(Path.Combine(des, fileName));
 
                 // Größe = 0, weiter mit nächste Datei
                 if (theEntry.CompressedSize == 0)
@@ -213,15 +213,15 @@ namespace DRANODOR
             //	open stream to create zip file
             Stream outstream;
 
-            // Wenn Datei vorhanden, Zip öffnen
-            if (DRANODORFile.fileExists(zipFileName)) outstream = File.Open(zipFileName, FileMode.Open);
+            // Wenn Datei vorhanden, Zip überschreiben
+            if (DRANODORFile.fileExists(zipFileName)) outstream = File.Open(zipFileName, FileMode.Create);
 
             // Wenn Datei nicht vorhanden, Zip erstellen
             else outstream = File.Open(zipFileName, FileMode.CreateNew);
 
 
             //	wrap up stream with zip stream
-            ZipOutputStream s = new ZipOutputStream(outstream);
+            using ZipOutputStream s = new ZipOutputStream(outstream);
 
 
             //	configure zip output
@@ -272,8 +272,8 @@ namespace DRANODOR
                 // if specified to be included in the zip file
                 if (include == true)
                 {
-                    // get the relative folder from the base zip folder
-                    string relativeFolder = folderName.Replace(baseFolderName, "");
+                    // get the relative folder from the base zip folder, both as full paths
+                    string relativeFolder = dir.FullName.Replace(Path.GetFullPath(baseFolderName), "");
 
                     // korregieren
                     if (relativeFolder != null)
@@ -300,7 +300,7 @@ namespace DRANODOR
                     zipOutputStream.PutNextEntry(zipEntry);
 
                     // Quell - Datei
-                    FileStream sourceFileStream = files[index].OpenRead();
+                    using FileStream sourceFileStream = files[index].OpenRead();
 
                     // Blockweises kopieren
                     byte[] block = new byte[blockSize];
@@ -321,10 +321,9 @@ namespace DRANODOR
             System.IO.DirectoryInfo[] directories = dir.GetDirectories();
             for (int index = 0; index < directories.Length; index++)
             {
-                // The extension filter is not passed to subfolders, so every file in a
-                // subdirectory is included.
+                // The extension filter holds for the subfolders too.
                 AddFilesFromFolder(baseFolderName, directories[index].FullName,
-                    zipOutputStream, blockSize);
+                    zipOutputStream, blockSize, extensionsToInclude);
             }
         }
         #endregion

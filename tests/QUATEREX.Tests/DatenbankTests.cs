@@ -217,14 +217,43 @@ namespace QUATEREX.Tests
         }
 
         [Fact]
-        public void SupportdateiHoldsTheDatabase()
+        public void SupportdateiHoldsTheDatabaseAndThePcInis()
         {
             string dir = NeueDatenbank();
+            string pcIni = Path.Combine(DRANODOR.DRANODORFile.userTmp_getVerzeichnis("QUATEREX\\PcIni"), "PC9.ini");
+            Directory.CreateDirectory(Path.GetDirectoryName(pcIni));
+            File.WriteAllText(pcIni, "[DESCRIPTION]\r\nGUID=5\r\n");
             string zip = Path.Combine(dir, "Support.zip");
             Antworten(() => Handler("Menu_HilfeSupportdatei_Click"), Datei(zip), f => DialogResult.OK);
+            File.Delete(pcIni);
             using (ZipFile z = new ZipFile(zip))
             {
                 Assert.NotNull(z.GetEntry("Test.mdb"));
+                Assert.NotNull(z.GetEntry("PcIni/PC9.ini"));
+            }
+        }
+
+        // The zip helper of the support file, on an older larger archive and with a filter
+        [Fact]
+        public void ZipFolderWritesOverALargerArchiveAndFiltersSubfoldersToo()
+        {
+            string dir = Ordner();
+            Directory.CreateDirectory(Path.Combine(dir, "Quelle", "PcIni"));
+            File.WriteAllText(Path.Combine(dir, "Quelle", "QUATEREX.cfg"), "[Datei]");
+            File.WriteAllText(Path.Combine(dir, "Quelle", "PcIni", "PC1.ini"), "[DESCRIPTION]");
+            File.WriteAllText(Path.Combine(dir, "Quelle", "PcIni", "PC1.log"), "Log");
+            string zip = Path.Combine(dir, "Support.zip");
+            using (ZipOutputStream alt = new ZipOutputStream(File.Create(zip)))
+            {
+                alt.SetLevel(0);
+                alt.PutNextEntry(new ZipEntry("Alt.txt"));
+                alt.Write(new byte[100000], 0, 100000);
+            }
+
+            DRANODOR.DKSzipFile.ZipFolder(Path.Combine(dir, "Quelle"), zip, 4096, 9, null, ".ini");
+            using (ZipFile z = new ZipFile(zip))
+            {
+                Assert.Equal(new[] { "PcIni/PC1.ini" }, z.Cast<ZipEntry>().Select(e => e.Name));
             }
         }
     }
