@@ -70,9 +70,9 @@ namespace DRANODOR
         /// </summary>
         public static string Crypt(string iStr)
         {
-            // The buffer capacity of 1024 is passed as maxLen, so output is limited to that size.
-            StringBuilder stb = new StringBuilder(1024);
-            int retOpt = DranodorCryptTextA(stb, stb.Capacity, iStr);
+            // maxLen is 1024, so output is limited to that size; the buffer holds maxLen*2+1 bytes.
+            StringBuilder stb = new StringBuilder(1024 * 2 + 1);
+            int retOpt = DranodorCryptTextA(stb, 1024, iStr);
             string retStr;
 
             if (retOpt > 0) retStr = stb.ToString();
@@ -88,8 +88,8 @@ namespace DRANODOR
         /// </summary>
         public static string Decrypt1(string iStr)
         {
-            StringBuilder stb = new StringBuilder(1024);
-            DranodorDecryptTextA(stb, stb.Capacity, iStr);
+            StringBuilder stb = new StringBuilder(1024 * 2 + 1);
+            DranodorDecryptTextA(stb, 1024, iStr);
             String str = stb.ToString();
 
             return str;
@@ -100,8 +100,8 @@ namespace DRANODOR
         /// </summary>
         public static string Decrypt(string iStr, string kStr)
         {
-            StringBuilder stb = new StringBuilder(1024);
-            DranodorDecryptText0A(stb, stb.Capacity, iStr, kStr);
+            StringBuilder stb = new StringBuilder(1024 * 2 + 1);
+            DranodorDecryptText0A(stb, 1024, iStr, kStr);
             String str = stb.ToString();
 
             return str;
