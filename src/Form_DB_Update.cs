@@ -355,7 +355,9 @@ namespace QUATEREX
     public bool changeColumn(string nameTabelle, string nameFeldOld, string nameFeldNew, string dataType)
     {
       // The rename is done by copying: add the new column, copy the values, then drop the old
-      // column. If any step fails, the remaining steps are skipped and the method returns false.
+      // column. The new column may exist already (update_tabellePakete adds Priorität and
+      // Konfigurationspaket first), so the copy runs all the same; if the copy or the drop fails,
+      // the method returns false.
       string cmd1 = "ALTER TABLE " + nameTabelle + " ADD COLUMN " + nameFeldNew  + " " + dataType;
       string cmd2 = "UPDATE " + nameTabelle + " SET " + nameFeldNew + "=" + nameFeldOld;
       string cmd3 = "ALTER TABLE " + nameTabelle + " DROP " + nameFeldOld;
@@ -369,7 +371,6 @@ namespace QUATEREX
       }
       catch 
       {
-        return false;
       }
 
       OleDbCommand cmdA2 = new OleDbCommand(cmd2, verbindung);
@@ -391,7 +392,7 @@ namespace QUATEREX
       {
         return false;
       }
-      // This line is logged only after all three commands have succeeded.
+      // This line is logged only after the copy and the drop have succeeded.
       writeRtb("Tabelle  <" + nameTabelle + ">  Name geändert  <" + nameFeldOld + "> in <" + nameFeldNew + ">\n");
       return true;
     }

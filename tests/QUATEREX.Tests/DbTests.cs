@@ -29,6 +29,9 @@ namespace QUATEREX.Tests
                 + "ALTER TABLE COMPUTER RENAME COLUMN Name TO PC_Name; ALTER TABLE COMPUTER ADD COLUMN IDX_Paket_IST INT;"
                 + "CREATE INDEX IDX_Paket_IST ON COMPUTER (IDX_Paket_IST);"
                 + "INSERT INTO COMPUTER (PC_Name, IDX_Gruppe, IDX_Paket_IST) VALUES ('PC1', 1, 3);"
+                + Drop("PAKET", "Paket_Version", "Priorität", "Konfigurationspaket")
+                + "ALTER TABLE PAKET ADD COLUMN Prioritaet_Install INT; ALTER TABLE PAKET ADD COLUMN Wartungspaket BIT;"
+                + "INSERT INTO PAKET (Name, Prioritaet_Install, Wartungspaket) VALUES ('Alt', 1, 1);"
                 + "DROP TABLE PCINI; DROP TABLE AUSWAHL; DROP TABLE LOG;", Path.Combine(dir, "Freigabe"));
 
             // Datei › Öffnen: the version check shows Form_DB_Update, Update then Ende; the database is not opened yet
@@ -54,6 +57,10 @@ namespace QUATEREX.Tests
             Assert.Equal("Montag", büro.Optionen.InstallTag);
             Assert.Equal(1, ti.dbComputer.getDS_Name("PC1").idxGruppe);
             Assert.False(ti.dbComputer.DtComputerAll.Columns.Contains("IDX_Paket_IST"));
+            // the renamed package columns keep their values
+            Typ.TabellePaket alt = ti.dbPaket.GetDs_Name("Alt");
+            Assert.Equal(1, alt.Prioritaet);
+            Assert.True(alt.Wartungspaket);
             // the new tables number their rows
             ti.dbAuswahl.addDS(new Typ.TabelleAuswahl { Name = "Auswahl", IDX_Computer = "1" });
             ti.dbAuswahl.Speichern();
