@@ -82,13 +82,12 @@ namespace QUATEREX
                 dsGlobal.VerzeichnisFreigabe_ZielPC = Convert.ToString(drGlobal["QUATEREX_Verzeichnis"]);
                 dsGlobal.VerzeichnisPakete_ZielPC = Convert.ToString(drGlobal["Paket_Verzeichnis"]);
 
-                // The fallback compares the struct's current value, not the one in the database.
-                // The value read from the row is used only when the field already holds text.
-                if (dsGlobal.VerzeichnisFreigabe_SteuerPC == "") dsGlobal.VerzeichnisFreigabe_SteuerPC = dsGlobal.VerzeichnisFreigabe_ZielPC;
+                // An empty control-PC folder in the row falls back to the target-PC folder.
+                if (Convert.ToString(drGlobal["QUATEREX_Verzeichnis_Steuer"]) == "") dsGlobal.VerzeichnisFreigabe_SteuerPC = dsGlobal.VerzeichnisFreigabe_ZielPC;
                 else dsGlobal.VerzeichnisFreigabe_SteuerPC = Convert.ToString(drGlobal["QUATEREX_Verzeichnis_Steuer"]);
 
 
-                if (dsGlobal.VerzeichnisPakete_SteuerPC == "") dsGlobal.VerzeichnisPakete_SteuerPC = dsGlobal.VerzeichnisPakete_ZielPC;
+                if (Convert.ToString(drGlobal["Paket_Verzeichnis_Steuer"]) == "") dsGlobal.VerzeichnisPakete_SteuerPC = dsGlobal.VerzeichnisPakete_ZielPC;
                 else dsGlobal.VerzeichnisPakete_SteuerPC = Convert.ToString(drGlobal["Paket_Verzeichnis_Steuer"]);
 
                 dsGlobal.TimeoutConnect = Convert.ToString(drGlobal["Timeout_Connect"]);

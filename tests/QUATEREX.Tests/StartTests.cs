@@ -68,8 +68,9 @@ namespace QUATEREX.Tests
             Antworten(() => Handler("Menu_ExtrasEinstellungen_Click"), f =>
             {
                 Ausfüllen("Button_EinstellungSpeichern", "TextBox_FreigabeVerzeichnis_ZielPC", "C:\\Freigabe")(f);
-                Ausfüllen("Button_EinstellungSpeichern", "TextBox_FreigabeVerzeichnis_ZielPC", "\\\\SERVER\\Freigabe",
-                    "TextBox_FreigabeVerzeichnisPakete_ZielPC", "\\\\SERVER\\Pakete",
+                Ausfüllen("Button_EinstellungSpeichern", "CheckBox_VezeichnisSyncron", false,
+                    "TextBox_FreigabeVerzeichnis_ZielPC", "\\\\SERVER\\Freigabe", "TextBox_FreigabeVerzeichnis_SteuerPC", "",
+                    "TextBox_FreigabeVerzeichnisPakete_ZielPC", "\\\\SERVER\\Pakete", "TextBox_FreigabeVerzeichnisPakete_SteuerPC", "",
                     "TextBox_EinstellungenDatenbankBackupPath", backup, "ComboBox_EinstellungenDatenbankBackupPeriode", "Täglich",
                     "CheckBox_LetzteAuswahlSpeichern", true, "TextBox_EinstellungenDkimonitorIpadresse", "MONITOR1")(f);
                 return Ausfüllen("Button_EinstellungEnde")(f);
@@ -77,6 +78,9 @@ namespace QUATEREX.Tests
 
             DbGlobal gelesen = new DbGlobal();
             gelesen.Init();
+            // the control-PC folders left empty: the target-PC folders stand in for them
+            Assert.Equal("\\\\SERVER\\Freigabe", gelesen.DS.VerzeichnisFreigabe_SteuerPC);
+            Assert.Equal("\\\\SERVER\\Pakete", gelesen.DS.VerzeichnisPakete_SteuerPC);
             Assert.Equal("\\\\SERVER\\Freigabe", gelesen.DS.VerzeichnisFreigabe_ZielPC);
             Assert.Equal(backup, gelesen.DS.BackupDirectory);
             Assert.Equal("Täglich", gelesen.DS.BackupPeriode);
