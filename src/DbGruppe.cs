@@ -355,7 +355,7 @@ namespace QUATEREX
 
         public int getNrDS_IDX(int idx)
         {
-            for (int i = 0; i < GetNumberDS(); i++)
+            for (int i = 0; i < listGesamt.Count; i++)
             {
                 if (GetDs(i).IDX == idx) return i;
             }

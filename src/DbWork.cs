@@ -274,12 +274,10 @@ namespace QUATEREX
                     ti.dbAuftrag.setDS_IDX(dsAuftrag);
                     return false;
                 }
-                dsWork = new Typ.ListWork();
-                // A new job gets the next free IDX before it goes into the list and the job table.
+                // A new job gets the next free IDX before it goes into the list, joined with its
+                // computer, group and package as on loading, and into the job table.
                 dsAuftrag.IDX = GetLastIdx();
-                dsWork.Auftrag = dsAuftrag;
-                dsWork.NodeStatus = SetNode(dsWork);
-                listWork.Add(dsWork);
+                AddList(dsAuftrag);
                 ti.dbAuftrag.AddDs(dsAuftrag);
                 return true;
             }
@@ -1049,7 +1047,7 @@ namespace QUATEREX
             {
                 Typ.ListWork elem = dsWork[i];
                 elem.Delete = set;
-                dsWork[i] = elem;
+                listWork[listWork.FindIndex(w => w.Auftrag.IDX == elem.Auftrag.IDX)] = elem;
             }
         }
 
@@ -1068,8 +1066,10 @@ namespace QUATEREX
                 ds.Auftrag.IDX_Paket = dsPaket.IDX;
                 ti.dbWork.SetDs(ds.Auftrag);
             }
-            // The job table is saved once after all jobs are relinked.
+            // The job table is saved once after all jobs are relinked; the list is built again so
+            // that the jobs carry the package record.
             ti.dbAuftrag.Speichern();
+            Init();
         }
 
         /// <summary>
@@ -1088,6 +1088,7 @@ namespace QUATEREX
                 ti.dbWork.SetDs(ds.Auftrag);
             }
             ti.dbAuftrag.Speichern();
+            Init();
         }
     }
 }

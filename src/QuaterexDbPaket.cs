@@ -37,9 +37,8 @@ namespace QUATEREX
             {
                 Typ.TabellePaket dsPaket = new Typ.TabellePaket();
                 dsPaket = ti.dbPaket.getDS_ausPaketIni(dateiNames[x], dsPaket);  // paket.ini Datei lesen
-                // A package without a name in its ini aborts the whole loop, including files not
-                // yet processed; records already added stay in the table but are not saved here.
-                if (dsPaket.Name == "") return null;
+                // A package without a name in its ini is skipped, as a duplicate is.
+                if (dsPaket.Name == "") continue;
 
                 dsPaketOld = ti.dbPaket.getDS_paketID_Name(dsPaket.ID, dsPaket.Name);
                 // The file is listed as read even when it is later skipped as a duplicate or
@@ -70,12 +69,15 @@ namespace QUATEREX
 
                 // If no row with this IDX exists yet, the record is added instead of updated.
                 if (!ti.dbPaket.setDS_IDX(dsPaket)) ti.dbPaket.addDS(dsPaket);
+                // der neue Datensatz bekommt seine IDX beim Speichern
+                ti.dbPaket.Speichern();
+                ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
                 // die neue idxPaket in die Konfig zurück schreiben
                 Typ.TabellePaket mitIdx = ti.dbPaket.GetDs_Name(dsPaket.Name);
                 ti.dbWork.ChangePaketOhneInMitDs(mitIdx);
                 ti.dbPaket.DbChange = true;
             }  // Ende der Schleife
-            // Save and reload once after the loop rather than per file.
+            // Each record was saved with its file; the last save and reload after the loop.
             if (ti.dbPaket.DbChange)
             {
                 ti.dbPaket.Speichern();
@@ -193,10 +195,9 @@ namespace QUATEREX
 
             // alle Settings nach dem Namen aus der inifile einlesen
             string[] allSettingsNew = ti.quaterexPaketIni.GetSettings();
-            // With no settings in the new package nothing is carried over and the old record is
-            // returned unchanged, so IDX, description and priority set by Ersetzen_MoveDB stay as
-            // they are.
-            if (allSettingsNew.Length <= 0) return dsOld;
+            // With no settings in the new package nothing is carried over; the new record keeps
+            // the IDX, description and priority set by Ersetzen_MoveDB.
+            if (allSettingsNew.Length <= 0) return dsNew;
 
             string[] valueNew = new string[allSettingsNew.Length];  // die Werte des "neuen" Paketes merken
             for (int i = 0; i < allSettingsNew.Length; i++)

@@ -14,10 +14,10 @@ namespace QUATEREX.Tests
     {
         // A package zip as the package builder makes it: DranodorPacket.ini with PACKET, RETURN_CODE
         // and the settings in DIALOG.RESULTS.
-        private static string PaketZip(string dir, string version, string sprache)
+        private static string PaketZip(string dir, string version, string sprache, string name = "Testpaket")
         {
-            string zip = Path.Combine(dir, "Pakete", "Testpaket_" + version + ".zip");
-            string ini = "[PACKET]\r\nName=Testpaket\r\nID=TP01\r\nVersion=" + version + "\r\nInstall=Testpaket_" + version +
+            string zip = Path.Combine(dir, "Pakete", name + "_" + version + ".zip");
+            string ini = "[PACKET]\r\nName=" + name + "\r\nID=TP01\r\nVersion=" + version + "\r\nInstall=Testpaket_" + version +
                 ".zip\r\nCreator=Test_1\r\nUninstallCmd=un.cmd\r\nTyp=Software\r\n[RETURN_CODE]\r\nOK=3010\r\n" +
                 "[DIALOG.RESULTS]\r\nQUATEREX_1Pfad=C:\\Test\r\nSprache=" + sprache + "\r\n";
             using (ZipOutputStream z = new ZipOutputStream(File.Create(zip)))
@@ -76,6 +76,36 @@ namespace QUATEREX.Tests
         }
 
         [Fact]
+        public void PaketNeuAndLöschenRelinkTheJobsOfThePackage()
+        {
+            string dir = Testdaten.Anlegen();
+            int pc1 = Testdaten.Computer("PC1");
+            // a job that the client reported for a package without a record
+            ti.dbWork.SetDs(new Typ.TabelleAuftrag { IDX_Computer = pc1, PaketName = "Testpaket", ID = "TP01", Version = "012.03", Mode = 2, Status = 5 });
+            ti.dbAuftrag.Speichern();
+
+            // Pakete › Neu with two files, the second without a name in its package ini: the first is saved
+            Antworten(() => Handler("ContexMenuPakete_Neu_Click"),
+                Datei("\"" + PaketZip(dir, "012.03", "de") + "\" \"" + PaketZip(dir, "001.01", "de", "") + "\""),
+                Ausfüllen("paketButton_Speichern"));
+            Typ.TabellePaket paket = ti.dbPaket.GetDs_Name("Testpaket");
+            Assert.True(paket.IDX > 0);
+            Typ.ListWork job = ti.dbWork.GetDsList(pc1, "Testpaket");
+            Assert.Equal(paket.IDX, job.Auftrag.IDX_Paket);
+            Assert.Equal(paket.IDX, job.Paket.IDX);
+            Assert.Equal(3010u, job.Paket.ReturCodeOK);
+            Assert.Empty(ti.dbPaket.ListOhneDs_Gesamt);
+
+            // Löschen of the installed package, confirmed: the job is one without a package record again
+            Zeile(ti.dgv_Paket, "Testpaket");
+            Antworten(() => Handler("ContexMenuPakete_Löschen_Click"), f => DialogResult.OK);
+            job = ti.dbWork.GetDsList(pc1, "Testpaket");
+            Assert.Equal(0, job.Auftrag.IDX_Paket);
+            Assert.Equal(0, job.Paket.IDX);
+            Assert.Equal("Testpaket", Assert.Single(ti.dbPaket.ListOhneDs_Gesamt).Name);
+        }
+
+        [Fact]
         public void GruppeRenameMovesTheShareFolderKeepsItsOptionsAndDeleteTakesItsComputers()
         {
             string dir = NeueDatenbank();
@@ -119,6 +149,10 @@ namespace QUATEREX.Tests
             Assert.False(Directory.Exists(Path.Combine(dir, "Freigabe", "Raum9")));
             Assert.Equal(1, ti.dbGruppe.GetNumberDS());
             Assert.Equal("PC2", Assert.Single(ti.dbComputer.GetList).Computer.Name);
+
+            // a row added to the table and not yet to the list: an IDX that is in neither gives -1
+            ti.dbGruppe.addDS(new Typ.TabelleGruppeDb { Name = "Raum3" });
+            Assert.Equal(-1, ti.dbGruppe.getNrDS_IDX(g.IDX));
         }
 
         [Fact]

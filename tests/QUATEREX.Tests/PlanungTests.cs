@@ -82,6 +82,22 @@ namespace QUATEREX.Tests
         }
 
         [Fact]
+        public void EinNeuerAuftragStehtMitComputerGruppeUndPaketInDerArbeitsliste()
+        {
+            Konto();
+            // geplant ohne vorhandenen Auftrag, ohne Neuladen
+            ti.dbWork.SetDs_Soll(Pc("PC3"), ti.dbPaket.GetDs_Name("Soft").IDX, true);
+            Typ.ListWork neu = Assert.Single(ti.dbWork.GetListGruppe(ti.dbGruppe.GetDs_Name("G2").IDX));
+            Assert.Equal("PC3", neu.Computer.Name);
+            Assert.Equal("Soft", neu.NodeStatus.Text);
+            Assert.Equal("Soft", neu.NodeÜberwachen.Text);
+
+            // alle Aufträge des Computers zum Löschen markiert
+            ti.dbWork.DeleteSet_Computer(Pc("PC3"), true);
+            Assert.True(Assert.Single(ti.dbWork.GetListComputer(Pc("PC3"))).Delete);
+        }
+
+        [Fact]
         public void FehlerhaftePaketeNurDieFehlerhaftenZeilen()
         {
             Konto();
