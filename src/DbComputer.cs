@@ -209,8 +209,14 @@ namespace QUATEREX
             verbindung.Open();
             // Fill opens and closes a closed connection itself; the explicit Open/Close do the
             // same work.
-            daComputer.Fill(dtComputerAll);
-            verbindung.Close();
+            try
+            {
+                daComputer.Fill(dtComputerAll);
+            }
+            finally
+            {
+                verbindung.Close();
+            }
             // The list is rebuilt from the new table, and check states are carried over by IDX.
             fillList();
             ti.StatusMain_Clear();
@@ -225,8 +231,14 @@ namespace QUATEREX
             // This table is for display only; changes to it are never saved through this class.
             dtComputerGruppe = new DataTable("COMPUTER");
             verbindung.Open();
-            da.Fill(dtComputerGruppe);
-            verbindung.Close();
+            try
+            {
+                da.Fill(dtComputerGruppe);
+            }
+            finally
+            {
+                verbindung.Close();
+            }
         }
 
         public void initGriedView(DataTable dt)
@@ -402,10 +414,11 @@ namespace QUATEREX
         // clear alle Auswahl aus der gesamt Gruppe
         public void ClrCheckAuswahl(int idxGruppe)
         {
-            // The group index is not used; every computer in the list is unchecked.
+            // Only the computers of this group are unchecked.
             for (int i = 0; i < listGesamt.Count; i++)
             {
                 ListComputer dsComp = listGesamt[i];
+                if (dsComp.Computer.idxGruppe != idxGruppe) continue;
                 dsComp.Check = CheckState.Unchecked;
                 listGesamt[i] = dsComp; // update
             }

@@ -54,8 +54,14 @@ namespace QUATEREX
             this.dtGlobal = new DataTable("SONSTIGES");
 
             this.verbindung.Open();
-            this.daGlobal.Fill(dtGlobal);
-            this.verbindung.Close();
+            try
+            {
+                this.daGlobal.Fill(dtGlobal);
+            }
+            finally
+            {
+                this.verbindung.Close();
+            }
         }
         #endregion
 

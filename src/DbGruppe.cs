@@ -187,8 +187,14 @@ namespace QUATEREX
             dtGruppe = new DataTable("GRUPPE");
 
             verbindung.Open();
-            daGruppe.Fill(dtGruppe);
-            verbindung.Close();
+            try
+            {
+                daGruppe.Fill(dtGruppe);
+            }
+            finally
+            {
+                verbindung.Close();
+            }
 
             bsGruppe = new BindingSource();
             bsGruppe.DataSource = dtGruppe;

@@ -85,7 +85,7 @@ namespace QUATEREX
                 dsAuswahl.ShowDialog();
                 dsAuswahl = null;
             }
-            catch (Exception) { }
+            catch (Exception) { QUATEREX_MBox.Fehler_Ok("Beim Laden der Auswahl ist ein Fehler aufgetreten!"); }
 
 
         }
@@ -144,7 +144,7 @@ namespace QUATEREX
 
                 
             }
-            catch (Exception) { }
+            catch (Exception) { QUATEREX_MBox.Fehler_Ok("Beim Speichern der Auswahl ist ein Fehler aufgetreten!"); }
         
         }
 

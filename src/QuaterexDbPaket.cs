@@ -61,11 +61,11 @@ namespace QUATEREX
                 frm.DsPaket = dsPaket;
                 if (frm.ShowDialog() != DialogResult.OK)
                 {
-                    frm = null;
+                    frm.Dispose();
                     continue;
                 }
                 dsPaket = frm.DsPaket;
-                frm = null;
+                frm.Dispose();
 
                 // If no row with this IDX exists yet, the record is added instead of updated.
                 if (!ti.dbPaket.setDS_IDX(dsPaket)) ti.dbPaket.addDS(dsPaket);
@@ -109,11 +109,11 @@ namespace QUATEREX
                 frm.DsPaket = dsNew;
                 if (frm.ShowDialog() != DialogResult.OK)
                 {
-                    frm = null;
+                    frm.Dispose();
                     return;
                 }
                 dsNew = frm.DsPaket;
-                frm = null;
+                frm.Dispose();
 
                 // If the old row is gone, nothing is saved.
                 if (!ti.dbPaket.setDS_IDX(dsNew)) return;
@@ -247,11 +247,11 @@ namespace QUATEREX
                 frm.DsPaket = dsPaket;
                 if (frm.ShowDialog() != DialogResult.OK)
                 {
-                    frm = null;
+                    frm.Dispose();
                     return;
                 }
                 dsPaket = frm.DsPaket;
-                frm = null;
+                frm.Dispose();
 
                 if (!ti.dbPaket.setDS_IDX(dsPaket)) return;
                 ti.dbPaket.Speichern();
@@ -260,6 +260,9 @@ namespace QUATEREX
             }
             catch (Exception)
             {
+                QUATEREX_MBox.Standard_OK(
+                    "Beim Bearbeiten ist ein Fehler aufgetreten!",
+                    "Paket bearbeiten");
             }
         }
         // Löschen -----------------------------------------------------------
