@@ -187,8 +187,14 @@ namespace QUATEREX
             dtGruppe = new DataTable("GRUPPE");
 
             verbindung.Open();
-            daGruppe.Fill(dtGruppe);
-            verbindung.Close();
+            try
+            {
+                daGruppe.Fill(dtGruppe);
+            }
+            finally
+            {
+                verbindung.Close();
+            }
 
             bsGruppe = new BindingSource();
             bsGruppe.DataSource = dtGruppe;
@@ -355,7 +361,7 @@ namespace QUATEREX
 
         public int getNrDS_IDX(int idx)
         {
-            for (int i = 0; i < GetNumberDS(); i++)
+            for (int i = 0; i < listGesamt.Count; i++)
             {
                 if (GetDs(i).IDX == idx) return i;
             }
