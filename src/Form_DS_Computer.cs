@@ -60,6 +60,7 @@ namespace QUATEREX
                 // handler.
                 computerTextBox4.Select();
             }
+            frmPasswordSet.Dispose();
         }
         private void computerTextBox5_Click(object sender, EventArgs e)
         {
@@ -76,6 +77,7 @@ namespace QUATEREX
                 // Focus jumps back to the description field after the Windows password.
                 computerTextBox1.Select();
             }
+            frmPasswordSet.Dispose();
         }
 
         /// <summary>

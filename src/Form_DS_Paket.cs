@@ -243,12 +243,14 @@ namespace QUATEREX
 
 			befehl += " \"" + dateiPath + "\"";
 			System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo(fileFullPath, befehl);
-			System.Diagnostics.Process proc = System.Diagnostics.Process.Start(startInfo);
-			proc.WaitForExit();
+			using (System.Diagnostics.Process proc = System.Diagnostics.Process.Start(startInfo))
+			{
+				proc.WaitForExit();
 
-			// Exit code 0 maps to false (cancelled), any nonzero code to true (accepted), so
-			// callers treat only 0 as cancellation.
-			return Convert.ToBoolean(proc.ExitCode);
+				// Exit code 0 maps to false (cancelled), any nonzero code to true (accepted), so
+				// callers treat only 0 as cancellation.
+				return Convert.ToBoolean(proc.ExitCode);
+			}
 		}
 
 
@@ -389,7 +391,8 @@ namespace QUATEREX
 			// Throws on text that is not an integer, because the combo box also accepts free
 			// typing besides 1 to 3.
 			dsPaket.Prioritaet		  = Convert.ToInt32(paketComboBox_Priorität.Text);
-			// Formular beenden
+			// Formular beenden: only a record that passed every check is returned with OK
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Close();
 		}
 
@@ -548,7 +551,7 @@ namespace QUATEREX
 			// 
 			// paketButton_Speichern
 			// 
-			this.paketButton_Speichern.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.paketButton_Speichern.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.paketButton_Speichern.Location = new System.Drawing.Point(124, 193);
 			this.paketButton_Speichern.Name = "paketButton_Speichern";
 			this.paketButton_Speichern.Size = new System.Drawing.Size(87, 23);

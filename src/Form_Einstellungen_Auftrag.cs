@@ -106,8 +106,8 @@ namespace QUATEREX
       InitializeComponent();
       this.Text = "Einstellungen Auftrag (" + text + ")";
       this.dsListGruppe = dsListGruppe;
-      // The form edits this Optionen object directly. Any change made while the dialog is open is
-      // already visible through the group, even if the user cancels.
+      // Optionen is a struct, so the form edits its own copy; the group only changes through
+      // SpeichernGruppe, and Abbrechen leaves it as it was.
       VarOptionen = dsListGruppe.Gruppe.Optionen;
       InitForm();
       InitForm_Gruppe();
@@ -254,9 +254,8 @@ namespace QUATEREX
 
     private void CheckBox_AuftragOption_Sofort_CheckedChanged(object sender, System.EventArgs e)
     {
-      // Writes straight into varOptionen on every toggle, including the one raised in
-      // InitForm_Gruppe. It therefore needs varOptionen to be non-null before the checkbox
-      // changes.
+      // Writes straight into the form's copy varOptionen on every toggle, including the one raised
+      // in InitForm_Gruppe or InitForm_Alle; as a struct it is never null.
       varOptionen.InstallSofort = CheckBox_TimeSofort.Checked;
       EnableTime();
     }

@@ -69,7 +69,7 @@ namespace QUATEREX
             // Without any group there is nothing to import, so both buttons stay disabled.
             if (_gruppe == null)
             {
-                Button_Ende.Enabled = false;
+                Button_Verwerfen.Enabled = false;
                 Button_Speichern.Enabled = false;
             }
 
@@ -146,21 +146,20 @@ namespace QUATEREX
 
         /// <summary>
         /// Reads fixed character positions: digit 0 is the major, digit 2 the minor, and digits 4
-        /// to 6 a three-digit number. Example: "7.2.111" passes, "7.2.110" fails (110 is not above
-        /// 110), and "6.9.999" fails on the major. Too short or non-numeric strings throw and count
-        /// as false.
+        /// to 6 a three-digit number, compared as one version above 7.2.110. Example: "7.2.111"
+        /// and "8.1.500" pass, "7.2.110" fails (110 is not above 110), and "6.9.999" fails on the
+        /// major. Too short or non-numeric strings throw and count as false.
         /// </summary>
         private Boolean testVersion(String version)
         {
             try
             {
-                // Each check stops at the first field below its limit, so the fields are not
-                // compared as one ordered version number. For example, "8.1.500" fails on the
-                // minor even though its major is higher.
-                if (System.Convert.ToInt32(version.Substring(0, 1)) < 7)
-                    return false;
-                if (System.Convert.ToInt32(version.Substring(2, 1)) < 2)
-                    return false;
+                // A lower field counts only while the fields before it are at their limit, so
+                // "8.1.500" passes on the major and "7.3.100" on the minor.
+                if (System.Convert.ToInt32(version.Substring(0, 1)) != 7)
+                    return System.Convert.ToInt32(version.Substring(0, 1)) > 7;
+                if (System.Convert.ToInt32(version.Substring(2, 1)) != 2)
+                    return System.Convert.ToInt32(version.Substring(2, 1)) > 2;
                 if (System.Convert.ToInt32(version.Substring(4, 3)) <= 110)
                     return false;
                 return true;

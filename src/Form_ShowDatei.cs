@@ -189,7 +189,7 @@ namespace QUATEREX
     {
       get
       {
-        return checkboxChecked;
+        return CheckBox1.Checked;
       }
       set
       {

@@ -61,7 +61,7 @@ namespace QUATEREX
             }
 
             Form_ImportAC wF = new Form_ImportAC(wImportDatei.Str, wKennwort.Str);
-            wF.ShowDialog(); wF = null;
+            wF.ShowDialog(); wF.Dispose(); wF = null;
         }
 
         private strOK getImportDatei()

@@ -20,6 +20,7 @@ namespace QUATEREX
             form.VarGlobal = ti.dbGlobal.DS;
             form.ShowDialog();
             var = form.VarGlobal;
+            form.Dispose();
             form = null;
 
             ti.dbGlobal.DS = var;

@@ -149,18 +149,26 @@ namespace QUATEREX
         /// </summary>
         public void UpdateCheckListComputer()
         {
-            Int32 idxComputer;
-            CheckState check;
-            // Only computers that are direct children of a group are read back; nodes deeper than
-            // that are not written to the database here.
+            // Walks all levels below each group, so computers in nested groups are read back too;
+            // group nodes themselves are not written.
             foreach (TreeNode wNode_Gruppe in _var.treeView.Nodes[0].Nodes)
             {
-                foreach (TreeNode wNode_Computer in wNode_Gruppe.Nodes)
-                {
-                    idxComputer = ti.quaterexMakeNode.getTag(wNode_Computer).idxComputer;
-                    check = TriStateCheckBoxe.GetNodeCheckState(wNode_Computer);
-                    ti.dbComputer.SetDsList_Check(idxComputer, check);                    
-                }
+                UpdateCheckListComputer_Recurcive(wNode_Gruppe);
+            }
+        }
+
+        private void UpdateCheckListComputer_Recurcive(TreeNode treeNode)
+        {
+            if (ti.quaterexMakeNode.getTag(treeNode).knotenTyp == "Computer")
+            {
+                Int32 idxComputer = ti.quaterexMakeNode.getTag(treeNode).idxComputer;
+                CheckState check = TriStateCheckBoxe.GetNodeCheckState(treeNode);
+                ti.dbComputer.SetDsList_Check(idxComputer, check);
+            }
+
+            foreach (TreeNode subNode in treeNode.Nodes)
+            {
+                UpdateCheckListComputer_Recurcive(subNode);
             }
         }
 
@@ -293,14 +301,19 @@ namespace QUATEREX
             TabelleGruppe wDs = ti.dbGruppe.GetDs_IDX(idxGruppe);
 
             TreeNode[] wNodesAuswahl;
-            // Searches by group name over the whole tree and returns the first hit, so a computer
-            // or group sharing that name may be returned instead.
-            wNodesAuswahl = _var.treeView.Nodes.Find(wDs.Name, true);
-            if (wNodesAuswahl.Length < 1)
+            // A dotted name is nested one node per part (MakeNodeGruppe), so each part is looked
+            // up below the node of the part before it, starting at the root.
+            TreeNode wNode = _var.treeView.Nodes[0];
+            foreach (String name in wDs.Name.Split('.'))
             {
-                return null;
+                wNodesAuswahl = wNode.Nodes.Find(name, false);
+                if (wNodesAuswahl.Length < 1)
+                {
+                    return null;
+                }
+                wNode = wNodesAuswahl[0];
             }
-            return wNodesAuswahl[0];
+            return wNode;
         }
 
         /// <summary>

@@ -357,10 +357,11 @@ namespace QUATEREX
             var.treeView.SelectedNode = node;
         }
         /// <summary>
-        /// Throws if the view has no nodes, since Nodes[0] is read without a check.
+        /// Shows the node that the view shows again, rebuilt; an empty view stays empty.
         /// </summary>
         public void RefreshTriewView()
         {
+            if (var.treeView.Nodes.Count < 1) return;
             string name = var.treeView.Nodes[0].Name;
             SetNodeToTreeView(name);
         }
@@ -372,7 +373,8 @@ namespace QUATEREX
 
             TreeNode[] node=_nodeRoot.Nodes.Find("Vorlage", false);
             // Throws if no top-level node has the key "Vorlage", since node[0] is read unchecked.
-            var.treeView.Nodes.Add(node[0]);
+            // A clone is shown, as in SetNodeToTreeView: the node itself stays below the root.
+            var.treeView.Nodes.Add((TreeNode)node[0].Clone());
 
             var.treeView.EndUpdate();
         }

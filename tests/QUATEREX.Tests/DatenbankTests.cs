@@ -73,6 +73,18 @@ namespace QUATEREX.Tests
             Assert.Equal("012.05", ds.Version);
             Assert.Equal("Büro", ds.Beschreibung);
             Assert.Contains("Sprache=de", ds.Paket_Ini);
+
+            // Bearbeiten: saved without a name, the message, the dialog stays open and is saved with the name
+            Zeile(ti.dgv_Paket, "Testpaket");
+            DialogResult nachMeldung = DialogResult.OK;
+            Antworten(() => Handler("ContexMenuPakete_Bearbeiten_Click"), f =>
+            {
+                Ausfüllen("paketButton_Speichern", "TextBox_Name", "", "TextBox_Beschreibung", "Lager")(f);
+                nachMeldung = f.DialogResult;
+                return Ausfüllen("paketButton_Speichern", "TextBox_Name", "Testpaket")(f);
+            }, f => DialogResult.OK);
+            Assert.Equal(DialogResult.None, nachMeldung);
+            Assert.Equal("Lager", ti.dbPaket.GetDs_IDX(alt.IDX).Beschreibung);
         }
 
         [Fact]

@@ -71,6 +71,25 @@ namespace QUATEREX.Tests
             form.Dispose();
         }
 
+        [Fact]
+        public void ANewerVersionKeepsTheComputersOwnLogon()
+        {
+            TestUmgebung.Programm();
+            string ini = Path.Combine(TestUmgebung.Ordner(), "export.ini");
+            string eigen = "QUATEREX_LOGON_USR=eigen\r\nQUATEREX_LOGON_PWD=" + Crypt("own") + "\r\n";
+            File.WriteAllText(ini, "[CONFIG]\r\nPASSWORD=" + Crypt("QUATEREX_IMPORT_OK")
+                + "\r\nQUATEREX_DEFAULT_LOGON_USR=admin\r\nQUATEREX_DEFAULT_LOGON_PWD=" + Crypt("win") + "\r\n"
+                + "[PC08]\r\nCOMPUTER=PC08\r\nGROUP=Raum1\r\nVERSION=8.1.500\r\n" + eigen
+                + "[PC07]\r\nCOMPUTER=PC07\r\nGROUP=Raum1\r\nVERSION=7.3.100\r\n" + eigen);
+
+            using (Form_ImportAC form = new Form_ImportAC(ini, "Export1"))
+            {
+                // a higher major with a low minor, a higher minor with a low patch: both newer than 7.2.110
+                foreach (Typ.ImportComputer computer in (System.Collections.Generic.List<Typ.ImportComputer>)Feld(form, "listComputer"))
+                    Assert.Equal(new[] { "eigen", "own" }, new[] { computer.WindowsUser, computer.WindowsKennwort });
+            }
+        }
+
         private static object Feld(Form_ImportAC form, string name)
         {
             return typeof(Form_ImportAC).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

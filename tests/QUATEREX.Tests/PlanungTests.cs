@@ -8,22 +8,23 @@ namespace QUATEREX.Tests
     {
         // Gruppe G1 mit PC1, PC2, Gruppe G2 mit PC3, Softwarepaket "Soft" und Konfigurationspaket "Konf",
         // angelegt über die Datenbankklassen unter den Dialogen, dann neu geöffnet wie Datei › Öffnen.
-        private static void Konto()
+        private static string Konto(string g1 = "G1")
         {
             string db = System.IO.Path.Combine(TestUmgebung.NeueDatenbank(), "Test.mdb");
-            foreach (string g in new[] { "G1", "G2" })
+            foreach (string g in new[] { g1, "G2" })
                 ti.dbGruppe.addDS(new Typ.TabelleGruppeDb { Name = g });
             ti.dbGruppe.Speichern();
             ti.dbGruppe.Init();
             foreach (string pc in new[] { "PC1", "PC2", "PC3" })
                 ti.dbComputer.addDS(new Typ.TabelleComputer { Name = pc, INI_Datei = pc + ".ini",
-                    idxGruppe = ti.dbGruppe.GetDs_Name(pc == "PC3" ? "G2" : "G1").IDX });
+                    idxGruppe = ti.dbGruppe.GetDs_Name(pc == "PC3" ? "G2" : g1).IDX });
             ti.dbComputer.Speichern();
             foreach (string p in new[] { "Soft", "Konf" })
                 ti.dbPaket.addDS(new Typ.TabellePaket { Name = p, ID = p + "-ID", Version = "001.01", DateiName = p + ".zip",
                     Wartungspaket = p == "Konf", Paket_Ini = "[PACKET]\r\nName=" + p + "\r\n", Hiweis = "" });
             ti.dbPaket.Speichern();
             TestUmgebung.Öffnen(db);
+            return db;
         }
 
         private static int Pc(string name) { return ti.dbComputer.getDS_Name(name).IDX; }
@@ -79,6 +80,62 @@ namespace QUATEREX.Tests
             // ein weiterer ausgewählter Computer ohne das Paket: teilweise
             Auswählen("PC3");
             Assert.Equal(CheckState.Indeterminate, baum.GetNodeCheckState(PaketKnoten("Soft")));
+        }
+
+        [Fact]
+        public void ComputerEinerUntergruppe()
+        {
+            // G1.U steht als G1 > U im Auswahlbaum, PC1 und PC2 darunter
+            string db = Konto("G1.U");
+            TreeNode u = ti.treeAuswahlComputer.GetNodeIdx(ti.dbGruppe.GetDs_Name("G1.U").IDX);
+            Assert.Equal("G1", u.Parent.Name);
+            Assert.Equal("U", u.Name);
+
+            Auswählen("PC1");
+            Assert.NotEmpty(ti.varTreePlanungAuswahl.treeView.Nodes.Find("PC1", true));
+            // Datei › Öffnen baut den Baum ohne Häkchen neu: Weiter plant für keinen Computer mehr
+            TestUmgebung.Öffnen(db);
+            TestUmgebung.Handler("Button_AuswahlWeiter_Click");
+            Assert.Empty(ti.varTreePlanungAuswahl.treeView.Nodes.Find("PC1", true));
+        }
+
+        [Fact]
+        public void StatusbaumOhneGewähltenKnoten()
+        {
+            Konto();
+            ti.dbGruppe.addDS(new Typ.TabelleGruppeDb { Name = "Vorlage" });
+            ti.dbGruppe.Speichern();
+            ti.dbGruppe.Init();
+            try
+            {
+                // Filter "Computer mit Paketen": PC1 ohne Paket fehlt im Statusbaum, der bei seiner Wahl leer bleibt
+                TestUmgebung.Antworten(() => TestUmgebung.Handler("ContextMenu_AuswahlComputer_Filter_Click"), f =>
+                {
+                    TestUmgebung.Feld<RadioButton>(f, "RadioButton_ComputerMitPakete").Checked = true;
+                    TestUmgebung.Feld<Button>(f, "Button_OK").PerformClick();
+                    return DialogResult.None;
+                });
+                ti.varTreeAuswahlComputer.treeView.SelectedNode = ti.varTreeAuswahlComputer.treeView.Nodes.Find("PC1", true)[0];
+                Assert.Empty(ti.varTreeAuswahlStatus.treeView.Nodes);
+
+                // das Paket für PC1 planen aktualisiert den leeren Statusbaum
+                Auswählen("PC1");
+                var baum = (TriStateCheckBoxesTreeView)ti.varTreePlanungPaketSoftware.treeView;
+                TreeNode soft = PaketKnoten("Soft");
+                baum.SetNodeCheckState(soft, CheckState.Checked);
+                TestUmgebung.Handler("TreeView_PlanungPaket_Software_AfterCheck", new TreeViewEventArgs(soft, TreeViewAction.ByMouse));
+                Assert.True(ti.dbWork.GetDs_Soll(Pc("PC1"), "Soft"));
+                Assert.Empty(ti.varTreeAuswahlStatus.treeView.Nodes);
+
+                // die Gruppe Vorlage allein im Statusbaum, ohne sie aus dem Baum zu nehmen
+                ti.treeAuswahlStatus.SetKnotentoTree_Vorlage();
+                Assert.Equal("Vorlage", ti.varTreeAuswahlStatus.treeView.Nodes[0].Name);
+                Assert.Same(ti.treeAuswahlStatus.NodeRoot, ti.treeAuswahlStatus.NodeRoot.Nodes.Find("Vorlage", false)[0].Parent);
+            }
+            finally
+            {
+                TestUmgebung.Handler("ContextMenu_AuswahlComputer_FilterZurücksetzen_Click");
+            }
         }
 
         [Fact]
