@@ -316,13 +316,13 @@ namespace QUATEREX
 
             string dateiFilename = Path.GetFileNameWithoutExtension(ti.varStart.Path_Datenbank);
             string dateiExtension = Path.GetExtension(ti.varStart.Path_Datenbank);
-            string jahrStr = now.ToShortDateString();
+            string jahrStr = now.ToShortDateString().Replace('/', '.');
             string stundeStr = Convert.ToString(now.Hour);
             string minuteStr = Convert.ToString(now.Minute);
             string secondStr = Convert.ToString(now.Second);
             // ToShortDateString follows the current culture, so the name depends on regional
-            // settings. Example: DB.mdb at 14:05:09 gives DB_backup_<date>_14h5.9.mdb, without
-            // zero padding.
+            // settings; a '/' there would be a folder separator and becomes '.'. Example: DB.mdb
+            // at 14:05:09 gives DB_backup_<date>_14h5.9.mdb, without zero padding.
             string backupDateiname = dateiFilename + "_backup_" + jahrStr + "_" + stundeStr + "h" + minuteStr + "." + secondStr + dateiExtension;
             string dateiName = Path.GetFileName(ti.varStart.Path_Datenbank);
             DialogResult dlgResult = QUATEREX_MBox.Standard_YesNo("Möchten Sie eine Backupdatei der Datenbank <" + dateiName + ">"

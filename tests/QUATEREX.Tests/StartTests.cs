@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -115,6 +116,22 @@ namespace QUATEREX.Tests
             Antworten(() => Assert.True(ti.quaterexDatei.Beenden()), f => DialogResult.Yes);
             string kopie = Assert.Single(Directory.GetFiles(dir));
             Assert.True(Quaterex_DBNeu.Open_Test(kopie, "").OK);
+
+            // no backup yet under a culture whose short date has '/': the backup is made as well
+            ds = ti.dbGlobal.DS;
+            ds.BackupLastTime = "";
+            ti.dbGlobal.DS = ds;
+            CultureInfo kultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                Antworten(() => Assert.True(ti.quaterexDatei.Beenden()), f => DialogResult.Yes, f => DialogResult.Yes, f => DialogResult.OK);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
+            Assert.Equal(2, Directory.GetFiles(dir).Length);
         }
 
         [Fact]
