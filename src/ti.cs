@@ -387,10 +387,9 @@ namespace QUATEREX
                     v = "False";
                 QUATEREX_IniFile.writeQuaterexCfg(section,key,v);
             }
-            // The false passed here applies only to text that is neither "True" nor "False". For
-            // example "true" or "1" gives false even when vorgabe is true, because the comparison
-            // is case-sensitive.
-            return ConvertEinstellung(v, false);
+            // Text that is neither "True" nor "False" gives vorgabe; the comparison is
+            // case-sensitive, so "true" or "1" gives vorgabe too.
+            return ConvertEinstellung(v, vorgabe);
         }
         /// <summary>
         /// Only the exact strings "True" and "False" are recognised. Any other value returns
