@@ -1182,7 +1182,12 @@ namespace QUATEREX
                 return;
             }
             ti.quaterexAuftragÜberwachen.SetSollGuid_LastAuftrag(ds.Gruppe.IDX);
-            ti.quaterexMakeIni.CopyFreigabe(ds.Gruppe);
+            ok = ti.quaterexMakeIni.CopyFreigabe(ds.Gruppe);
+            if (!ok.OK)
+            {
+                RichtTextBox_ErzeugenAufträge.AppendText("Gruppe <" + ds.Gruppe.Name + ">: kein Auftrag (" + ok.Str + ")\n");
+                return;
+            }
             ti.dbComputer.ClrTrigger(ds.Gruppe.IDX);
             ti.quaterexAuftragÜberwachen.ClrAll_Trigger(ds.Gruppe.Name);
             RichtTextBox_ErzeugenAufträge.AppendText("Gruppe <" + ds.Gruppe.Name + ">: Auftrag erzeugt\n");

@@ -36,11 +36,11 @@ namespace QUATEREX {
             strOK strok;
             strok.Str = "";
             DateTime installTime = DateTime.Now;
-            // Returns early when the list is empty. An exception in MakeListAuftrag gives -1,
-            // which is not 0, so writing continues.
-            if (MakeListAuftrag(installTime) == 0) {
+            // Returns early when the list is empty, or when an exception in MakeListAuftrag gave -1.
+            int anzahl = MakeListAuftrag(installTime);
+            if (anzahl <= 0) {
                 strok.OK = false;
-                strok.Str = "Leer";
+                strok.Str = anzahl == 0 ? "Leer" : "Datenbankfehler";
                 return strok;
             }
             string strPaket = TestPaket();
@@ -172,7 +172,10 @@ namespace QUATEREX {
                 WriteKey_KonfigComputer();
                 WriteKey_ClrReg();
                 WriteKey_InstallComputer();
-                WriteKey_Pakete();
+                if (!WriteKey_Pakete()) {
+                    strok.OK = false;
+                    return strok;
+                }
                 WriteKey_Zeitplan(dsListGruppe);
                 strok.OK = true;
                 return strok;
@@ -287,7 +290,7 @@ namespace QUATEREX {
                 auftragIni.IniWriteValue(abschnitt, key, dsLog.Paket.Name);
             }
         }
-        private void WriteKey_Pakete() {
+        private bool WriteKey_Pakete() {
             WriteAbschnitt("; Sektion Softwarepakete");
             foreach (ListLog dsLog in listAuftrag) {
                 /* wenn vorhanden wird übersprungen */
@@ -310,17 +313,17 @@ namespace QUATEREX {
                 if (dsLog.Paket.Paket_Ini == "") {
                     if (dsLog.Paket.ID == "") {
                         QUATEREX_MBox.Fehler_Ok("Datensatz Paket_ID ist leer!");
-                        // An incomplete record stops all remaining packages, yet the caller still
-                        // reports success.
-                        return;
+                        // An incomplete record stops all remaining packages, and the job file is
+                        // reported as failed.
+                        return false;
                     }
                     if (dsLog.Paket.Name == "") {
                         QUATEREX_MBox.Fehler_Ok("Datensatz Bezeichnung ist leer!");
-                        return;
+                        return false;
                     }
                     if (dsLog.Paket.DateiName == "") {
                         QUATEREX_MBox.Fehler_Ok("Datensatz Installationsdatei ist leer!");
-                        return;
+                        return false;
                     }
                     auftragIni.IniWriteValue(dsLog.Paket.Name, "ID", dsLog.Paket.ID);
                     auftragIni.IniWriteValue(dsLog.Paket.Name, "Name", dsLog.Paket.Name);
@@ -361,6 +364,7 @@ namespace QUATEREX {
                 if (dsLog.Auftrag.PlanungForce) auftragIni.IniWriteValue(dsLog.Paket.Name, "Force", "1");
 
             }
+            return true;
         }
         private void WriteKey_Zeitplan(ListGruppe dsListGruppe) {
             string day = "";
@@ -381,16 +385,22 @@ namespace QUATEREX {
             // An unknown day leaves day empty, which gives for example " 20:00-06:00".
             auftragIni.IniWriteValue("TIMER", "Include1", day + " " + dsListGruppe.Gruppe.Optionen.InstallZeitVon + "-" + dsListGruppe.Gruppe.Optionen.InstallZeitBis);
         }
-        public void CopyFreigabe(TabelleGruppe dsGruppe) {
+        public strOK CopyFreigabe(TabelleGruppe dsGruppe) {
+            strOK strok;
+            strok.OK = false;
             string sourcePath = ti.quaterexDatei.getPathTempAuftrag(dsGruppe.INI_Datei);
             string destPath = ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(dsGruppe);
-            // A missing temp file or a failed copy is skipped silently, with no result returned.
-            if (!File.Exists(sourcePath)) return;
+            // A missing temp file or a failed copy gives OK=false with the reason.
+            strok.Str = "Die Datei <" + sourcePath + "> fehlt";
+            if (!File.Exists(sourcePath)) return strok;
             try {
                 File.Copy(sourcePath, destPath, true);
+                strok.OK = true;
             }
-            catch {
+            catch (Exception e) {
+                strok.Str = e.Message;
             }
+            return strok;
         }
         private void WriteAbschnitt(String str) {
             // Encoding.Default is the system ANSI code page; appending keeps the earlier sections.

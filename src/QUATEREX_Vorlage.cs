@@ -329,11 +329,12 @@ namespace QUATEREX
 			listGesamt = new List<Typ.ListVorlage>();
 			string[] listSection = vorlageIni.IniReadSections();
 
-			if(version == "1")
-				Update_V1(vorlageIni, listSection);
+			// Cancel on a missing package stops before the old file is touched.
+			if(version == "1" && !Update_V1(vorlageIni, listSection))
+				return false;
 
-			if (version == "2")
-				Update_V2(vorlageIni, listSection);
+			if (version == "2" && !Update_V2(vorlageIni, listSection))
+				return false;
 
 			// The old file is kept as a backup with the version appended. Example:
 			// "Standard.dkivrl" at version 2 becomes "Standard_2.dkivrl".
@@ -435,7 +436,7 @@ namespace QUATEREX
 				QUATEREX_IniFile.writeQuaterexCfg("Datei", "VolagenDirectory", folderName);
 				return true;
 			}
-			catch { return false; }
+			catch (Exception e) { QUATEREX_MBox.Dateifehler("Fehler beim Laden der Vorlage, " + e.Message); return false; }
 		}
 
 		public void SpeichernInDatei()
@@ -464,7 +465,7 @@ namespace QUATEREX
 
 				QUATEREX_MBox.Standard_OK("Die Vorlage <" + fileName + "> wurde gespeichert", "Vorlage speichern");
 			}
-			catch { }
+			catch (Exception e) { QUATEREX_MBox.Dateifehler("Fehler beim Speichern der Vorlage, " + e.Message); }
 		}
 
 		/// <summary>

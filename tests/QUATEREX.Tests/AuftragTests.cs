@@ -101,6 +101,32 @@ namespace QUATEREX.Tests
         }
 
         [Fact]
+        public void StartWritesNoJobWhenTheShareFolderIsMissingOrAPackageRecordIsIncomplete()
+        {
+            string dir = GruppeMitGeplantemPaket();
+            string gruppeDir = Path.Combine(dir, "Freigabe", "Raum1");
+            string auftrag = Path.Combine(gruppeDir, "QUATEREX_Raum1.ini");
+            RichTextBox aufträge = Feld<RichTextBox>("RichtTextBox_ErzeugenAufträge");
+            // the group's share folder is gone: the job cannot be copied there
+            Directory.Delete(gruppeDir, true);
+            Erzeugen();
+            Assert.Contains("Raum1>: kein Auftrag", aufträge.Text);
+
+            // a package without an ID planned too: its message, and no job goes into the share
+            Directory.CreateDirectory(Path.Combine(gruppeDir, "PC"));
+            ti.dbPaket.addDS(new Typ.TabellePaket { Name = "Leer", ID = "", Version = "1.0", DateiName = "Editor", Beschreibung = "",
+                Creator = "", SetupOK = "", Hiweis = "", Paket_Ini = "" });
+            ti.dbPaket.Speichern();
+            ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true);
+            ti.dbWork.SetDs_Soll(ti.dbComputer.getDS_Name("PC1").IDX, ti.dbPaket.GetDs_Name("Leer").IDX, true);
+            ti.dbAuftrag.Speichern();
+            ti.dbAuftrag.init_All();
+            TestUmgebung.Antworten(Erzeugen, f => DialogResult.OK);
+            Assert.False(File.Exists(auftrag));
+            Assert.Contains("Raum1>: kein Auftrag", aufträge.Text);
+        }
+
+        [Fact]
         public void MonitorTreeShowsWhatTheClientsPcIniReports()
         {
             string dir = GruppeMitGeplantemPaket();
@@ -181,6 +207,32 @@ namespace QUATEREX.Tests
             Assert.Equal("1.0", v.PaketVersion);
             Assert.Equal("C:\\Editor", v.Setting.Single(s => s.Key == "QUATEREX_1_ZIEL").Value);
             Assert.True(install.Nodes["Editor"].Checked);
+        }
+
+        [Fact]
+        public void OldTemplateStaysWhenItsConversionIsCancelledAndAFailedSaveIsShown()
+        {
+            string dir = GruppeMitGeplantemPaket();
+            // Laden of a version 2 template with a package the database lacks: convert, the note, Cancel at that package
+            string alt = Path.Combine(dir, "Alt.dkivrl");
+            string inhalt = "[HEAD]\r\nVersion=2\r\n[Editor]\r\npaketInstall=True\r\n[Fehlt]\r\npaketInstall=False\r\n";
+            File.WriteAllText(alt, inhalt);
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_Laden_Click"), TestUmgebung.Datei(alt),
+                f => DialogResult.OK, f => DialogResult.OK, f => DialogResult.Cancel);
+            Assert.Equal(inhalt, File.ReadAllText(alt));
+            Assert.False(File.Exists(Path.Combine(dir, "Alt_2.dkivrl")));
+
+            // Editor in the template, then deleted from the database: Speichern cannot read its settings and says so
+            ti.quaterexVorlageVorlage.GetList = new System.Collections.Generic.List<Typ.ListVorlage>();
+            TreeNode node = Feld<TreeView>("TreeView_VorlagePaketeInstallieren").Nodes["Editor"];
+            node.Checked = true;
+            TestUmgebung.Handler("TreeView_VorlagePaketeInstallieren_AfterCheck", new TreeViewEventArgs(node, TreeViewAction.ByMouse));
+            TestUmgebung.Zeile(ti.dgv_Paket, "Editor");
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("DataGridView_Paket_KeyDown", new KeyEventArgs(Keys.Delete)), f => DialogResult.OK);
+            string titel = null;
+            TestUmgebung.Antworten(() => TestUmgebung.Handler("Button_Speichen_Click"), TestUmgebung.Datei(Path.Combine(dir, "Neu.dkivrl")),
+                f => { titel = f.Text; return DialogResult.OK; });
+            Assert.Equal("Dateifehler", titel);
         }
     }
 }
