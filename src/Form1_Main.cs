@@ -1176,13 +1176,11 @@ namespace QUATEREX
             ti.dbGruppe.VarGruppe = ds.Gruppe;
             ti.quaterexAuftragÜberwachen.ClearSollLastAuftrag(ds.Gruppe.IDX);
             Typ.strOK ok = ti.quaterexMakeIni.WriteIniAll_Auftrag(ds);
-            if (!ok.OK)
+            if (ok.OK)
             {
-                RichtTextBox_ErzeugenAufträge.AppendText("Gruppe <" + ds.Gruppe.Name + ">: kein Auftrag (" + ok.Str + ")\n");
-                return;
+                ti.quaterexAuftragÜberwachen.SetSollGuid_LastAuftrag(ds.Gruppe.IDX);
+                ok = ti.quaterexMakeIni.CopyFreigabe(ds.Gruppe);
             }
-            ti.quaterexAuftragÜberwachen.SetSollGuid_LastAuftrag(ds.Gruppe.IDX);
-            ok = ti.quaterexMakeIni.CopyFreigabe(ds.Gruppe);
             if (!ok.OK)
             {
                 RichtTextBox_ErzeugenAufträge.AppendText("Gruppe <" + ds.Gruppe.Name + ">: kein Auftrag (" + ok.Str + ")\n");
