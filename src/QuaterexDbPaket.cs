@@ -77,12 +77,7 @@ namespace QUATEREX
                 ti.dbWork.ChangePaketOhneInMitDs(mitIdx);
                 ti.dbPaket.DbChange = true;
             }  // Ende der Schleife
-            // Each record was saved with its file; the last save and reload after the loop.
-            if (ti.dbPaket.DbChange)
-            {
-                ti.dbPaket.Speichern();
-                ti.dbPaket.Init(ti.dbInit.VerbindungsStr, true); // change;
-            }
+            // Each record was saved and reloaded with its file.
             return listDateisNew;
         }
         // Ersetzen ----------------------------------------------------------
