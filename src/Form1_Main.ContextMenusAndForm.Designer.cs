@@ -9,7 +9,7 @@ namespace QUATEREX
         /// <summary>
         /// Run once, last: it resumes every panel's layout; repeat calls double-subscribe handlers.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeContextMenusAndForm()
 
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1_Main));

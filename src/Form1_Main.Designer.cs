@@ -14,9 +14,9 @@ namespace QUATEREX
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// Part 1 of 4: creates every component and suspends the layout that part 4 resumes; sets
-        /// up the main menu (Datei, the Datenbank header), splitContainer_Main, the image list and
-        /// the status label. Parts 2 and 3 go on with the rest.
+        /// Creates every component and suspends the layout that InitializeContextMenusAndForm resumes;
+        /// sets up the main menu (Datei, the Datenbank header), splitContainer_Main, the image list and
+        /// the status label. InitializeMenusAndTabs and InitializeExtraTabsAndContextMenus go on with the rest.
         /// </summary>
         private void InitializeComponent()
         {

@@ -5,7 +5,7 @@ namespace QUATEREX
         #region + Komponenten
 
         // Komponenten
-        private void InitializeComponentPart3()
+        private void InitializeExtraTabsAndContextMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1_Main));
 

@@ -2,7 +2,7 @@ namespace QUATEREX
 {
     internal partial class Form1_Main
     {
-        private void InitializeComponentPart2()
+        private void InitializeMenusAndTabs()
         {
             this.Menu_DatenbankPaketeExport.Click += new System.EventHandler(this.Menu_DatenbankPaketeExport_Click);
             // 

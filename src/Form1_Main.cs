@@ -17,10 +17,10 @@ namespace QUATEREX
         public Form1_Main()
         {
             InitializeComponent();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
+            InitializeMenusAndTabs();
+            InitializeExtraTabsAndContextMenus();
             // zuletzt und nur einmal: nimmt das Layout wieder auf und verbindet Load und FormClosing
-            InitializeComponentPart4();
+            InitializeContextMenusAndForm();
         }
 
         /// <summary>
