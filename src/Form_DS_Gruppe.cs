@@ -114,11 +114,11 @@ namespace QUATEREX
             }
             // The record is only changed after every check has passed; any early return leaves it
             // as it was.
-            dsGruppe.Name = gruppeTextBox1.Text.ToString();
-            dsGruppe.PCW_Kennwort = gruppeTextBox2.Text.ToString();
-            dsGruppe.WIN_Benutzer = gruppeTextBox3.Text.ToString();
-            dsGruppe.WIN_Kennwort = gruppeTextBox4.Text.ToString();
-            dsGruppe.WIN_Domaine = gruppeTextBox5.Text.ToString();
+            dsGruppe.Name = gruppeTextBox1.Text;
+            dsGruppe.PCW_Kennwort = gruppeTextBox2.Text;
+            dsGruppe.WIN_Benutzer = gruppeTextBox3.Text;
+            dsGruppe.WIN_Kennwort = gruppeTextBox4.Text;
+            dsGruppe.WIN_Domaine = gruppeTextBox5.Text;
             // Setting DialogResult to OK is what tells the caller to save; the cancel button gets
             // Cancel from its DialogResult property.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;

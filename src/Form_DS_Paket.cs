@@ -350,7 +350,7 @@ namespace QUATEREX
       {
 			  // The dialog is placed at the mouse position, which is passed to DlgBuilder as /x
 			  // and /y.
-			  System.Drawing.Point point	= new System.Drawing.Point((int)Control.MousePosition.X, (int)Control.MousePosition.Y);
+			  System.Drawing.Point point	= new System.Drawing.Point(Control.MousePosition.X, Control.MousePosition.Y);
 
 			  Typ.TabellePaket tmp = ti.quaterexDialogBuilder.Settings_Set(point, dsPaket);
 			  if (tmp.IDX==-1) return;
