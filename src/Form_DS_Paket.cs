@@ -333,8 +333,6 @@ namespace QUATEREX
 		//------------------------------------------------------------------------------
 		void paketButton_DateiInstall_Click(object sender, System.EventArgs e)
 		{
-			DRANODOR.DRANODORFile file	= new DRANODOR.DRANODORFile();
-
 	    TextBox_Dateiname.Text	= 
        DRANODOR.DRANODORFile.getNameFile(ti.dbGlobal.DS.VerzeichnisPakete_ZielPC,
        "zip files (*.zip)|*.zip|All files (*.*)|*.*" ,
