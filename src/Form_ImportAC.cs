@@ -33,7 +33,7 @@ namespace QUATEREX
             public const String MAC_ADRESSE = "MAC-Adresse";
         }
 
-        String TEXT1 = "Import AdminConsole";
+        String TEXT = "Import AdminConsole";
 
         #region Private Datenfelder
         string _kennwortImport;
@@ -496,7 +496,7 @@ namespace QUATEREX
             if (!ti.quaterexDatei.TestFreigabeAnmeldung())
             {
                 this.Cursor = Cursors.Default;
-                QUATEREX_MBox.Standard_OK("Auf das Freigabevezeichnis kann nicht zugegriffen werden! Der Import wird abgebrochen.",TEXT1);
+                QUATEREX_MBox.Standard_OK("Auf das Freigabevezeichnis kann nicht zugegriffen werden! Der Import wird abgebrochen.",TEXT);
                 return;
             }
 
@@ -505,14 +505,14 @@ namespace QUATEREX
             if (!ImportGruppen(import))
             {
                 this.Cursor = Cursors.Default;
-                QUATEREX_MBox.Standard_OK("Beim Anlegen der Gruppenverzeichnisse ist ein Fehler aufgetreten! Der Import wird abgebrochen.",TEXT1);
+                QUATEREX_MBox.Standard_OK("Beim Anlegen der Gruppenverzeichnisse ist ein Fehler aufgetreten! Der Import wird abgebrochen.",TEXT);
                 return;
             }
             ImportComputer();
 
             Button_Disable();
             this.Cursor = Cursors.Default;
-            QUATEREX_MBox.Standard_OK("Die Daten wurden erfolgreich aus der AdminConsole importiert!",TEXT1);
+            QUATEREX_MBox.Standard_OK("Die Daten wurden erfolgreich aus der AdminConsole importiert!",TEXT);
         }
 
         private Typ.ImportComputer GetImportEqual()
@@ -564,10 +564,10 @@ namespace QUATEREX
             // before anything is written.
             if (import == "")
             {
-                DialogResult res = QUATEREX_MBox.Standard_OkCancel(text + " ist leer oder wurde nicht ausgewählt! Möchten Sie trotzdem importieren?", TEXT1);
+                DialogResult res = QUATEREX_MBox.Standard_OkCancel(text + " ist leer oder wurde nicht ausgewählt! Möchten Sie trotzdem importieren?", TEXT);
                 if (res == DialogResult.Cancel)
                 {
-                    QUATEREX_MBox.Standard_OK("Der Import wurde abgebrochen!", TEXT1);
+                    QUATEREX_MBox.Standard_OK("Der Import wurde abgebrochen!", TEXT);
                     return false;
                 }
             }
@@ -828,7 +828,7 @@ namespace QUATEREX
             String computerName = dsComputer.Name;
 
             Typ.TabelleGruppe dsGruppeOld = ti.dbGruppe.GetDs_IDX(dsComputer.idxGruppe);
-            QUATEREX_MBox.Standard_OK("Der Computer <" + dsComputer.Name + "> ist in der Gruppe <" + dsGruppeOld.Name + "> angelegt! Er wird in die Gruppe <" + dsGruppeNew.Name + "> verschoben.", TEXT1);
+            QUATEREX_MBox.Standard_OK("Der Computer <" + dsComputer.Name + "> ist in der Gruppe <" + dsGruppeOld.Name + "> angelegt! Er wird in die Gruppe <" + dsGruppeNew.Name + "> verschoben.", TEXT);
 
             dsComputer.idxGruppe = dsGruppeNew.IDX;
             // Welcher zuletzt ausgeführter Auftrag wird dieses Computer wieder vergessen!!!
