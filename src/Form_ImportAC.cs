@@ -555,7 +555,7 @@ namespace QUATEREX
             if (import == NodeStr.NOEQUAL)
             {
                 TreeViewGruppe_SetFeatureError(nodeStr);
-                QUATEREX_MBox.Standard_OK(text + " ist nicht eindeutig. Das Speichern wird abgebrochen!", "Import AdminConsole");
+                QUATEREX_MBox.Standard_OK(text + " ist nicht eindeutig. Das Speichern wird abgebrochen!", TEXT);
                 TreeViewGruppe_ClrFeatureError(nodeStr);
 
                 return false;
