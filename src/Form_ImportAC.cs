@@ -587,7 +587,7 @@ namespace QUATEREX
                 return "";
 
             String s = "";
-            String lastNode = "";
+            String TagNeu = "";
 
             int i = 0;
             while (i < countGruppe)
@@ -614,16 +614,16 @@ namespace QUATEREX
                     i++;
                     continue;
                 }
-                if (lastNode == "")
-                    lastNode = s;
+                if (TagNeu == "")
+                    TagNeu = s;
 
-                if (s != lastNode)
+                if (s != TagNeu)
                     return NodeStr.NOEQUAL;
 
                 i++;
             }
 
-            return lastNode;
+            return TagNeu;
         }
 
         private void TreeViewGruppe_SetFeatureError(String key)
@@ -836,31 +836,31 @@ namespace QUATEREX
             ti.dbComputer.setDS_IDX(dsComputer);
 
             // alte INI-Datei löschen
-            String targetpath = Path.Combine(dsGruppeOld.PC_Verzeichnis, computerName + ".ini");
+            String sourcepath = Path.Combine(dsGruppeOld.PC_Verzeichnis, computerName + ".ini");
             String outpath    = Path.Combine(dsGruppeNew.PC_Verzeichnis, computerName + ".ini");
 
             // The INI file is moved only if it exists in the old group's PC folder.
-            if (!DRANODORFile.fileExists(targetpath))
+            if (!DRANODORFile.fileExists(sourcepath))
                 return;
 
             if (!DRANODORFile.fileExists(outpath))
             {
-                File.Copy(targetpath, outpath, true);
-                File.Delete(targetpath);
+                File.Copy(sourcepath, outpath, true);
+                File.Delete(sourcepath);
             }
             else
             {
-                DateTime d1 = DRANODORFile.getFile_LastWriteTime(targetpath);
+                DateTime d1 = DRANODORFile.getFile_LastWriteTime(sourcepath);
                 DateTime d2 = DRANODORFile.getFile_LastWriteTime(outpath);
                 // If the file in the new group is newer, it is kept and the old copy is deleted.
                 // Otherwise the old file overwrites it.
                 if (d2 > d1)
                 {
-                    File.Delete(targetpath);
+                    File.Delete(sourcepath);
                     return;
                 }
-                File.Copy(targetpath, outpath, true);
-                File.Delete(targetpath);
+                File.Copy(sourcepath, outpath, true);
+                File.Delete(sourcepath);
             }
 
             return;
