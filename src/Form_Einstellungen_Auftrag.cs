@@ -222,8 +222,8 @@ namespace QUATEREX
       for (int i = 0; i < gruppeAlle.Count; i++)
       {
         Typ.ListGruppe iListGruppe = gruppeAlle[i];
-        // Every group gets the same Optionen instance, not a copy. Later changes to one group's
-        // options reach all of them until Init reloads.
+        // Every group gets its own copy of the same options: Optionen is a struct, so a later
+        // change to one group's options does not reach the others.
         iListGruppe.Gruppe.Optionen = varOptionen;
         ti.dbGruppe.setDS_IDX(iListGruppe);
       }
