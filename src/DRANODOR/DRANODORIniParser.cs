@@ -192,9 +192,9 @@ namespace DRANODOR
                             // Unlike the file constructor, a repeated key is skipped here instead
                             // of throwing, and the first value is kept, even an empty one: only a
                             // missing key gives the null default.
-                            string ddssss = GetValue(sKey.Section, sKey.Key, null);
+                            string existingValue = GetValue(sKey.Section, sKey.Key, null);
 
-                            if (ddssss == null)
+                            if (existingValue == null)
                             {
                                 hashTable_Settings.Add(sKey, sValue);
                                 keyIdx++;
