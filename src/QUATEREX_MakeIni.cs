@@ -74,7 +74,7 @@ namespace QUATEREX {
             return DRANODORCrypt.Crypt(iStr);
         }
         public string MakeDeCrypt(string iStr) {
-            return DRANODORCrypt.Decrypt1(iStr);
+            return DRANODORCrypt.Decrypt(iStr);
         }
         private int MakeListAuftrag(DateTime installTime) {
             try {

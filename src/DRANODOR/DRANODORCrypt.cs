@@ -86,7 +86,7 @@ namespace DRANODOR
         /// The return code is ignored, so a failed decrypt returns whatever the buffer holds,
         /// normally empty.
         /// </summary>
-        public static string Decrypt1(string iStr)
+        public static string Decrypt(string iStr)
         {
             StringBuilder stb = new StringBuilder(1024 * 2 + 1);
             DranodorDecryptTextA(stb, 1024, iStr);
@@ -96,7 +96,7 @@ namespace DRANODOR
         }
 
         /// <summary>
-        /// Same as Decrypt1 but with key kStr; the return code is also ignored here.
+        /// Same as Decrypt(string) but with key kStr; the return code is also ignored here.
         /// </summary>
         public static string Decrypt(string iStr, string kStr)
         {
