@@ -90,9 +90,7 @@ namespace DRANODOR
         {
             StringBuilder stb = new StringBuilder(1024 * 2 + 1);
             DranodorDecryptTextA(stb, 1024, iStr);
-            String str = stb.ToString();
-
-            return str;
+            return stb.ToString();
         }
 
         /// <summary>
@@ -102,9 +100,7 @@ namespace DRANODOR
         {
             StringBuilder stb = new StringBuilder(1024 * 2 + 1);
             DranodorDecryptText0A(stb, 1024, iStr, kStr);
-            String str = stb.ToString();
-
-            return str;
+            return stb.ToString();
         }
     }
 }

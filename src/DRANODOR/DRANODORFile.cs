@@ -33,9 +33,7 @@ namespace DRANODOR
          // User-TEMP-Verzeichnis abfragen
          public static string userTmp_getVerzeichnis(string directory)
          {
-             String s = userTmp_getVerzeichnis();
-             s = System.IO.Path.Combine(s, directory);
-             return s;
+             return System.IO.Path.Combine(userTmp_getVerzeichnis(), directory);
          }
 
          // User-TEMP-Verzeichnis anlegen - Wenn noch nicht angelegt
@@ -243,8 +241,7 @@ namespace DRANODOR
                 return new string[] { "" };
             }
             
-            String[] fileNames = openFileDialog.FileNames;
-            return fileNames;
+            return openFileDialog.FileNames;
 
         }
 
@@ -262,8 +259,7 @@ namespace DRANODOR
         //-----------------------------
          public static bool verzeichnisExists(string verzeichnis)
          {
-             bool ok = System.IO.Directory.Exists(verzeichnis);
-             return ok;
+             return System.IO.Directory.Exists(verzeichnis);
          }
 
          public static bool verzeichnisAnlegen(string verzeichnis)

@@ -241,8 +241,7 @@ namespace DRANODOR
 
             foreach (Setting setting in listSetting)
             {
-                sSetting = setting;
-                tmpArray.Add(sSetting.Key);
+                tmpArray.Add(setting.Key);
             }
 
             return (string[])tmpArray.ToArray(typeof(string)); 
@@ -357,8 +356,7 @@ namespace DRANODOR
                 }
                 sb.WriteLine("");
             }
-            string ret = sb.ToString();
-            return ret;
+            return sb.ToString();
         }
         //  -----------------------------------------
         public void SaveSettings(string newFilePath)  
