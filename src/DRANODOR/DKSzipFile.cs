@@ -107,7 +107,7 @@ namespace DRANODOR
                     int size;
                     // Copies the entry in 1 MiB blocks. The ZipInputStream reads only the current
                     // entry's data, so the loop ends at that entry's end.
-                    byte[] data = new byte[(1048576)];
+                    byte[] data = new byte[1048576];
                     do
                     {
                         size = s.Read(data, 0, data.Length);
@@ -175,7 +175,7 @@ namespace DRANODOR
 
                 // write Zipfile
                 int size;
-                byte[] data = new byte[(1048576)];
+                byte[] data = new byte[1048576];
                 do
                 {
                     size = s.Read(data, 0, data.Length);
