@@ -25,7 +25,7 @@ namespace DRANODOR
                                                [MarshalAs(UnmanagedType.LPStr)] string iStr);
 
         /// <summary>
-        /// Encrypt an input-string using the key kStr. dranodorCryptTextA is an exported
+        /// Encrypt an input-string using the key kStr. dranodorCryptText0A is an exported
         /// ANSI-Function, the strings are passed in ASCII.
         /// </summary>
         /// <param name="oStr">buffer where the encrypted String is stored (at least maxLen*2+1 bytes!)</param>
