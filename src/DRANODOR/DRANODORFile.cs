@@ -247,11 +247,11 @@ namespace DRANODOR
 
          public static String getVerzeichnis(String description, String selectPath)
          {
-             FolderBrowserDialog FolderBrowserDialog1 = new FolderBrowserDialog();
-             FolderBrowserDialog1.Description = description;
-             FolderBrowserDialog1.SelectedPath = selectPath;
-             if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
-                 return FolderBrowserDialog1.SelectedPath;
+             FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+             folderBrowserDialog.Description = description;
+             folderBrowserDialog.SelectedPath = selectPath;
+             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                 return folderBrowserDialog.SelectedPath;
              else
                  return "";
          }
