@@ -25,7 +25,7 @@ namespace DRANODOR
                                                [MarshalAs(UnmanagedType.LPStr)] string iStr);
 
         /// <summary>
-        /// Encrypt an input-string using the key kStr. dranodorCryptTextA is an exported
+        /// Encrypt an input-string using the key kStr. dranodorCryptText0A is an exported
         /// ANSI-Function, the strings are passed in ASCII.
         /// </summary>
         /// <param name="oStr">buffer where the encrypted String is stored (at least maxLen*2+1 bytes!)</param>
@@ -86,25 +86,21 @@ namespace DRANODOR
         /// The return code is ignored, so a failed decrypt returns whatever the buffer holds,
         /// normally empty.
         /// </summary>
-        public static string Decrypt1(string iStr)
+        public static string Decrypt(string iStr)
         {
             StringBuilder stb = new StringBuilder(1024 * 2 + 1);
             DranodorDecryptTextA(stb, 1024, iStr);
-            String str = stb.ToString();
-
-            return str;
+            return stb.ToString();
         }
 
         /// <summary>
-        /// Same as Decrypt1 but with key kStr; the return code is also ignored here.
+        /// Same as Decrypt(string) but with key kStr; the return code is also ignored here.
         /// </summary>
         public static string Decrypt(string iStr, string kStr)
         {
             StringBuilder stb = new StringBuilder(1024 * 2 + 1);
             DranodorDecryptText0A(stb, 1024, iStr, kStr);
-            String str = stb.ToString();
-
-            return str;
+            return stb.ToString();
         }
     }
 }
