@@ -33,7 +33,7 @@ namespace QUATEREX
             public const String MAC_ADRESSE = "MAC-Adresse";
         }
 
-        String TEXT1 = "Import AdminConsole";
+        String TEXT = "Import AdminConsole";
 
         #region Private Datenfelder
         string _kennwortImport;
@@ -496,7 +496,7 @@ namespace QUATEREX
             if (!ti.quaterexDatei.TestFreigabeAnmeldung())
             {
                 this.Cursor = Cursors.Default;
-                QUATEREX_MBox.Standard_OK("Auf das Freigabevezeichnis kann nicht zugegriffen werden! Der Import wird abgebrochen.",TEXT1);
+                QUATEREX_MBox.Standard_OK("Auf das Freigabevezeichnis kann nicht zugegriffen werden! Der Import wird abgebrochen.",TEXT);
                 return;
             }
 
@@ -505,14 +505,14 @@ namespace QUATEREX
             if (!ImportGruppen(import))
             {
                 this.Cursor = Cursors.Default;
-                QUATEREX_MBox.Standard_OK("Beim Anlegen der Gruppenverzeichnisse ist ein Fehler aufgetreten! Der Import wird abgebrochen.",TEXT1);
+                QUATEREX_MBox.Standard_OK("Beim Anlegen der Gruppenverzeichnisse ist ein Fehler aufgetreten! Der Import wird abgebrochen.",TEXT);
                 return;
             }
             ImportComputer();
 
             Button_Disable();
             this.Cursor = Cursors.Default;
-            QUATEREX_MBox.Standard_OK("Die Daten wurden erfolgreich aus der AdminConsole importiert!",TEXT1);
+            QUATEREX_MBox.Standard_OK("Die Daten wurden erfolgreich aus der AdminConsole importiert!",TEXT);
         }
 
         private Typ.ImportComputer GetImportEqual()
@@ -555,7 +555,7 @@ namespace QUATEREX
             if (import == NodeStr.NOEQUAL)
             {
                 TreeViewGruppe_SetFeatureError(nodeStr);
-                QUATEREX_MBox.Standard_OK(text + " ist nicht eindeutig. Das Speichern wird abgebrochen!", "Import AdminConsole");
+                QUATEREX_MBox.Standard_OK(text + " ist nicht eindeutig. Das Speichern wird abgebrochen!", TEXT);
                 TreeViewGruppe_ClrFeatureError(nodeStr);
 
                 return false;
@@ -564,10 +564,10 @@ namespace QUATEREX
             // before anything is written.
             if (import == "")
             {
-                DialogResult res = QUATEREX_MBox.Standard_OkCancel(text + " ist leer oder wurde nicht ausgewählt! Möchten Sie trotzdem importieren?", TEXT1);
+                DialogResult res = QUATEREX_MBox.Standard_OkCancel(text + " ist leer oder wurde nicht ausgewählt! Möchten Sie trotzdem importieren?", TEXT);
                 if (res == DialogResult.Cancel)
                 {
-                    QUATEREX_MBox.Standard_OK("Der Import wurde abgebrochen!", TEXT1);
+                    QUATEREX_MBox.Standard_OK("Der Import wurde abgebrochen!", TEXT);
                     return false;
                 }
             }
@@ -587,7 +587,7 @@ namespace QUATEREX
                 return "";
 
             String s = "";
-            String lastNode = "";
+            String TagNeu = "";
 
             int i = 0;
             while (i < countGruppe)
@@ -614,16 +614,16 @@ namespace QUATEREX
                     i++;
                     continue;
                 }
-                if (lastNode == "")
-                    lastNode = s;
+                if (TagNeu == "")
+                    TagNeu = s;
 
-                if (s != lastNode)
+                if (s != TagNeu)
                     return NodeStr.NOEQUAL;
 
                 i++;
             }
 
-            return lastNode;
+            return TagNeu;
         }
 
         private void TreeViewGruppe_SetFeatureError(String key)
@@ -828,7 +828,7 @@ namespace QUATEREX
             String computerName = dsComputer.Name;
 
             Typ.TabelleGruppe dsGruppeOld = ti.dbGruppe.GetDs_IDX(dsComputer.idxGruppe);
-            QUATEREX_MBox.Standard_OK("Der Computer <" + dsComputer.Name + "> ist in der Gruppe <" + dsGruppeOld.Name + "> angelegt! Er wird in die Gruppe <" + dsGruppeNew.Name + "> verschoben.", TEXT1);
+            QUATEREX_MBox.Standard_OK("Der Computer <" + dsComputer.Name + "> ist in der Gruppe <" + dsGruppeOld.Name + "> angelegt! Er wird in die Gruppe <" + dsGruppeNew.Name + "> verschoben.", TEXT);
 
             dsComputer.idxGruppe = dsGruppeNew.IDX;
             // Welcher zuletzt ausgeführter Auftrag wird dieses Computer wieder vergessen!!!
@@ -836,31 +836,31 @@ namespace QUATEREX
             ti.dbComputer.setDS_IDX(dsComputer);
 
             // alte INI-Datei löschen
-            String targetpath = Path.Combine(dsGruppeOld.PC_Verzeichnis, computerName + ".ini");
+            String sourcepath = Path.Combine(dsGruppeOld.PC_Verzeichnis, computerName + ".ini");
             String outpath    = Path.Combine(dsGruppeNew.PC_Verzeichnis, computerName + ".ini");
 
             // The INI file is moved only if it exists in the old group's PC folder.
-            if (!DRANODORFile.fileExists(targetpath))
+            if (!DRANODORFile.fileExists(sourcepath))
                 return;
 
             if (!DRANODORFile.fileExists(outpath))
             {
-                File.Copy(targetpath, outpath, true);
-                File.Delete(targetpath);
+                File.Copy(sourcepath, outpath, true);
+                File.Delete(sourcepath);
             }
             else
             {
-                DateTime d1 = DRANODORFile.getFile_LastWriteTime(targetpath);
+                DateTime d1 = DRANODORFile.getFile_LastWriteTime(sourcepath);
                 DateTime d2 = DRANODORFile.getFile_LastWriteTime(outpath);
                 // If the file in the new group is newer, it is kept and the old copy is deleted.
                 // Otherwise the old file overwrites it.
                 if (d2 > d1)
                 {
-                    File.Delete(targetpath);
+                    File.Delete(sourcepath);
                     return;
                 }
-                File.Copy(targetpath, outpath, true);
-                File.Delete(targetpath);
+                File.Copy(sourcepath, outpath, true);
+                File.Delete(sourcepath);
             }
 
             return;

@@ -192,9 +192,9 @@ namespace DRANODOR
                             // Unlike the file constructor, a repeated key is skipped here instead
                             // of throwing, and the first value is kept, even an empty one: only a
                             // missing key gives the null default.
-                            string ddssss = GetValue(sKey.Section, sKey.Key, null);
+                            string existingValue = GetValue(sKey.Section, sKey.Key, null);
 
-                            if (ddssss == null)
+                            if (existingValue == null)
                             {
                                 hashTable_Settings.Add(sKey, sValue);
                                 keyIdx++;
@@ -241,8 +241,7 @@ namespace DRANODOR
 
             foreach (Setting setting in listSetting)
             {
-                sSetting = setting;
-                tmpArray.Add(sSetting.Key);
+                tmpArray.Add(setting.Key);
             }
 
             return (string[])tmpArray.ToArray(typeof(string)); 
@@ -357,8 +356,7 @@ namespace DRANODOR
                 }
                 sb.WriteLine("");
             }
-            string ret = sb.ToString();
-            return ret;
+            return sb.ToString();
         }
         //  -----------------------------------------
         public void SaveSettings(string newFilePath)  
