@@ -63,9 +63,8 @@ namespace QUATEREX
         {
             List<Typ.ListGruppe> ListGruppe = ti.dbGruppe.ListGesamt;
 
-            foreach (var item in ListGruppe)
+            foreach (Typ.ListGruppe list in ListGruppe)
             {
-                Typ.ListGruppe list = item;
                 TreeNode nodeGruppe = ti.treeAuswahl.MakeNodeGruppe(_nodeRoot, list.Gruppe.IDX, list.Gruppe.Name);
 
                 AddNodeComputer(list.Gruppe.IDX, nodeGruppe);
@@ -81,9 +80,8 @@ namespace QUATEREX
 
             List<Typ.ListComputer> ListComputer = ti.dbComputer.getList_idxGruppe(idxGruppe);
 
-            foreach (var item in ListComputer)
+            foreach (Typ.ListComputer list in ListComputer)
             {
-                Typ.ListComputer list = item;
                 // The cached computer node is cloned so that adding package children and changing
                 // its image never alters the template held in dbComputer.
                 TreeNode nodeComputer = (TreeNode)list.Node.Clone();
@@ -208,10 +206,8 @@ namespace QUATEREX
             // the package nodes.
             nodeComputer.Nodes.Clear();
 
-            foreach (var workPaket in ListPakete)
+            foreach (Typ.ListWork ListPak in ListPakete)
             {
-                Typ.ListWork ListPak = workPaket;
-
                 if (ListPak.Auftrag.IDX_Paket == 0)
                 {
                     Typ.ListPaketOhneDs ds = ti.dbPaket.GetOhneDsList(ListPak.Auftrag.PaketName);
@@ -392,10 +388,8 @@ namespace QUATEREX
 
             List<Typ.ListComputer> ListComputer = ti.dbComputer.GetList;
 
-            foreach (var item in ListComputer)
+            foreach (Typ.ListComputer list in ListComputer)
             {
-                Typ.ListComputer list = item;
-
                 if (setSoll(nodePaket, list.Computer.IDX)) ok = true;
             }
             ti.dbAuftrag.Speichern();
@@ -422,8 +416,7 @@ namespace QUATEREX
         {
             TriStateCheckBoxesTreeView aaa = new TriStateCheckBoxesTreeView();
             aaa.UseTriStateCheckBoxes = true; 
-            bool state = Convert.ToBoolean(aaa.GetNodeCheckState(nodePaket));
-            return state;
+            return Convert.ToBoolean(aaa.GetNodeCheckState(nodePaket));
         }
         #endregion
 

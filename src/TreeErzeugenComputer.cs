@@ -117,7 +117,7 @@ namespace QUATEREX
 					MakeNode_Optionen(nodeGruppe, lgruppe);
 
 					//Knoten Pakete
-					TreeNode nodePaket = MakeNode_Paket(nodeGruppe, listWork);
+					MakeNode_Paket(nodeGruppe, listWork);
 
 					// Expand is set before the group node is shown; the state carries over when it
 					// is moved into the view.

@@ -53,8 +53,7 @@ namespace QUATEREX
 
             // Converting a CheckState to bool gives true for both Checked and Indeterminate, and
             // false only for Unchecked.
-            bool state = Convert.ToBoolean(TriStateCheckBoxe.GetNodeCheckState(nodesGruppe[0]));
-            return state;
+            return Convert.ToBoolean(TriStateCheckBoxe.GetNodeCheckState(nodesGruppe[0]));
         }
 
         /// <summary>
@@ -93,9 +92,8 @@ namespace QUATEREX
             nodeRoot = MakeNodeRoot(treeView);
 
             List<Typ.ListGruppe> listGruppen = ti.dbGruppe.ListGesamt;
-            foreach (Typ.ListGruppe gruppe in listGruppen)
+            foreach (Typ.ListGruppe ds in listGruppen)
             {
-                Typ.ListGruppe ds = gruppe;
                 List<Typ.ListWork> listWorks = ti.dbWork.GetListAuftrag(ds.Gruppe.IDX);
                 // Groups without any job get no node, so the tree lists only groups that can take
                 // a job.

@@ -283,7 +283,7 @@ namespace QUATEREX
             var.treeView.BeginUpdate();
 
 
-            foreach (System.Windows.Forms.TreeNode nodeGruppe in _nodeRoot.Nodes)
+            foreach (TreeNode nodeGruppe in _nodeRoot.Nodes)
             {
                 if (ti.quaterexMakeNode.getTag(nodeGruppe).knotenTyp != "Gruppe") continue;
 
@@ -400,15 +400,15 @@ namespace QUATEREX
             {
 
                 case "Gruppe":
-                    str += (node).Text + " / Alle Computer";
+                    str += node.Text + " / Alle Computer";
                     break;
 
                 case "Standard":
-                    str += ((node).Parent).Text + " / Alle Standardcomputer";
+                    str += node.Parent.Text + " / Alle Standardcomputer";
                     break;
 
                 case "Computer":
-                    if ((node).Level == 1) str += (node).Text;
+                    if (node.Level == 1) str += node.Text;
                     else str += "Keine Auswahl";
                     break;
 
@@ -435,7 +435,7 @@ namespace QUATEREX
             {
                 // Find matches on node Name, not Text.
                 TreeNode[] a = _nodeRoot.Nodes.Find(name, true);
-                if (a.Length < 1) return;; 
+                if (a.Length < 1) return;
 
                 node = (TreeNode)a[0].Clone();
             }
@@ -493,18 +493,10 @@ namespace QUATEREX
         /// </summary>
         private bool getSoll(TreeNode nodePaket)
         {
-            bool soll;
-
             TriStateCheckBoxesTreeView quaterexTriTree = new TriStateCheckBoxesTreeView();
             quaterexTriTree.UseTriStateCheckBoxes = true;
 
-
-
-            var check = quaterexTriTree.GetNodeCheckState(nodePaket);
-            soll = Convert.ToBoolean(check);
-
-
-            return soll;
+            return Convert.ToBoolean(quaterexTriTree.GetNodeCheckState(nodePaket));
         }
 
         /// <summary>

@@ -90,9 +90,8 @@ namespace QUATEREX
 
             //Softwarepakete Installieren
             List<Typ.ListVorlage> list = ti.quaterexPlanungVorlage.GetList_SoftwareInstall();
-            foreach (Typ.ListVorlage line in list)
+            foreach (Typ.ListVorlage e in list)
             {
-                Typ.ListVorlage e = line;
                 TreeNode actNode = nodeSoftwareInstall.Nodes.Add(e.PaketName, e.PaketName);
                 // The package index goes into the tag so a clicked node can be mapped back to its
                 // package.
@@ -103,9 +102,8 @@ namespace QUATEREX
 
             //Softwarepakete Deinstallieren
             list = ti.quaterexPlanungVorlage.GetList_SoftwareDeinstall();
-            foreach (Typ.ListVorlage line in list)
+            foreach (Typ.ListVorlage e in list)
             {
-                Typ.ListVorlage e = line;
                 TreeNode actNode = nodeSoftwareDeinstall.Nodes.Add(e.PaketName, e.PaketName);
                 ti.quaterexMakeNode.setTag(actNode, "", 0, 0, e.PaketIdx);
                 actNode.ImageIndex = 20;
@@ -114,9 +112,8 @@ namespace QUATEREX
 
             //Konfiguartion
             list = ti.quaterexPlanungVorlage.GetList_Konfiguration();
-            foreach (Typ.ListVorlage line in list)
+            foreach (Typ.ListVorlage e in list)
             {
-                Typ.ListVorlage e = line;
                 TreeNode actNode = nodeKonfiguration.Nodes.Add(e.PaketName, e.PaketName);
                 ti.quaterexMakeNode.setTag(actNode, "", 0, 0, e.PaketIdx);
                 actNode.ImageIndex = 20;
@@ -139,7 +136,7 @@ namespace QUATEREX
         {
             if (mouseButton != MouseButtons.Right) return;
             if (ti.quaterexMakeNode.getTag(node).knotenTyp != "Root") return;
-            var.contextMenu_PlanungVorlage.Show(var.treeView, point); return;
+            var.contextMenu_PlanungVorlage.Show(var.treeView, point);
         }
     }
 }
