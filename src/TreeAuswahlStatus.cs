@@ -61,13 +61,13 @@ namespace QUATEREX
         }
         private void AddNodeGruppe()
         {
-            List<Typ.ListGruppe> ListGruppe = ti.dbGruppe.ListGesamt;
+            List<Typ.ListGruppe> listGruppe = ti.dbGruppe.ListGesamt;
 
-            foreach (Typ.ListGruppe list in ListGruppe)
+            foreach (Typ.ListGruppe listDsGruppe in listGruppe)
             {
-                TreeNode nodeGruppe = ti.treeAuswahl.MakeNodeGruppe(_nodeRoot, list.Gruppe.IDX, list.Gruppe.Name);
+                TreeNode nodeGruppe = ti.treeAuswahl.MakeNodeGruppe(_nodeRoot, listDsGruppe.Gruppe.IDX, listDsGruppe.Gruppe.Name);
 
-                AddNodeComputer(list.Gruppe.IDX, nodeGruppe);
+                AddNodeComputer(listDsGruppe.Gruppe.IDX, nodeGruppe);
             }
         }
         /// <summary>
@@ -78,14 +78,14 @@ namespace QUATEREX
         {
             int countAdd = 0;
 
-            List<Typ.ListComputer> ListComputer = ti.dbComputer.getList_idxGruppe(idxGruppe);
+            List<Typ.ListComputer> listComputer = ti.dbComputer.getList_idxGruppe(idxGruppe);
 
-            foreach (Typ.ListComputer list in ListComputer)
+            foreach (Typ.ListComputer listDsComputer in listComputer)
             {
                 // The cached computer node is cloned so that adding package children and changing
                 // its image never alters the template held in dbComputer.
-                TreeNode nodeComputer = (TreeNode)list.Node.Clone();
-                nodeComputer = SetImageError_Computer(ti.dbWork.GetError_Computer(list.Computer.IDX), nodeComputer);
+                TreeNode nodeComputer = (TreeNode)listDsComputer.Node.Clone();
+                nodeComputer = SetImageError_Computer(ti.dbWork.GetError_Computer(listDsComputer.Computer.IDX), nodeComputer);
 
                 if (!ti.show.ComputerOhnePakete & !ti.show.ComputerMitPakete) // Computer anzeigen
                 {
@@ -95,7 +95,7 @@ namespace QUATEREX
                 {
                     // AddNodePakete is called here mainly for its result: true means at least one
                     // package passed the filters, which decides whether this computer is shown.
-                    if (AddNodePakete(nodeComputer, list.Computer.IDX))
+                    if (AddNodePakete(nodeComputer, listDsComputer.Computer.IDX))
                     {
                         nodeGruppe.Nodes.Add(nodeComputer);
                         countAdd++;
@@ -106,7 +106,7 @@ namespace QUATEREX
                     // In this branch the packages are still attached to the node, but the node is
                     // only added when none passed the filters, so it always shows without
                     // children.
-                    if (!AddNodePakete(nodeComputer, list.Computer.IDX))
+                    if (!AddNodePakete(nodeComputer, listDsComputer.Computer.IDX))
                     {
                         nodeGruppe.Nodes.Add(nodeComputer);
                         countAdd++;
@@ -114,7 +114,7 @@ namespace QUATEREX
                 }
                 else // alle anzeigen
                 {
-                    AddNodePakete(nodeComputer, list.Computer.IDX);
+                    AddNodePakete(nodeComputer, listDsComputer.Computer.IDX);
                     nodeGruppe.Nodes.Add(nodeComputer);
                     countAdd++;
                 }
@@ -133,9 +133,9 @@ namespace QUATEREX
         public void UpdateTree_Pakete()
         {
             var.treeView.BeginUpdate();
-            TreeNodeCollection ListNodesGruppe = _nodeRoot.Nodes;
+            TreeNodeCollection listNodesGruppe = _nodeRoot.Nodes;
 
-            foreach (TreeNode nodeGruppe in ListNodesGruppe)
+            foreach (TreeNode nodeGruppe in listNodesGruppe)
             {
                 UpdateTree_Pakete_Recurcive(nodeGruppe);
             }
@@ -166,9 +166,9 @@ namespace QUATEREX
         public void UpdateTree_ComputerText()
         {
             var.treeView.BeginUpdate();
-            TreeNodeCollection ListNodesGruppe = _nodeRoot.Nodes;
+            TreeNodeCollection listNodesGruppe = _nodeRoot.Nodes;
 
-            foreach (TreeNode nodeGruppe in ListNodesGruppe)
+            foreach (TreeNode nodeGruppe in listNodesGruppe)
             {
                 UpdateTree_ComputerText_Recurcive(nodeGruppe);
             }
@@ -200,64 +200,64 @@ namespace QUATEREX
         private bool AddNodePakete(TreeNode nodeComputer, int idxComputer)
         {
             int countAdd = 0;
-            List<Typ.ListWork> ListPakete = ti.dbWork.GetListComputer(idxComputer);
+            List<Typ.ListWork> listWork = ti.dbWork.GetListComputer(idxComputer);
 
             // Clearing first makes repeated calls idempotent; without it an update would duplicate
             // the package nodes.
             nodeComputer.Nodes.Clear();
 
-            foreach (Typ.ListWork ListPak in ListPakete)
+            foreach (Typ.ListWork dsWork in listWork)
             {
-                if (ListPak.Auftrag.IDX_Paket == 0)
+                if (dsWork.Auftrag.IDX_Paket == 0)
                 {
-                    Typ.ListPaketOhneDs ds = ti.dbPaket.GetOhneDsList(ListPak.Auftrag.PaketName);
+                    Typ.ListPaketOhneDs ds = ti.dbPaket.GetOhneDsList(dsWork.Auftrag.PaketName);
 
                     if (!ds.Show) continue; // Nur Paketnamen ohne ABL_hidden
 
-                    if (ListPak.Auftrag.IDX_Image == -1) continue;
-                    if (ListPak.Auftrag.IDX_Image == 9) continue; // nicht anzeigen
+                    if (dsWork.Auftrag.IDX_Image == -1) continue;
+                    if (dsWork.Auftrag.IDX_Image == 9) continue; // nicht anzeigen
 
                     // Paketname exestirt nicht mehr
-                    if (ListPak.Auftrag.IDX_Image == 11 && !ti.show.PaketOhneDS) continue;
+                    if (dsWork.Auftrag.IDX_Image == 11 && !ti.show.PaketOhneDS) continue;
 
                     // Sollinstalliert|OK
-                    if (ListPak.Auftrag.IDX_Image == 34 && !ti.show.PaketOK) continue;
+                    if (dsWork.Auftrag.IDX_Image == 34 && !ti.show.PaketOK) continue;
 
                     // in planung|in planung[INSTALL]|in planung[CLRREG]|geplant-Install
-                    if ((ListPak.Auftrag.IDX_Image == 47 || ListPak.Auftrag.IDX_Image == 46 || ListPak.Auftrag.IDX_Image == 48) && !ti.show.PaketPlanung) continue;
+                    if ((dsWork.Auftrag.IDX_Image == 47 || dsWork.Auftrag.IDX_Image == 46 || dsWork.Auftrag.IDX_Image == 48) && !ti.show.PaketPlanung) continue;
 
                     // Installfehler|Installfehler kann behoben werden|Installfehler werden behoben
-                    if (ListPak.Auftrag.IDX_Image == 45 && !ti.show.PaketOhneDS | !ti.show.PaketErrorInstall) continue;
+                    if (dsWork.Auftrag.IDX_Image == 45 && !ti.show.PaketOhneDS | !ti.show.PaketErrorInstall) continue;
 
                     // Deinstallfehler|Deinstallfehler kann behoben werden|Deinstallfehler werden behoben
-                    if (ListPak.Auftrag.IDX_Image == 49 && !ti.show.PaketOhneDS | !ti.show.PaketErrorDeinstall) continue;
+                    if (dsWork.Auftrag.IDX_Image == 49 && !ti.show.PaketOhneDS | !ti.show.PaketErrorDeinstall) continue;
 
                     // Clones of the cached status node are added so the cached node never gets a
                     // parent in this tree.
-                    nodeComputer.Nodes.Add((TreeNode)ListPak.NodeStatus.Clone());
+                    nodeComputer.Nodes.Add((TreeNode)dsWork.NodeStatus.Clone());
                     countAdd++;
                 }
                 else
                 {
-                    Typ.ListPaket ds = ti.dbPaket.GetDsList_Idx(ListPak.Paket.IDX);
+                    Typ.ListPaket ds = ti.dbPaket.GetDsList_Idx(dsWork.Paket.IDX);
                     if (!ds.Show) continue; // ABL_Hidden's anzeigen
 
-                    if (ListPak.Auftrag.IDX_Image == -1) continue;
-                    if (ListPak.Auftrag.IDX_Image == 9) continue; // nicht anzeigen
+                    if (dsWork.Auftrag.IDX_Image == -1) continue;
+                    if (dsWork.Auftrag.IDX_Image == 9) continue; // nicht anzeigen
 
                     // OK|Sollinstalliert|OK
-                    if ((ListPak.Auftrag.IDX_Image == 5 || ListPak.Auftrag.IDX_Image == 34) && !ti.show.PaketOK) continue;
+                    if ((dsWork.Auftrag.IDX_Image == 5 || dsWork.Auftrag.IDX_Image == 34) && !ti.show.PaketOK) continue;
 
                     // in planung|in planung[INSTALL]|in planung[CLRREG]|geplant-Install|geplant-Deinstall
-                    if ((ListPak.Auftrag.IDX_Image == 6 || ListPak.Auftrag.IDX_Image == 46 || ListPak.Auftrag.IDX_Image == 48 || ListPak.Auftrag.IDX_Image == 47 || ListPak.Auftrag.IDX_Image == 10) && !ti.show.PaketPlanung) continue;
+                    if ((dsWork.Auftrag.IDX_Image == 6 || dsWork.Auftrag.IDX_Image == 46 || dsWork.Auftrag.IDX_Image == 48 || dsWork.Auftrag.IDX_Image == 47 || dsWork.Auftrag.IDX_Image == 10) && !ti.show.PaketPlanung) continue;
 
                     // Installfehler|Installfehler kann behoben werden|Installfehler werden behoben
-                    if (ListPak.Auftrag.IDX_Image == 4 && !ti.show.PaketErrorInstall) continue;
+                    if (dsWork.Auftrag.IDX_Image == 4 && !ti.show.PaketErrorInstall) continue;
 
                     // Deinstallfehler|Deinstallfehler kann behoben werden|Deinstallfehler werden behoben
-                    if (ListPak.Auftrag.IDX_Image == 8 && !ti.show.PaketErrorDeinstall) continue;
+                    if (dsWork.Auftrag.IDX_Image == 8 && !ti.show.PaketErrorDeinstall) continue;
 
-                    nodeComputer.Nodes.Add((TreeNode)ListPak.NodeStatus.Clone());
+                    nodeComputer.Nodes.Add((TreeNode)dsWork.NodeStatus.Clone());
                     countAdd++;
                 }
             }
@@ -386,11 +386,11 @@ namespace QUATEREX
             bool ok = false;
             var.treeView.BeginUpdate();
 
-            List<Typ.ListComputer> ListComputer = ti.dbComputer.GetList;
+            List<Typ.ListComputer> listComputer = ti.dbComputer.GetList;
 
-            foreach (Typ.ListComputer list in ListComputer)
+            foreach (Typ.ListComputer listDsComputer in listComputer)
             {
-                if (setSoll(nodePaket, list.Computer.IDX)) ok = true;
+                if (setSoll(nodePaket, listDsComputer.Computer.IDX)) ok = true;
             }
             ti.dbAuftrag.Speichern();
             if (ok) ti.dbAuftrag.init_All();
@@ -414,9 +414,9 @@ namespace QUATEREX
         /// </summary>
         private bool getSoll(TreeNode nodePaket)
         {
-            TriStateCheckBoxesTreeView aaa = new TriStateCheckBoxesTreeView();
-            aaa.UseTriStateCheckBoxes = true; 
-            return Convert.ToBoolean(aaa.GetNodeCheckState(nodePaket));
+            TriStateCheckBoxesTreeView quaterexTriTree = new TriStateCheckBoxesTreeView();
+            quaterexTriTree.UseTriStateCheckBoxes = true; 
+            return Convert.ToBoolean(quaterexTriTree.GetNodeCheckState(nodePaket));
         }
         #endregion
 

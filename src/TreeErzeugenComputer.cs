@@ -191,62 +191,62 @@ namespace QUATEREX
         private void MakeNode_Installationzeit(TreeNode node, ListGruppe dsGruppe)
         {
             //Knoten Installation
-            string strToolTipText="";
+            string text="";
             // With InstallSofort the day and time window are not shown.
             if (dsGruppe.Gruppe.Optionen.InstallSofort)
-                strToolTipText = "Installation: Sofort";
+                text = "Installation: Sofort";
             else
-                strToolTipText = "Installation: " + dsGruppe.Gruppe.Optionen.InstallTag + " von " + dsGruppe.Gruppe.Optionen.InstallZeitVon + " bis " + dsGruppe.Gruppe.Optionen.InstallZeitBis + " Uhr";
-            node.Nodes.Add("Installationszeit", strToolTipText, 19, 19);
+                text = "Installation: " + dsGruppe.Gruppe.Optionen.InstallTag + " von " + dsGruppe.Gruppe.Optionen.InstallZeitVon + " bis " + dsGruppe.Gruppe.Optionen.InstallZeitBis + " Uhr";
+            node.Nodes.Add("Installationszeit", text, 19, 19);
         }
         private void MakeNode_Optionen(TreeNode node, ListGruppe dsGruppe)
         {
-            string toolTipText;
-            int Image;
+            string zustand;
+            int imageIndex;
             //Knoten Optionen
             TreeNode nodeO = node.Nodes.Add("Optionen", "Optionen", 12, 12);
             #region AutoIt
             //Knoten Optionen -> Maus sperren
             if (dsGruppe.Gruppe.Optionen.LockMT)
 			{
-				toolTipText = "EIN";
-				Image = 51;
+				zustand = "EIN";
+				imageIndex = 51;
             }
             else
 			{
-				toolTipText = "AUS";
-				Image = 50;
+				zustand = "AUS";
+				imageIndex = 50;
             }
             // Node name stays fixed while the text carries the on/off state.
-            nodeO.Nodes.Add("Maus und Tastatur sperren", "Maus und Tastatur sperren: " + toolTipText, Image, Image);
+            nodeO.Nodes.Add("Maus und Tastatur sperren", "Maus und Tastatur sperren: " + zustand, imageIndex, imageIndex);
             #endregion
             #region AutoIt
             //Knoten Optionen -> PC-Watcher
             if (dsGruppe.Gruppe.Optionen.PCWeinschalten)
 			{
-				toolTipText = "EIN";
-				Image = 52;
+				zustand = "EIN";
+				imageIndex = 52;
 			}
 			else
 			{
-				toolTipText = "AUS";
-				Image = 1;
+				zustand = "AUS";
+				imageIndex = 1;
 			}
-            nodeO.Nodes.Add("PC-Wächter einschalten", "PC-Wächter einschalten: " + toolTipText, Image, Image);
+            nodeO.Nodes.Add("PC-Wächter einschalten", "PC-Wächter einschalten: " + zustand, imageIndex, imageIndex);
             #endregion
             #region AutoIt
             //Knoten Optionen -> PC ausschalten
             if (dsGruppe.Gruppe.Optionen.PCausschalten)
 			{
-				toolTipText = "EIN";
-				Image = 53;
+				zustand = "EIN";
+				imageIndex = 53;
 			}
 			else
 			{
-				toolTipText = "AUS";
-				Image = 1;
+				zustand = "AUS";
+				imageIndex = 1;
 			}
-            nodeO.Nodes.Add("Computer ausschalten", "Computer ausschalten: " + toolTipText, Image, Image);
+            nodeO.Nodes.Add("Computer ausschalten", "Computer ausschalten: " + zustand, imageIndex, imageIndex);
             #endregion
             #region AutoIt
             //Knoten Optionen -> Abbruch nach Starts

@@ -391,7 +391,7 @@ namespace QUATEREX
         /// </summary>
         public void Planung_setLabelMain()
         {
-            String str = "Auftrag planen: ";
+            String text = "Auftrag planen: ";
 
             TreeNode node = ti.treeAuswahlComputer.LastNodes;
             Typ.knotenTag tag = ti.treeAuswahlComputer.LastNodesTag;
@@ -400,24 +400,24 @@ namespace QUATEREX
             {
 
                 case "Gruppe":
-                    str += node.Text + " / Alle Computer";
+                    text += node.Text + " / Alle Computer";
                     break;
 
                 case "Standard":
-                    str += node.Parent.Text + " / Alle Standardcomputer";
+                    text += node.Parent.Text + " / Alle Standardcomputer";
                     break;
 
                 case "Computer":
-                    if (node.Level == 1) str += node.Text;
-                    else str += "Keine Auswahl";
+                    if (node.Level == 1) text += node.Text;
+                    else text += "Keine Auswahl";
                     break;
 
                 default:
-                    str += "Keine Auswahl";
+                    text += "Keine Auswahl";
                     break;
             }
 
-            ti.labelStatus.Text = str;
+            ti.labelStatus.Text = text;
         }
 
         /// <summary>
@@ -434,10 +434,10 @@ namespace QUATEREX
             else
             {
                 // Find matches on node Name, not Text.
-                TreeNode[] a = _nodeRoot.Nodes.Find(name, true);
-                if (a.Length < 1) return;
+                TreeNode[] nodes = _nodeRoot.Nodes.Find(name, true);
+                if (nodes.Length < 1) return;
 
-                node = (TreeNode)a[0].Clone();
+                node = (TreeNode)nodes[0].Clone();
             }
 
             node.ExpandAll();
@@ -468,8 +468,8 @@ namespace QUATEREX
             var.treeView.BeginUpdate();
 
             var.treeView.Nodes.Clear();
-            TreeNode[] a = _nodeRoot.Nodes.Find("Vorlage", false);
-            var.treeView.Nodes.Add(a[0]);
+            TreeNode[] nodes = _nodeRoot.Nodes.Find("Vorlage", false);
+            var.treeView.Nodes.Add(nodes[0]);
 
 
 
@@ -513,8 +513,8 @@ namespace QUATEREX
 
         private void SetForce_Computer()
         {
-            String str = ti.treePlanungPaketeSoftware.LastNode.Name;
-            ti.dbWork.SetDs_ForceAlle( this.LastNodesTag.idxComputer, str,  true);
+            String paketName = ti.treePlanungPaketeSoftware.LastNode.Name;
+            ti.dbWork.SetDs_ForceAlle( this.LastNodesTag.idxComputer, paketName,  true);
 
             UpdateTree_Pakete();
         }
@@ -524,12 +524,12 @@ namespace QUATEREX
         /// </summary>
         private void SetForce_Gruppe()
         {
-            String str = ti.treePlanungPaketeSoftware.LastNode.Name;
-            List<Typ.ListWork> listWork = ti.dbWork.GetListGruppe_Paket( this.LastNodesTag.idxGruppe, str);
+            String paketName = ti.treePlanungPaketeSoftware.LastNode.Name;
+            List<Typ.ListWork> listWork = ti.dbWork.GetListGruppe_Paket( this.LastNodesTag.idxGruppe, paketName);
 
             foreach (Typ.ListWork listDsWork in listWork)
             {
-                ti.dbWork.SetDs_ForceAlle(listDsWork.Auftrag.IDX_Computer, str, true);
+                ti.dbWork.SetDs_ForceAlle(listDsWork.Auftrag.IDX_Computer, paketName, true);
             }
 
             UpdateTree_Pakete();
@@ -545,20 +545,20 @@ namespace QUATEREX
 
         private void SetClrReg_Computer()
         {
-            String str = ti.treePlanungPaketeSoftware.LastNode.Name;
-            ti.dbWork.SetDs_ClrRegAlle(this.LastNodesTag.idxComputer, str, true);
+            String paketName = ti.treePlanungPaketeSoftware.LastNode.Name;
+            ti.dbWork.SetDs_ClrRegAlle(this.LastNodesTag.idxComputer, paketName, true);
 
             UpdateTree_Pakete();
         }
 
         private void SetClrReg_Gruppe()
         {
-            String str = ti.treePlanungPaketeSoftware.LastNode.Name;
-            List<Typ.ListWork> listWork = ti.dbWork.GetListGruppe_Paket(this.LastNodesTag.idxGruppe, str);
+            String paketName = ti.treePlanungPaketeSoftware.LastNode.Name;
+            List<Typ.ListWork> listWork = ti.dbWork.GetListGruppe_Paket(this.LastNodesTag.idxGruppe, paketName);
 
             foreach (Typ.ListWork listDsWork in listWork)
             {
-                ti.dbWork.SetDs_ClrRegAlle(listDsWork.Auftrag.IDX_Computer, str, true);
+                ti.dbWork.SetDs_ClrRegAlle(listDsWork.Auftrag.IDX_Computer, paketName, true);
             }
 
             UpdateTree_Pakete();

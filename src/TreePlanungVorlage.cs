@@ -90,32 +90,32 @@ namespace QUATEREX
 
             //Softwarepakete Installieren
             List<Typ.ListVorlage> list = ti.quaterexPlanungVorlage.GetList_SoftwareInstall();
-            foreach (Typ.ListVorlage e in list)
+            foreach (Typ.ListVorlage ds in list)
             {
-                TreeNode actNode = nodeSoftwareInstall.Nodes.Add(e.PaketName, e.PaketName);
+                TreeNode actNode = nodeSoftwareInstall.Nodes.Add(ds.PaketName, ds.PaketName);
                 // The package index goes into the tag so a clicked node can be mapped back to its
                 // package.
-                ti.quaterexMakeNode.setTag(actNode, "", 0, 0, e.PaketIdx);
+                ti.quaterexMakeNode.setTag(actNode, "", 0, 0, ds.PaketIdx);
                 actNode.ImageIndex = 20;
                 actNode.SelectedImageIndex = 20;
             }
 
             //Softwarepakete Deinstallieren
             list = ti.quaterexPlanungVorlage.GetList_SoftwareDeinstall();
-            foreach (Typ.ListVorlage e in list)
+            foreach (Typ.ListVorlage ds in list)
             {
-                TreeNode actNode = nodeSoftwareDeinstall.Nodes.Add(e.PaketName, e.PaketName);
-                ti.quaterexMakeNode.setTag(actNode, "", 0, 0, e.PaketIdx);
+                TreeNode actNode = nodeSoftwareDeinstall.Nodes.Add(ds.PaketName, ds.PaketName);
+                ti.quaterexMakeNode.setTag(actNode, "", 0, 0, ds.PaketIdx);
                 actNode.ImageIndex = 20;
                 actNode.SelectedImageIndex = 20;
             }
 
             //Konfiguartion
             list = ti.quaterexPlanungVorlage.GetList_Konfiguration();
-            foreach (Typ.ListVorlage e in list)
+            foreach (Typ.ListVorlage ds in list)
             {
-                TreeNode actNode = nodeKonfiguration.Nodes.Add(e.PaketName, e.PaketName);
-                ti.quaterexMakeNode.setTag(actNode, "", 0, 0, e.PaketIdx);
+                TreeNode actNode = nodeKonfiguration.Nodes.Add(ds.PaketName, ds.PaketName);
+                ti.quaterexMakeNode.setTag(actNode, "", 0, 0, ds.PaketIdx);
                 actNode.ImageIndex = 20;
                 actNode.SelectedImageIndex = 20;
             }

@@ -175,12 +175,12 @@ namespace QUATEREX {
         /// With no children the count is 0 == 0, so it returns false.
         /// </summary>
         private  bool TestImageComputer(TreeNode nodeGruppe) {
-            int bklau = 0;
+            int anzahlOhneFehler = 0;
             foreach (TreeNode nodeComputer in nodeGruppe.Nodes) {
                 if (nodeComputer.ImageIndex == 2) return false;
-                if (nodeComputer.ImageIndex == 1) bklau++;
+                if (nodeComputer.ImageIndex == 1) anzahlOhneFehler++;
             }
-            if (bklau == nodeGruppe.Nodes.Count) return false;
+            if (anzahlOhneFehler == nodeGruppe.Nodes.Count) return false;
             return true;
         }
         private void SetImageError_Computer(TabelleComputer dsComputer, TreeNode node, int guid) {
