@@ -149,11 +149,11 @@ namespace QUATEREX
         private TreeNode MakeNode_Paket(TreeNode nodeGruppe, List<ListWork> listWork)
         {
             // paket
-            //	object_2
-            //	object_3
+            //	Computer
+            //	Computer
             // paket
-            //	object_4
-            //	object_5
+            //	Computer
+            //	Computer
             TreeNode nodePaket = nodeGruppe.Nodes.Add("Paket", "Paket", 20, 20);
 
             // One job row per package and computer, so a package name can appear many times; the
