@@ -35,16 +35,16 @@ namespace QUATEREX
         {
             // Path.GetDirectoryName returns null when the current database path is a root or null,
             // so the per-user application-data folder is used as the dialog's starting point.
-            string datei0 = Path.GetDirectoryName(ti.varStart.Path_Datenbank);
-            if (datei0 == null)
+            string startVerzeichnis = Path.GetDirectoryName(ti.varStart.Path_Datenbank);
+            if (startVerzeichnis == null)
             {
-                datei0 = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\QUATEREX-Console\\DB");
+                startVerzeichnis = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\QUATEREX-Console\\DB");
             }
-            string datei1 = Path.Combine(datei0, "*.mdb");
+            string dateiNeu = Path.Combine(startVerzeichnis, "*.mdb");
             // An empty result means the user cancelled the save dialog, and nothing has been
             // created yet.
-            datei1 = DRANODORFile.saveFile("Neue Datenbank anlegen", datei1, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
-            if (datei1 == "") return false;
+            dateiNeu = DRANODORFile.saveFile("Neue Datenbank anlegen", dateiNeu, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
+            if (dateiNeu == "") return false;
 
             // Dateinamen bestimmen
             string dateiVorlageDB = ti.varStart.Quaterex_IniFile.IniReadValue("Datei", "VorlageDB", "");
@@ -59,10 +59,10 @@ namespace QUATEREX
             string file = Path.GetFileName(dateiVorlageDB);
 
             // VorlageDatenbank öffnen
-            string[] file2 = DRANODORFile.getFile("Vorlagedatenbank öffnen", dir, file, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, false);
+            string[] dateiAuswahl = DRANODORFile.getFile("Vorlagedatenbank öffnen", dir, file, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, false);
             // The chosen template is read from the first entry; an empty first entry is treated as
             // a cancelled dialog.
-            dateiVorlageDB = file2[0];
+            dateiVorlageDB = dateiAuswahl[0];
             if (dateiVorlageDB == "")
             {
                 QUATEREX_MBox.Fehler_Ok("Sie haben keine Vorlagedatenbank ausgewählt!");
@@ -78,17 +78,17 @@ namespace QUATEREX
 
             // The target is deleted first because File.Copy without overwrite throws when the file
             // exists; the save dialog may have pointed at an existing database, which is replaced.
-            File.Delete(datei1);
-            File.Copy(dateiVorlageDB, datei1);
+            File.Delete(dateiNeu);
+            File.Copy(dateiVorlageDB, dateiNeu);
 
             // Opening with an empty password succeeds only for a template without a password, so
             // the else branch handles a template that already carries one.
-            if (Quaterex_DBNeu.Open_Test(datei1, "").OK)
+            if (Quaterex_DBNeu.Open_Test(dateiNeu, "").OK)
             {
                 if (QUATEREX_MBox.Standard_YesNo("Möchten Sie das Datenbankkennwort setzen?", "Datenbank neu") == DialogResult.Yes)
                 {
                     Form_Passsword_DB form1 = new Form_Passsword_DB();
-                    form1.DateiDatenbank = datei1;
+                    form1.DateiDatenbank = dateiNeu;
                     form1.ShowDialog();
                     form1 = null;
                 }
@@ -98,7 +98,7 @@ namespace QUATEREX
                 if (QUATEREX_MBox.Standard_YesNo("Die Datenbank ist mit einem Kennwort gesichert, Möchten Sie ein neues Kennwort vergeben?", "Datenbank neu") == DialogResult.Yes)
                 {
                     Form_Passsword_DB form1 = new Form_Passsword_DB();
-                    form1.DateiDatenbank = datei1;
+                    form1.DateiDatenbank = dateiNeu;
                     form1.ShowDialog();
                     form1 = null;
                 }
@@ -106,8 +106,8 @@ namespace QUATEREX
 
             // The new file becomes the current database and moves to the top of the recently
             // opened list only after the copy succeeded.
-            ti.varStart.Path_Datenbank = datei1;
-            Datei_MenuLastDatei_WriteConfigIni(datei1);
+            ti.varStart.Path_Datenbank = dateiNeu;
+            Datei_MenuLastDatei_WriteConfigIni(dateiNeu);
             return true;
         }
 
@@ -118,14 +118,14 @@ namespace QUATEREX
         /// </summary>
         public bool Datei_NeuImport(string kennwortVorgabe)
         {
-            string datei0 = Path.GetDirectoryName(ti.varStart.Path_Datenbank);
-            if (datei0 == null)
+            string startVerzeichnis = Path.GetDirectoryName(ti.varStart.Path_Datenbank);
+            if (startVerzeichnis == null)
             {
-                datei0 = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\QUATEREX-Console\\DB");
+                startVerzeichnis = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\QUATEREX-Console\\DB");
             }
-            string datei1 = Path.Combine(datei0, "*.mdb");
-            datei1 = DRANODORFile.saveFile("Neue Datenbank anlegen", datei1, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
-            if (datei1 == "") return false;
+            string dateiNeu = Path.Combine(startVerzeichnis, "*.mdb");
+            dateiNeu = DRANODORFile.saveFile("Neue Datenbank anlegen", dateiNeu, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
+            if (dateiNeu == "") return false;
 
             // Dateinamen bestimmen
             string dateiVorlageDB = Path.Combine(DRANODORFile.application_getVerzeichnisQUATEREX(), "QUATEREX_Leer_V27.mdb");
@@ -137,14 +137,14 @@ namespace QUATEREX
 
             // Same overwrite rule as in Datei_Neu: an existing target file is replaced by the
             // template.
-            File.Delete(datei1);
-            File.Copy(dateiVorlageDB, datei1);
+            File.Delete(dateiNeu);
+            File.Copy(dateiVorlageDB, dateiNeu);
 
             if (kennwortVorgabe != "")
             {
                 // A failed password set returns false, but the copied file stays on disk and is
                 // not made the current database.
-                if (!ti.quaterexPasswordDB.setKennwort(datei1, "", kennwortVorgabe))
+                if (!ti.quaterexPasswordDB.setKennwort(dateiNeu, "", kennwortVorgabe))
                     return false;
             }
             else
@@ -152,13 +152,13 @@ namespace QUATEREX
                 if (QUATEREX_MBox.Standard_YesNo("Möchten Sie das Datenbankkennwort setzen?", "Datenbank neu") == DialogResult.Yes)
                 {
                     Form_Passsword_DB form1 = new Form_Passsword_DB();
-                    form1.DateiDatenbank = datei1;
+                    form1.DateiDatenbank = dateiNeu;
                     form1.ShowDialog();
                     form1 = null;
                 }
             }
-            ti.varStart.Path_Datenbank = datei1;
-            Datei_MenuLastDatei_WriteConfigIni(datei1);
+            ti.varStart.Path_Datenbank = dateiNeu;
+            Datei_MenuLastDatei_WriteConfigIni(dateiNeu);
             return true;
         }
 

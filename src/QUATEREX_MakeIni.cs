@@ -12,7 +12,7 @@ using static QUATEREX.Typ;
 namespace QUATEREX {
     public class QUATEREX_MakeIni {
         #region MAKE
-        private const string STR1 = ";------------------------------------------------------------";
+        private const string TRENNLINIE = ";------------------------------------------------------------";
         [DllImport("DranodorCrypt.dll", CharSet = CharSet.Ansi)]
         public static extern int DranodorCryptTextA(
             [MarshalAs(UnmanagedType.LPStr)] StringBuilder oStr,
@@ -265,7 +265,7 @@ namespace QUATEREX {
         }
         private void WriteKey_InstallComputer() {
             WriteAbschnitt("; Sektion Installation Computer");
-            int bklauNoDs = 1;
+            int nrNoDs = 1;
             foreach (ListLog dsLog in listAuftrag) {
                 if (dsLog.Auftrag.PlanungClrReg) {
                     // A repository clear is written as an uninstall that points to the ClearPaket
@@ -277,9 +277,9 @@ namespace QUATEREX {
                 // Packages with IDX 0 have no table identity, so a running counter keeps their
                 // keys unique, e.g. InstallNoDs1, UninstallNoDs2.
                 if (dsLog.Paket.IDX == 0) {
-                    if (dsLog.Mode == 2) key = "InstallNoDs" + bklauNoDs;
-                    else key = "UninstallNoDs" + bklauNoDs;
-                    bklauNoDs++;
+                    if (dsLog.Mode == 2) key = "InstallNoDs" + nrNoDs;
+                    else key = "UninstallNoDs" + nrNoDs;
+                    nrNoDs++;
                 } else {
                     if (dsLog.Mode == 2) key = "Install" + dsLog.Paket.IDX;
                     else key = "Uninstall" + dsLog.Paket.IDX;
@@ -335,11 +335,11 @@ namespace QUATEREX {
                     // This seems to load the package's ini file that paketIni then reads; paketIni
                     // was created before this call.
                     ti.dbPaket.ReadDs_PaketIni(dsLog.Paket);
-                    string[] keyies;
+                    string[] keysPacket;
                     // ===== lade IniConfigFileOut die werden anschließend geschrieben
-                    keyies = paketIni.IniReadKeys("PACKET");
-                    for (int idx = 0; idx < keyies.Length; idx++) {
-                        auftragIni.IniWriteValue(dsLog.Paket.Name, keyies[idx], paketIni.IniReadValue("PACKET", keyies[idx], ""));
+                    keysPacket = paketIni.IniReadKeys("PACKET");
+                    for (int idx = 0; idx < keysPacket.Length; idx++) {
+                        auftragIni.IniWriteValue(dsLog.Paket.Name, keysPacket[idx], paketIni.IniReadValue("PACKET", keysPacket[idx], ""));
                     }
                     // ===== lade PaketPfad in Auftrag
                     string value = paketIni.IniReadValue("PACKET", "Install", "");
@@ -406,9 +406,9 @@ namespace QUATEREX {
             // Encoding.Default is the system ANSI code page; appending keeps the earlier sections.
             StreamWriter sw = new StreamWriter(fileNameTmp, true, Encoding.Default);
             sw.WriteLine("");
-            sw.WriteLine(STR1);
+            sw.WriteLine(TRENNLINIE);
             sw.WriteLine(str);
-            sw.WriteLine(STR1);
+            sw.WriteLine(TRENNLINIE);
             sw.Close();
         }
         #endregion

@@ -21,12 +21,12 @@ namespace QUATEREX
         {
             // Only computers in the current selection are handled. The counter i feeds the status
             // text "i/total".
-            List<Typ.ListComputer> _comps = ti.dbComputer.getList_AuswahlAll();
+            List<Typ.ListComputer> listComputer = ti.dbComputer.getList_AuswahlAll();
             int i = 1;
-            foreach (Typ.ListComputer comp in _comps)
+            foreach (Typ.ListComputer comp in listComputer)
             {
                 Typ.ListComputer ds = comp;
-                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + _comps.Count + " (" + ds.Computer.Name + ")");
+                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + listComputer.Count + " (" + ds.Computer.Name + ")");
                 List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(ds.Computer.IDX);
 
                 foreach (Typ.ListWork work in dsListWork)
@@ -53,15 +53,15 @@ namespace QUATEREX
         {
             // Works on the node last selected in the planning tree; its tag must carry a group
             // index.
-            TreeNode lasNodes = ti.treePlanungAuswahl.LastNodes;
-            int idxGruppe = ti.quaterexMakeNode.getTag(lasNodes).idxGruppe;
+            TreeNode lastNode = ti.treePlanungAuswahl.LastNodes;
+            int idxGruppe = ti.quaterexMakeNode.getTag(lastNode).idxGruppe;
 
-            List<Typ.ListComputer> _comps = ti.dbComputer.getList_idxGruppe(idxGruppe);
+            List<Typ.ListComputer> listComputer = ti.dbComputer.getList_idxGruppe(idxGruppe);
             int i = 1;
-            foreach (Typ.ListComputer comp in _comps)
+            foreach (Typ.ListComputer comp in listComputer)
             {
                 Typ.ListComputer ds = comp;
-                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + _comps.Count + " (" + ds.Computer.Name + ")");
+                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + listComputer.Count + " (" + ds.Computer.Name + ")");
                 List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(ds.Computer.IDX);
 
                 foreach (Typ.ListWork work in dsListWork)
@@ -82,11 +82,11 @@ namespace QUATEREX
         //## SetError
         public void SetError_Computer(String status, bool force, bool clrReg, bool disable)
         {
-            TreeNode lasNodes = ti.treePlanungAuswahl.LastNodes;
-            int idxComputer = ti.quaterexMakeNode.getTag(lasNodes).idxComputer;
+            TreeNode lastNode = ti.treePlanungAuswahl.LastNodes;
+            int idxComputer = ti.quaterexMakeNode.getTag(lastNode).idxComputer;
 
             // Shows the node name, not a counter, because only one computer is handled.
-            ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer (" + lasNodes.Name + ")");
+            ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer (" + lastNode.Name + ")");
             List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(idxComputer);
             foreach (Typ.ListWork work in dsListWork)
             {

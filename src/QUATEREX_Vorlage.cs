@@ -521,7 +521,7 @@ namespace QUATEREX
 		/// <summary>
 		/// Like PaketComparer, but within each group uninstall entries come before install entries.
 		/// </summary>
-		public class PaketComparer1 : IComparer<Typ.ListVorlage>
+		public class PaketComparerSoll : IComparer<Typ.ListVorlage>
 		{
 
 			public int Compare(Typ.ListVorlage x, Typ.ListVorlage y)

@@ -14,16 +14,16 @@ namespace QUATEREX
         /// </summary>
         public void Main(string tabPageName)
         {
-            Typ.TabelleGlobal var;
+            Typ.TabelleGlobal varGlobal;
 
             Form_Einstellungen form = new Form_Einstellungen(tabPageName);
             form.VarGlobal = ti.dbGlobal.DS;
             form.ShowDialog();
-            var = form.VarGlobal;
+            varGlobal = form.VarGlobal;
             form.Dispose();
             form = null;
 
-            ti.dbGlobal.DS = var;
+            ti.dbGlobal.DS = varGlobal;
             ti.dbGlobal.Speichern();
         }
     }

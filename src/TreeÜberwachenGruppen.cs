@@ -105,7 +105,7 @@ namespace QUATEREX
         /// </summary>
         private TreeNode SetImage(ListGruppe dsGruppe, TreeNode node)
         {
-            if (!this.TestAuftragExit(dsGruppe))
+            if (!this.TestAuftragExists(dsGruppe))
             {
                 node.ImageIndex = 17;
                 node.SelectedImageIndex = 17;
@@ -128,7 +128,7 @@ namespace QUATEREX
         /// <summary>
         /// True when the group's job file exists on the console-side share path.
         /// </summary>
-        private bool TestAuftragExit(ListGruppe dsGruppe)
+        private bool TestAuftragExists(ListGruppe dsGruppe)
         {
             string pathIni = ti.quaterexPath.ConsoleGetPath_FreigabeAuftrag(dsGruppe.Gruppe);
             return File.Exists(pathIni);
