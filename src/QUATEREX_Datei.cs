@@ -206,7 +206,7 @@ namespace QUATEREX
                 Password_Get password1 = new Password_Get("Datenbank <" + dateiKurz + "> öffnen");
                 password1.ShowDialog();
                 // A null password means the login dialog was cancelled.
-                if ((ReferenceEquals((password1.Password), null)))
+                if (password1.Password == null)
                     return false;
                 kennwort = password1.Password;
                 // The login dialog also carries the debug and help switches, so they change only

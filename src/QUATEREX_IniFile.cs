@@ -23,8 +23,7 @@ namespace QUATEREX
             String path = System.IO.Path.Combine(DRANODORFile.application_getVerzeichnisQUATEREX(), Settings.Default.NAME_QUATEREX_CFG);
             DRANODORIniFile iniFile = new DRANODORIniFile(path);
             // A missing section or key yields an empty string, never null from this default.
-            String wStr = iniFile.IniReadValue(sektion, key, "");
-            return wStr;
+            return iniFile.IniReadValue(sektion, key, "");
         }
     }
 }

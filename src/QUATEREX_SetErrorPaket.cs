@@ -25,9 +25,8 @@ namespace QUATEREX
             int i = 1;
             foreach (Typ.ListComputer comp in listComputer)
             {
-                Typ.ListComputer ds = comp;
-                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + listComputer.Count + " (" + ds.Computer.Name + ")");
-                List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(ds.Computer.IDX);
+                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + listComputer.Count + " (" + comp.Computer.Name + ")");
+                List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(comp.Computer.IDX);
 
                 foreach (Typ.ListWork work in dsListWork)
                 {
@@ -60,9 +59,8 @@ namespace QUATEREX
             int i = 1;
             foreach (Typ.ListComputer comp in listComputer)
             {
-                Typ.ListComputer ds = comp;
-                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + listComputer.Count + " (" + ds.Computer.Name + ")");
-                List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(ds.Computer.IDX);
+                ti.StatusMain_Set("Setze fehlerhaften Pakete auf <" + status + "> in Computer " + i + "/" + listComputer.Count + " (" + comp.Computer.Name + ")");
+                List<Typ.ListWork> dsListWork = ti.dbWork.GetList_ErrorComputer(comp.Computer.IDX);
 
                 foreach (Typ.ListWork work in dsListWork)
                 {
@@ -109,15 +107,14 @@ namespace QUATEREX
             int i = 1;
             foreach (Typ.ListWork work in dsListWork)
             {
-                Typ.ListWork ds = work;
-                Typ.ListComputer dsComputer = ti.dbComputer.GetDsList(ds.Auftrag.IDX_Computer);
+                Typ.ListComputer dsComputer = ti.dbComputer.GetDsList(work.Auftrag.IDX_Computer);
                 // Jobs on unchecked computers are skipped. They are not counted in i but are in
                 // the total, so the status can end below n/n.
                 if (dsComputer.Check == CheckState.Unchecked)
                     continue;
 
-                Typ.TabelleAuftrag auftrag = ds.Auftrag;
-                ti.StatusMain_Set("Setze Pakete (" + namePaket + ") auf <" + status + "> in Computer " + i + "/" + dsListWork.Count + " (" + ds.Computer.Name + ")");
+                Typ.TabelleAuftrag auftrag = work.Auftrag;
+                ti.StatusMain_Set("Setze Pakete (" + namePaket + ") auf <" + status + "> in Computer " + i + "/" + dsListWork.Count + " (" + work.Computer.Name + ")");
                 auftrag.PlanungForce = force;
                 auftrag.PlanungClrReg = clrReg;
                 auftrag.ErrorDisable = disable;
@@ -137,13 +134,12 @@ namespace QUATEREX
             int i = 1;
             foreach (Typ.ListWork work in dsListWork)
             {
-                Typ.ListWork ds = work;
-                Typ.ListComputer dsComputer = ti.dbComputer.GetDsList(ds.Auftrag.IDX_Computer);
+                Typ.ListComputer dsComputer = ti.dbComputer.GetDsList(work.Auftrag.IDX_Computer);
                 if (dsComputer.Check == CheckState.Unchecked)
                     continue;
 
-                Typ.TabelleAuftrag auftrag = ds.Auftrag;
-                ti.StatusMain_Set("Setze Pakete (" + namePaket + ") auf <" + status + "> in Computer " + i + "/" + dsListWork.Count + " (" + ds.Computer.Name + ")");
+                Typ.TabelleAuftrag auftrag = work.Auftrag;
+                ti.StatusMain_Set("Setze Pakete (" + namePaket + ") auf <" + status + "> in Computer " + i + "/" + dsListWork.Count + " (" + work.Computer.Name + ")");
                 auftrag.PlanungForce = force;
                 auftrag.PlanungClrReg = clrReg;
                 auftrag.ErrorDisable = disable;

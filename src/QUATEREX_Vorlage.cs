@@ -66,7 +66,7 @@ namespace QUATEREX
 			int idx = FindDatensatz(dsPaket.IDX);
 			if (idx >= 0)
 			{
-				dsVorlage = (Typ.ListVorlage)listGesamt[idx];
+				dsVorlage = listGesamt[idx];
 				dsVorlage.Soll = soll;
 				// Writes the changed record back into the list so the change is kept even if the
 				// element type is a value type.
@@ -103,8 +103,7 @@ namespace QUATEREX
 		/// </summary>
 		private int FindDatensatz(int idxPaket)
 		{
-			int ret = listGesamt.FindIndex(delegate(Typ.ListVorlage paket) { return (paket.PaketIdx == idxPaket); });
-			return ret;
+			return listGesamt.FindIndex(delegate(Typ.ListVorlage paket) { return (paket.PaketIdx == idxPaket); });
 		}
 
 		private void AddDatensatz(Typ.ListVorlage dsVorlage)
@@ -254,8 +253,7 @@ namespace QUATEREX
 				ti.StatusMain_Set("Übernehme Paket aus Vorlage: " + cnt + "/" + listGesamt.Count + " (" + dsVorlage.PaketName + ")");
 				foreach (Typ.ListComputer dsComputer in listComputer)
 				{
-					Typ.ListComputer pcDS = (Typ.ListComputer)dsComputer;
-					ti.dbWork.SetDs_Soll(pcDS.Computer.IDX, dsVorlage.PaketIdx, dsVorlage.Soll);
+					ti.dbWork.SetDs_Soll(dsComputer.Computer.IDX, dsVorlage.PaketIdx, dsVorlage.Soll);
 				}
 				// nur eine Vorlage aus einer Datei bringt eigene Einstellungen mit
 				if (dsVorlage.Setting != null) ti.dbPaket.SetEinstellungen(dsVorlage.PaketIdx, dsVorlage.Setting);
@@ -294,20 +292,19 @@ namespace QUATEREX
 			List<Typ.ListWork> workList = ti.dbWork.GetListComputer(idxComputer);
 			foreach (Typ.ListWork work in workList)
 			{
-				Typ.ListWork pw = (Typ.ListWork)work;
 				// Entries without a package (IDX 0) are ignored.
-				if (pw.Paket.IDX == 0) continue;
+				if (work.Paket.IDX == 0) continue;
 				// Only planned entries and entries with Mode 2 are taken over.
-				if (pw.Auftrag.PlanungSoll == false && pw.Auftrag.Mode != 2) continue;
+				if (work.Auftrag.PlanungSoll == false && work.Auftrag.Mode != 2) continue;
 				// Maintenance packages are always taken as install.
-				if (pw.Paket.Wartungspaket == true)
+				if (work.Paket.Wartungspaket == true)
 					dsVorlage.Soll = true;
 				else
-					dsVorlage.Soll = pw.Auftrag.PlanungSoll;
-				dsVorlage.PaketIdx = pw.Paket.IDX;
-				dsVorlage.PaketName = pw.Paket.Name;
-				dsVorlage.PaketVersion = pw.Paket.Version;
-				dsVorlage.PaketWartung = pw.Paket.Wartungspaket;
+					dsVorlage.Soll = work.Auftrag.PlanungSoll;
+				dsVorlage.PaketIdx = work.Paket.IDX;
+				dsVorlage.PaketName = work.Paket.Name;
+				dsVorlage.PaketVersion = work.Paket.Version;
+				dsVorlage.PaketWartung = work.Paket.Wartungspaket;
 				AddDatensatz(dsVorlage);
 			}
 		}
@@ -338,7 +335,6 @@ namespace QUATEREX
 
 			// The old file is kept as a backup with the version appended. Example:
 			// "Standard.dkivrl" at version 2 becomes "Standard_2.dkivrl".
-			string dName = Path.GetFileName(pathVorlage);
 			string path = Path.GetDirectoryName(pathVorlage);
 			string bName = Path.GetFileNameWithoutExtension(pathVorlage);
 			string extension = Path.GetExtension(pathVorlage);
