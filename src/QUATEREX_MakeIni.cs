@@ -332,8 +332,8 @@ namespace QUATEREX {
                 }
                 /* lade Paket ini */
                 else {
-                    // This seems to load the package's ini file that paketIni then reads; paketIni
-                    // was created before this call.
+                    // Writes the package's stored ini text into the temp file that paketIni reads;
+                    // paketIni was created before this call and reads the file on every call.
                     ti.dbPaket.ReadDs_PaketIni(dsLog.Paket);
                     string[] keysPacket;
                     // ===== lade IniConfigFileOut die werden anschließend geschrieben
@@ -352,8 +352,8 @@ namespace QUATEREX {
                 }/* ==================== END Paket ini */
                 if (ti.varExpert.Debug) auftragIni.IniWriteValue(dsLog.Paket.Name + ".ENVIRONMENT", "QUATEREX_DEBUG", "1");
                 string[] keys = paketIni.IniReadKeys("DIALOG.RESULTS");
-                // IniReadKeys evidently returns an array whose first element is empty when the
-                // section has no keys.
+                // IniReadKeys returns an array whose first element is empty when the section has
+                // no keys.
                 if (keys[0] != "") {
                     // ... ein oder mehrere gefunden
                     for (int i = 0; i < keys.Length; i++) {

@@ -217,7 +217,8 @@ namespace QUATEREX
 		}
 
 		/// <summary>
-		/// Returns null rather than an empty list when the package has no settings section.
+		/// Returns null only for an empty key array: for a package without a settings section
+		/// IniReadKeys gives { "" }, so the list then holds one setting with an empty key.
 		/// </summary>
 		private List<Typ.Setting> ReadDatei_Environment(string paketName, DRANODOR.DRANODORIniFile vorlageIni)
 		{

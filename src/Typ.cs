@@ -311,7 +311,7 @@ namespace QUATEREX
 
         #endregion "Strukturen Menu"
 
-        #region Import AnyConnect
+        #region Import AdminConsole
         public struct ImportComputer
         {
             public bool Equal;
@@ -327,7 +327,7 @@ namespace QUATEREX
             public string FreigabeKennwort;
             public string MacAdresse;
         }
-        #endregion Import AnyConnect
+        #endregion Import AdminConsole
 
         #endregion "Strukturen"
     }
