@@ -333,8 +333,6 @@ namespace QUATEREX
 		//------------------------------------------------------------------------------
 		void paketButton_DateiInstall_Click(object sender, System.EventArgs e)
 		{
-			DRANODOR.DRANODORFile file	= new DRANODOR.DRANODORFile();
-
 	    TextBox_Dateiname.Text	= 
        DRANODOR.DRANODORFile.getNameFile(ti.dbGlobal.DS.VerzeichnisPakete_ZielPC,
        "zip files (*.zip)|*.zip|All files (*.*)|*.*" ,
@@ -350,7 +348,7 @@ namespace QUATEREX
       {
 			  // The dialog is placed at the mouse position, which is passed to DlgBuilder as /x
 			  // and /y.
-			  System.Drawing.Point point	= new System.Drawing.Point((int)Control.MousePosition.X, (int)Control.MousePosition.Y);
+			  System.Drawing.Point point	= new System.Drawing.Point(Control.MousePosition.X, Control.MousePosition.Y);
 
 			  Typ.TabellePaket tmp = ti.quaterexDialogBuilder.Settings_Set(point, dsPaket);
 			  if (tmp.IDX==-1) return;
