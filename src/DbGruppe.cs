@@ -162,9 +162,8 @@ namespace QUATEREX
         {
             ti.comboBox_ComputerGruppe.Items.Clear();
             ti.comboBox_ComputerGruppe.Items.Add("Alle Gruppen");
-            foreach (Typ.ListGruppe line in listGesamt)
+            foreach (Typ.ListGruppe e in listGesamt)
             {
-                Typ.ListGruppe e = line;
                 ti.comboBox_ComputerGruppe.Items.Add(e.Gruppe.Name);
             }
             ti.comboBox_ComputerGruppe.SelectedIndex = 0;

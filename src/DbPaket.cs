@@ -196,10 +196,9 @@ namespace QUATEREX
 
       ListPaketOhneDs o;
       List<ListWork> listAufPaketOhneDs = ti.dbWork.GetListPaketOhneDs();
-      foreach (ListWork l in listAufPaketOhneDs)
+      foreach (ListWork work in listAufPaketOhneDs)
       {
-        ListWork list = l;
-        string name = list.Auftrag.PaketName;
+        string name = work.Auftrag.PaketName;
         // Work entries can name the same package more than once; only the first entry per name is
         // kept, with that entry's ID and Version.
         if (listOhneDs_Gesamt.FindAll(p => p.Name == name).Count > 0) continue;
@@ -207,8 +206,8 @@ namespace QUATEREX
         // ListPaketOhneDs is a value type, so assigning the fields and adding stores a fresh copy
         // each time.
         o.Name = name;
-        o.ID = list.Auftrag.ID;
-        o.Version = list.Auftrag.Version;
+        o.ID = work.Auftrag.ID;
+        o.Version = work.Auftrag.Version;
         o.Show = true;
         listOhneDs_Gesamt.Add(o);
       }
@@ -220,15 +219,14 @@ namespace QUATEREX
 
       ListPaketOhneDs o;
       List<ListWork> listAufPaketOhneDs = ti.dbWork.GetListPaketOhneDs_Check();
-      foreach (ListWork l in listAufPaketOhneDs)
+      foreach (ListWork work in listAufPaketOhneDs)
       {
-        ListWork list = l;
-        string name = list.Auftrag.PaketName;
+        string name = work.Auftrag.PaketName;
         if (listOhneDs_Check.FindAll(p => p.Name == name).Count > 0) continue;
 
         o.Name = name;
-        o.ID = list.Auftrag.ID;
-        o.Version = list.Auftrag.Version;
+        o.ID = work.Auftrag.ID;
+        o.Version = work.Auftrag.Version;
         o.Show = true;
         listOhneDs_Check.Add(o);
       }

@@ -202,9 +202,8 @@ namespace QUATEREX
             try
             {
                 ti.listView_VarPCini.Items.Clear();
-                foreach (Typ.ListWork ds in listWork)
+                foreach (Typ.ListWork c in listWork)
                 {
-                    Typ.ListWork c = ds;
                     ListViewItem item = new ListViewItem();
                     item.Text = c.Gruppe.Name;
                     item.SubItems.Add(c.Computer.Name);
@@ -237,9 +236,8 @@ namespace QUATEREX
         private int GetLastIdx()
         {
             int idx = -1;
-            foreach (Typ.ListWork ds in listWork)
+            foreach (Typ.ListWork dsWork in listWork)
             {
-                Typ.ListWork dsWork = ds;
                 if (dsWork.Auftrag.IDX > idx)
                     idx = dsWork.Auftrag.IDX;
             }

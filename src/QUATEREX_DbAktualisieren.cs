@@ -25,10 +25,8 @@ namespace QUATEREX
             // The counter is 1-based for the status text, e.g. the second of five groups shows
             // "2/5".
             int i = 1;
-            foreach (Typ.ListGruppe line in list)
+            foreach (Typ.ListGruppe e in list)
             {
-                Typ.ListGruppe e = line;
-
                 ti.StatusMain_Set("Aktualisiere Gruppe " + i + "/" + list.Count + " (" + e.Gruppe.Name + ")");
 
                 Computer(e.Gruppe.IDX);
@@ -84,10 +82,8 @@ namespace QUATEREX
         {
             List<Typ.ListComputer> list = ti.dbComputer.getList_idxGruppe(idxGruppe);
 
-            foreach (Typ.ListComputer line in list)
+            foreach (Typ.ListComputer e in list)
             {
-                Typ.ListComputer e = line;
-
                 if (!CmpGuid(e))
                 {
                     TestTrigger(e);

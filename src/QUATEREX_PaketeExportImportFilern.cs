@@ -43,14 +43,12 @@ namespace QUATEREX
 
             foreach (ListPaket paket in listPaket)
             {
-                ListPaket paket1 = paket;
-
                 // Maintenance packages go under the configuration node, all others under software.
-                if (paket1.Paket.Wartungspaket)
-                    nodeChild = nodeKonfiguration.Nodes.Add(paket1.Paket.Name, paket1.Paket.Name, 20, 20);
+                if (paket.Paket.Wartungspaket)
+                    nodeChild = nodeKonfiguration.Nodes.Add(paket.Paket.Name, paket.Paket.Name, 20, 20);
 
                 else
-                    nodeChild = nodeSoftware.Nodes.Add(paket1.Paket.Name, paket1.Paket.Name, 20, 20);
+                    nodeChild = nodeSoftware.Nodes.Add(paket.Paket.Name, paket.Paket.Name, 20, 20);
 
                 extendedTreeViewControl.SetNodeCheckState(nodeChild, CheckState.Unchecked);
             }
@@ -77,14 +75,12 @@ namespace QUATEREX
 
             foreach (ListPaket paket in listPaket)
             {
-                ListPaket paket1 = paket;
-
-                nodeFind = nodeRoot.Nodes.Find(paket1.Paket.Name, true);
+                nodeFind = nodeRoot.Nodes.Find(paket.Paket.Name, true);
                 // Only fully checked packages are exported; partly checked ones are skipped.
                 if (extendedTreeViewControl.GetNodeCheckState(nodeFind[0]) != CheckState.Checked)
                     continue;
 
-                dbPaketExport.addDS(paket1.Paket);
+                dbPaketExport.addDS(paket.Paket);
                 n++;
             }
              // All selected packages are written to the new file together at the end.
@@ -144,25 +140,23 @@ namespace QUATEREX
 
             foreach (ListPaket paket in listPaket)
             {
-                ListPaket paket1 = paket;
-
                 // The import tree must hold the imported package names, so InitTree has to be
                 // called with the import database first.
-                nodeFind = nodeRoot.Nodes.Find(paket1.Paket.Name, true);
+                nodeFind = nodeRoot.Nodes.Find(paket.Paket.Name, true);
                 if (extendedTreeViewControl.GetNodeCheckState(nodeFind[0]) != CheckState.Checked)
                     continue;
 
                 n++;
                 // A package that already exists keeps its record and takes only the imported
                 // Paket_Ini; a new one is added whole.
-                if (ti.dbPaket.testDS_Name(paket1.Paket.Name))
+                if (ti.dbPaket.testDS_Name(paket.Paket.Name))
                 {
-                    TabellePaket tabellePaket = ti.dbPaket.GetDs_Name(paket1.Paket.Name);
-                    tabellePaket.Paket_Ini = paket1.Paket.Paket_Ini;
+                    TabellePaket tabellePaket = ti.dbPaket.GetDs_Name(paket.Paket.Name);
+                    tabellePaket.Paket_Ini = paket.Paket.Paket_Ini;
                     ti.dbPaket.setDS_IDX(tabellePaket);
                 }
                 else 
-                    ti.dbPaket.addDS(paket1.Paket);
+                    ti.dbPaket.addDS(paket.Paket);
             }
             ti.dbPaket.Speichern();
             // Reloads the package list from the main database so that later reads see the imported
