@@ -429,7 +429,7 @@ namespace QUATEREX
             dsWork = listWork.FindAll(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.IDX_Paket == idxPaket);
             if (dsWork.Count <= 0)
                 return false;
-            return Convert.ToBoolean(dsWork[0].Auftrag.PlanungSoll);
+            return dsWork[0].Auftrag.PlanungSoll;
         }
 
         public bool GetDs_Soll(int idxComputer, string namePaket)
@@ -438,7 +438,7 @@ namespace QUATEREX
             dsWork = listWork.FindAll(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.PaketName == namePaket);
             if (dsWork.Count <= 0)
                 return false;
-            return Convert.ToBoolean(dsWork[0].Auftrag.PlanungSoll);
+            return dsWork[0].Auftrag.PlanungSoll;
         }
 
         public List<Typ.ListWork> GetListPaket(int idxPaket)

@@ -60,7 +60,7 @@ namespace QUATEREX
 
             ti.dbComputer.Clr_AllCheck();
 
-            String[] aIdx = Convert.ToString(auswahl).Split(new char[] { ',' });
+            String[] aIdx = auswahl.Split(new char[] { ',' });
             foreach (String sIdx in aIdx)
             {
                 // Each part must be an integer or Convert.ToInt32 throws; spaces around numbers
