@@ -185,8 +185,7 @@ namespace QUATEREX
         private TreeNode SetNodeÜberwachen(Typ.ListWork dsList)
         {
             //färbt nur Node unter Überwachen rot, grün cyan 
-            TreeNode node = new TreeNode();
-            node = (TreeNode)dsList.NodeStatus.Clone();
+            TreeNode node = (TreeNode)dsList.NodeStatus.Clone();
             int imageIdx = ti.dbImage.SetIdxImage_Überwachen(dsList.Auftrag);
             node.ImageIndex = imageIdx;
             node.SelectedImageIndex = imageIdx;
