@@ -94,8 +94,8 @@ namespace QUATEREX
             string VOR_DS_PC = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\Export");
             string FILE_DS_PC = "exportPaket.mdb";
 
-            string ooo = Path.Combine(VOR_DS_PC, FILE_DS_PC);
-            string fileSave = DRANODORFile.saveFile("Export Pakete", ooo, "ini files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
+            string fileVorschlag = Path.Combine(VOR_DS_PC, FILE_DS_PC);
+            string fileSave = DRANODORFile.saveFile("Export Pakete", fileVorschlag, "ini files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
 
             if (fileSave == "")
                 return "";

@@ -167,12 +167,12 @@ namespace QUATEREX
             int idxComputer = Convert.ToInt32(idxStr);
             Typ.TabelleComputer dsComputer = ti.dbComputer.getDS_IDX(idxComputer);
             // The copy goes into the currently selected group, not the source computer's group.
-            Typ.TabelleGruppe g1 = ti.dbGruppe.GetDs_IDX(ti.dbGruppe.VarGruppe.IDX);
+            Typ.TabelleGruppe dsGruppe = ti.dbGruppe.GetDs_IDX(ti.dbGruppe.VarGruppe.IDX);
             Form_DS_Computer form = new Form_DS_Computer("Datensatz Kopieren");
             // IDX 0 marks the copy as a new record, so addDS stores it as another computer.
             dsComputer.IDX = 0;
             form.DsComputer = dsComputer;
-            form.DsGruppe = g1;
+            form.DsGruppe = dsGruppe;
             if (form.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
                 form = null;
