@@ -238,8 +238,6 @@ namespace QUATEREX
     private int _statusButtonOK;
     private static bool upate_makeDateien(string pathDB, int verDB_Old, string password)
     {     
-      string path = DRANODORFile.application_getVerzeichnisQUATEREX();
-
       fileNameDB = Path.GetFileName(pathDB);
       string pfadDate = Path.GetDirectoryName(pathDB);
       string fName = Path.GetFileNameWithoutExtension(pathDB);

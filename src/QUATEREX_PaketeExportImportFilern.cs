@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using DRANODOR;
 using static QUATEREX.Typ;
 
@@ -120,7 +119,6 @@ namespace QUATEREX
         {
         
             DbInit dbSchnittstelle = new DbInit(dateiExport, "");    // DBini_Schnittstelle
-            OleDbConnection dbCon_Schnittstelle = new OleDbConnection(dbSchnittstelle.VerbindungsStr);
 
             dbPaketExport = new DbPaket();
             dbPaketExport.Init(dbSchnittstelle.VerbindungsStr, false);
@@ -170,7 +168,6 @@ namespace QUATEREX
         {
             string VOR_DS_PC = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\Export");
             string FILE_DS_PC = "exportPaket.mdb";
-            string ooo = Path.Combine(VOR_DS_PC, FILE_DS_PC);
 
             string[] fileOpen = DRANODORFile.getFile("Import Pakete",VOR_DS_PC,FILE_DS_PC, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, false);
             // Returns only the first selected file.
@@ -181,7 +178,6 @@ namespace QUATEREX
         {
             DbPaket dbPaketImport;
             DbInit dbSchnittstelle = new DbInit(dateiImport, "");    // DBini_Schnittstelle
-            OleDbConnection dbCon_Schnittstelle = new OleDbConnection(dbSchnittstelle.VerbindungsStr);
 
             dbPaketImport = new DbPaket();
             dbPaketImport.Init(dbSchnittstelle.VerbindungsStr, false);
