@@ -430,8 +430,8 @@ namespace QUATEREX
     public bool deleteDS(int idx)
     {
       // IDX is numeric in the table, so the filter compares it without quotes.
-      string idxs = "IDX = " + idx;
-      DataRow[] rws = dtPaket.Select(idxs);
+      string filter = "IDX = " + idx;
+      DataRow[] rws = dtPaket.Select(filter);
       if (rws.Length < 1) return false;
 
       // Mono leaves a current cell in the deleted row half set, and the rebind in Init then throws
@@ -519,8 +519,8 @@ namespace QUATEREX
     {
       // Record values are written into the table row and into listGesamt, so the tree list and the
       // next Speichern see the same data.
-      string idx = "IDX= '" + dsPaket.IDX + "'";
-      DataRow[] rws = dtPaket.Select(idx);
+      string filter = "IDX= '" + dsPaket.IDX + "'";
+      DataRow[] rws = dtPaket.Select(filter);
       if (rws.Length < 1) return false;
 
       FillRow(rws[0], dsPaket);

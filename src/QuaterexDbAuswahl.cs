@@ -81,9 +81,9 @@ namespace QUATEREX
 
             try
             {
-                Form_ComputerAuswahl dsAuswahl = new Form_ComputerAuswahl();
-                dsAuswahl.ShowDialog();
-                dsAuswahl = null;
+                Form_ComputerAuswahl form = new Form_ComputerAuswahl();
+                form.ShowDialog();
+                form = null;
             }
             catch (Exception) { QUATEREX_MBox.Fehler_Ok("Beim Laden der Auswahl ist ein Fehler aufgetreten!"); }
 
