@@ -196,10 +196,9 @@ namespace QUATEREX
 
       ListPaketOhneDs o;
       List<ListWork> listAufPaketOhneDs = ti.dbWork.GetListPaketOhneDs();
-      foreach (ListWork l in listAufPaketOhneDs)
+      foreach (ListWork work in listAufPaketOhneDs)
       {
-        ListWork list = l;
-        string name = list.Auftrag.PaketName;
+        string name = work.Auftrag.PaketName;
         // Work entries can name the same package more than once; only the first entry per name is
         // kept, with that entry's ID and Version.
         if (listOhneDs_Gesamt.FindAll(p => p.Name == name).Count > 0) continue;
@@ -207,8 +206,8 @@ namespace QUATEREX
         // ListPaketOhneDs is a value type, so assigning the fields and adding stores a fresh copy
         // each time.
         o.Name = name;
-        o.ID = list.Auftrag.ID;
-        o.Version = list.Auftrag.Version;
+        o.ID = work.Auftrag.ID;
+        o.Version = work.Auftrag.Version;
         o.Show = true;
         listOhneDs_Gesamt.Add(o);
       }
@@ -220,15 +219,14 @@ namespace QUATEREX
 
       ListPaketOhneDs o;
       List<ListWork> listAufPaketOhneDs = ti.dbWork.GetListPaketOhneDs_Check();
-      foreach (ListWork l in listAufPaketOhneDs)
+      foreach (ListWork work in listAufPaketOhneDs)
       {
-        ListWork list = l;
-        string name = list.Auftrag.PaketName;
+        string name = work.Auftrag.PaketName;
         if (listOhneDs_Check.FindAll(p => p.Name == name).Count > 0) continue;
 
         o.Name = name;
-        o.ID = list.Auftrag.ID;
-        o.Version = list.Auftrag.Version;
+        o.ID = work.Auftrag.ID;
+        o.Version = work.Auftrag.Version;
         o.Show = true;
         listOhneDs_Check.Add(o);
       }
@@ -432,8 +430,8 @@ namespace QUATEREX
     public bool deleteDS(int idx)
     {
       // IDX is numeric in the table, so the filter compares it without quotes.
-      string idxs = "IDX = " + idx;
-      DataRow[] rws = dtPaket.Select(idxs);
+      string filter = "IDX = " + idx;
+      DataRow[] rws = dtPaket.Select(filter);
       if (rws.Length < 1) return false;
 
       // Mono leaves a current cell in the deleted row half set, and the rebind in Init then throws
@@ -521,8 +519,8 @@ namespace QUATEREX
     {
       // Record values are written into the table row and into listGesamt, so the tree list and the
       // next Speichern see the same data.
-      string idx = "IDX= '" + dsPaket.IDX + "'";
-      DataRow[] rws = dtPaket.Select(idx);
+      string filter = "IDX= '" + dsPaket.IDX + "'";
+      DataRow[] rws = dtPaket.Select(filter);
       if (rws.Length < 1) return false;
 
       FillRow(rws[0], dsPaket);

@@ -185,8 +185,7 @@ namespace QUATEREX
         private TreeNode SetNodeÜberwachen(Typ.ListWork dsList)
         {
             //färbt nur Node unter Überwachen rot, grün cyan 
-            TreeNode node = new TreeNode();
-            node = (TreeNode)dsList.NodeStatus.Clone();
+            TreeNode node = (TreeNode)dsList.NodeStatus.Clone();
             int imageIdx = ti.dbImage.SetIdxImage_Überwachen(dsList.Auftrag);
             node.ImageIndex = imageIdx;
             node.SelectedImageIndex = imageIdx;
@@ -202,9 +201,8 @@ namespace QUATEREX
             try
             {
                 ti.listView_VarPCini.Items.Clear();
-                foreach (Typ.ListWork ds in listWork)
+                foreach (Typ.ListWork c in listWork)
                 {
-                    Typ.ListWork c = ds;
                     ListViewItem item = new ListViewItem();
                     item.Text = c.Gruppe.Name;
                     item.SubItems.Add(c.Computer.Name);
@@ -237,9 +235,8 @@ namespace QUATEREX
         private int GetLastIdx()
         {
             int idx = -1;
-            foreach (Typ.ListWork ds in listWork)
+            foreach (Typ.ListWork dsWork in listWork)
             {
-                Typ.ListWork dsWork = ds;
                 if (dsWork.Auftrag.IDX > idx)
                     idx = dsWork.Auftrag.IDX;
             }
@@ -431,7 +428,7 @@ namespace QUATEREX
             dsWork = listWork.FindAll(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.IDX_Paket == idxPaket);
             if (dsWork.Count <= 0)
                 return false;
-            return Convert.ToBoolean(dsWork[0].Auftrag.PlanungSoll);
+            return dsWork[0].Auftrag.PlanungSoll;
         }
 
         public bool GetDs_Soll(int idxComputer, string namePaket)
@@ -440,7 +437,7 @@ namespace QUATEREX
             dsWork = listWork.FindAll(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.PaketName == namePaket);
             if (dsWork.Count <= 0)
                 return false;
-            return Convert.ToBoolean(dsWork[0].Auftrag.PlanungSoll);
+            return dsWork[0].Auftrag.PlanungSoll;
         }
 
         public List<Typ.ListWork> GetListPaket(int idxPaket)

@@ -60,7 +60,7 @@ namespace QUATEREX
 
             ti.dbComputer.Clr_AllCheck();
 
-            String[] aIdx = Convert.ToString(auswahl).Split(new char[] { ',' });
+            String[] aIdx = auswahl.Split(new char[] { ',' });
             foreach (String sIdx in aIdx)
             {
                 // Each part must be an integer or Convert.ToInt32 throws; spaces around numbers
@@ -81,9 +81,9 @@ namespace QUATEREX
 
             try
             {
-                Form_ComputerAuswahl dsAuswahl = new Form_ComputerAuswahl();
-                dsAuswahl.ShowDialog();
-                dsAuswahl = null;
+                Form_ComputerAuswahl form = new Form_ComputerAuswahl();
+                form.ShowDialog();
+                form = null;
             }
             catch (Exception) { QUATEREX_MBox.Fehler_Ok("Beim Laden der Auswahl ist ein Fehler aufgetreten!"); }
 

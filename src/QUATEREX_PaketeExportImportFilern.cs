@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using System.Data.OleDb;
 using DRANODOR;
 using static QUATEREX.Typ;
 
@@ -43,14 +42,12 @@ namespace QUATEREX
 
             foreach (ListPaket paket in listPaket)
             {
-                ListPaket paket1 = paket;
-
                 // Maintenance packages go under the configuration node, all others under software.
-                if (paket1.Paket.Wartungspaket)
-                    nodeChild = nodeKonfiguration.Nodes.Add(paket1.Paket.Name, paket1.Paket.Name, 20, 20);
+                if (paket.Paket.Wartungspaket)
+                    nodeChild = nodeKonfiguration.Nodes.Add(paket.Paket.Name, paket.Paket.Name, 20, 20);
 
                 else
-                    nodeChild = nodeSoftware.Nodes.Add(paket1.Paket.Name, paket1.Paket.Name, 20, 20);
+                    nodeChild = nodeSoftware.Nodes.Add(paket.Paket.Name, paket.Paket.Name, 20, 20);
 
                 extendedTreeViewControl.SetNodeCheckState(nodeChild, CheckState.Unchecked);
             }
@@ -77,14 +74,12 @@ namespace QUATEREX
 
             foreach (ListPaket paket in listPaket)
             {
-                ListPaket paket1 = paket;
-
-                nodeFind = nodeRoot.Nodes.Find(paket1.Paket.Name, true);
+                nodeFind = nodeRoot.Nodes.Find(paket.Paket.Name, true);
                 // Only fully checked packages are exported; partly checked ones are skipped.
                 if (extendedTreeViewControl.GetNodeCheckState(nodeFind[0]) != CheckState.Checked)
                     continue;
 
-                dbPaketExport.addDS(paket1.Paket);
+                dbPaketExport.addDS(paket.Paket);
                 n++;
             }
              // All selected packages are written to the new file together at the end.
@@ -98,8 +93,8 @@ namespace QUATEREX
             string VOR_DS_PC = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\Export");
             string FILE_DS_PC = "exportPaket.mdb";
 
-            string ooo = Path.Combine(VOR_DS_PC, FILE_DS_PC);
-            string fileSave = DRANODORFile.saveFile("Export Pakete", ooo, "ini files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
+            string fileVorschlag = Path.Combine(VOR_DS_PC, FILE_DS_PC);
+            string fileSave = DRANODORFile.saveFile("Export Pakete", fileVorschlag, "ini files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, "");
 
             if (fileSave == "")
                 return "";
@@ -124,7 +119,6 @@ namespace QUATEREX
         {
         
             DbInit dbSchnittstelle = new DbInit(dateiExport, "");    // DBini_Schnittstelle
-            OleDbConnection dbCon_Schnittstelle = new OleDbConnection(dbSchnittstelle.VerbindungsStr);
 
             dbPaketExport = new DbPaket();
             dbPaketExport.Init(dbSchnittstelle.VerbindungsStr, false);
@@ -144,25 +138,23 @@ namespace QUATEREX
 
             foreach (ListPaket paket in listPaket)
             {
-                ListPaket paket1 = paket;
-
                 // The import tree must hold the imported package names, so InitTree has to be
                 // called with the import database first.
-                nodeFind = nodeRoot.Nodes.Find(paket1.Paket.Name, true);
+                nodeFind = nodeRoot.Nodes.Find(paket.Paket.Name, true);
                 if (extendedTreeViewControl.GetNodeCheckState(nodeFind[0]) != CheckState.Checked)
                     continue;
 
                 n++;
                 // A package that already exists keeps its record and takes only the imported
                 // Paket_Ini; a new one is added whole.
-                if (ti.dbPaket.testDS_Name(paket1.Paket.Name))
+                if (ti.dbPaket.testDS_Name(paket.Paket.Name))
                 {
-                    TabellePaket tabellePaket = ti.dbPaket.GetDs_Name(paket1.Paket.Name);
-                    tabellePaket.Paket_Ini = paket1.Paket.Paket_Ini;
+                    TabellePaket tabellePaket = ti.dbPaket.GetDs_Name(paket.Paket.Name);
+                    tabellePaket.Paket_Ini = paket.Paket.Paket_Ini;
                     ti.dbPaket.setDS_IDX(tabellePaket);
                 }
                 else 
-                    ti.dbPaket.addDS(paket1.Paket);
+                    ti.dbPaket.addDS(paket.Paket);
             }
             ti.dbPaket.Speichern();
             // Reloads the package list from the main database so that later reads see the imported
@@ -176,7 +168,6 @@ namespace QUATEREX
         {
             string VOR_DS_PC = DRANODORFile.applicationData_getVerzeichnis("DRANODOR\\Export");
             string FILE_DS_PC = "exportPaket.mdb";
-            string ooo = Path.Combine(VOR_DS_PC, FILE_DS_PC);
 
             string[] fileOpen = DRANODORFile.getFile("Import Pakete",VOR_DS_PC,FILE_DS_PC, "mdb files (*.mdb)|*.mdb|All files (*.*)|*.*", 1, false);
             // Returns only the first selected file.
@@ -187,7 +178,6 @@ namespace QUATEREX
         {
             DbPaket dbPaketImport;
             DbInit dbSchnittstelle = new DbInit(dateiImport, "");    // DBini_Schnittstelle
-            OleDbConnection dbCon_Schnittstelle = new OleDbConnection(dbSchnittstelle.VerbindungsStr);
 
             dbPaketImport = new DbPaket();
             dbPaketImport.Init(dbSchnittstelle.VerbindungsStr, false);
