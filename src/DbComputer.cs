@@ -105,8 +105,7 @@ namespace QUATEREX
 
         private int GetIdxDs(int idxComputer)
         {
-            int i = listGesamt.FindIndex(p => p.Computer.IDX == idxComputer);
-            return i;
+            return listGesamt.FindIndex(p => p.Computer.IDX == idxComputer);
         }
 
         // liefert den Datensatz, wird für jeden Rechner benötigt
@@ -133,58 +132,52 @@ namespace QUATEREX
         // liefert den Datensatz, wird für jeden Rechner benötigt
         public ListComputer GetDsList(int idxComputer)
         {
-            ListComputer dsList = listGesamt.Find(c => c.Computer.IDX == idxComputer);
-            return dsList;
+            return listGesamt.Find(c => c.Computer.IDX == idxComputer);
         }
 
         public List<ListComputer> getList_idxGruppe(int idxGruppe)
         {
-            List<ListComputer> dsList = listGesamt.FindAll(c => c.Computer.idxGruppe == idxGruppe);
-            return dsList;
+            return listGesamt.FindAll(c => c.Computer.idxGruppe == idxGruppe);
         }
 
         // hier nur die Computer ermitteln, die in Auswahl sind
         public List<ListComputer> getList_AuswahlAll()
         {
-            List<ListComputer> dsList = listGesamt.FindAll(
+            return listGesamt.FindAll(
                 delegate (ListComputer c)
                 {
                     // Checked and indeterminate both count as selected; only Unchecked is
                     // excluded.
                     return c.Check != CheckState.Unchecked;
                 });
-            return dsList;
         }
 
         // hier nur die Computer der Gruppe ermitteln, die in Auswahl sind
         public List<ListComputer> getList_AuswahlGruppe(int idxGruppe)
         {
-            List<ListComputer> dsList = listGesamt.FindAll(
+            return listGesamt.FindAll(
                 delegate (ListComputer c)
                 {
                     return c.Computer.idxGruppe == idxGruppe && c.Check != CheckState.Unchecked;
                 });
-            return dsList;
         }
 
         public List<ListComputer> getList_idxGruppeStandard(int idxGruppe)
         {
-            List<ListComputer> dsList = listGesamt.FindAll(
+            return listGesamt.FindAll(
                 delegate (ListComputer c)
                 {
                     return c.Computer.idxGruppe == idxGruppe && c.Computer.Gruppe_Kennworte == true;
                 });
-            return dsList;
         }
 
         public List<ListComputer> getList_idxGruppeNoStandard(int idxGruppe)
         {
-            List<ListComputer> dsList = listGesamt.FindAll(
+            return listGesamt.FindAll(
                 delegate (ListComputer c)
                 {
                     return c.Computer.idxGruppe == idxGruppe && c.Computer.Gruppe_Kennworte == false;
                 });
-            return dsList;
         }
         // count -----------------------------------------------------------------
         public int getCount_Auswahl()

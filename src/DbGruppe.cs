@@ -95,8 +95,7 @@ namespace QUATEREX
         /// </summary>
         private int GetIdxDs(int idxGruppe)
         {
-            int idxDs = listGesamt.FindIndex(p => p.Gruppe.IDX == idxGruppe);
-            return idxDs;
+            return listGesamt.FindIndex(p => p.Gruppe.IDX == idxGruppe);
         }
 
 
@@ -133,8 +132,7 @@ namespace QUATEREX
 
         public Typ.ListGruppe GetDsList_IDX(int idxGruppe)
         {
-            Typ.ListGruppe dsListGruppe = listGesamt.Find(p => p.Gruppe.IDX == idxGruppe);
-            return dsListGruppe;
+            return listGesamt.Find(p => p.Gruppe.IDX == idxGruppe);
         }
 
 

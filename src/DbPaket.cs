@@ -326,15 +326,11 @@ namespace QUATEREX
     }
     public ListPaketOhneDs GetOhneDsList(string name)
     {
-      ListPaketOhneDs dsListPaket;
-      dsListPaket = listOhneDs_Gesamt.Find(p => p.Name == name);
-      return dsListPaket;
+      return listOhneDs_Gesamt.Find(p => p.Name == name);
     }
     public ListPaket GetDsList_Idx(int idx)
     {
-      ListPaket dsListPaket;
-      dsListPaket = listGesamt.Find(p => p.Paket.IDX == idx);
-      return dsListPaket;
+      return listGesamt.Find(p => p.Paket.IDX == idx);
     }
     public TabellePaket GetDs_IDX(int idx)
     {
@@ -344,9 +340,7 @@ namespace QUATEREX
     }
     public ListPaket GetDsList_Name(string name)
     {
-      ListPaket dsListPaket;
-      dsListPaket = listGesamt.Find(p => p.Paket.Name == name);
-      return dsListPaket;
+      return listGesamt.Find(p => p.Paket.Name == name);
     }
     public TabellePaket GetDs_Name(string name)
     {
@@ -377,36 +371,29 @@ namespace QUATEREX
     }
     public int GetIdxDs(int idxPaket)
     {
-      int idx;
-      idx = listGesamt.FindIndex(p => p.Paket.IDX == idxPaket);
-      return idx;
+      return listGesamt.FindIndex(p => p.Paket.IDX == idxPaket);
     }
     public List<ListPaket> GetList_Software()
     {
-      List<ListPaket> list = listGesamt.FindAll(p => !p.Paket.Wartungspaket);
-      return list;
+      return listGesamt.FindAll(p => !p.Paket.Wartungspaket);
     }
     public List<ListPaket> GetList_Konfiguration()
     {
-      List<ListPaket> list = listGesamt.FindAll(p => p.Paket.Wartungspaket);
-      return list;
+      return listGesamt.FindAll(p => p.Paket.Wartungspaket);
     }
     public List<ListPaket> GetList_Show(bool show)
     {
-      List<ListPaket> list = listGesamt.FindAll(p => p.Show == show);
-      return list;
+      return listGesamt.FindAll(p => p.Show == show);
     }
     public List<ListPaket> GetList_NameFirstChar(string s)
     {
       // Compares the lowercased first character with s; Name must not be empty for Substring(0,
       // 1).
-      List<ListPaket> list = listGesamt.FindAll(p => p.Paket.Name.ToLower().Substring(0, 1) == s.ToLower());
-      return list;
+      return listGesamt.FindAll(p => p.Paket.Name.ToLower().Substring(0, 1) == s.ToLower());
     }
     public List<ListPaketOhneDs> GetListOhneDs_Show(bool show)
     {
-      List<ListPaketOhneDs> list = ListOhneDs_Gesamt.FindAll(p => p.Show == show);
-      return list;
+      return ListOhneDs_Gesamt.FindAll(p => p.Show == show);
     }
     public void addDS(TabellePaket dsPaket)
     {

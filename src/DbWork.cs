@@ -390,16 +390,12 @@ namespace QUATEREX
 
         public Typ.ListWork GetDsList(int idxComputer, int idxPaket)
         {
-            Typ.ListWork dsWork;
-            dsWork = listWork.Find(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.IDX_Paket == idxPaket);
-            return dsWork;
+            return listWork.Find(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.IDX_Paket == idxPaket);
         }
 
         public Typ.ListWork GetDsList(int idxComputer, string namePaket)
         {
-            Typ.ListWork dsWork;
-            dsWork = listWork.Find(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.PaketName == namePaket);
-            return dsWork;
+            return listWork.Find(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.PaketName == namePaket);
         }
 
         /// <summary>
@@ -407,16 +403,12 @@ namespace QUATEREX
         /// </summary>
         public int GetIdx_DS(int idxComputer, int idxPaket)
         {
-            int idx;
-            idx = listWork.FindIndex(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.IDX_Paket == idxPaket);
-            return idx;
+            return listWork.FindIndex(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.IDX_Paket == idxPaket);
         }
 
         public int GetIdx_DS(int idxComputer, string namePaket)
         {
-            int idx;
-            idx = listWork.FindIndex(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.PaketName == namePaket);
-            return idx;
+            return listWork.FindIndex(var => var.Auftrag.IDX_Computer == idxComputer & var.Auftrag.PaketName == namePaket);
         }
 
         /// <summary>
@@ -442,16 +434,12 @@ namespace QUATEREX
 
         public List<Typ.ListWork> GetListPaket(int idxPaket)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Paket == idxPaket; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Paket == idxPaket; });
         }
 
         public List<Typ.ListWork> GetListPaket(string namePaket)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.PaketName == namePaket; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.PaketName == namePaket; });
         }
 
         /// <summary>
@@ -459,12 +447,11 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListPaketOhneDs()
         {
-            List<Typ.ListWork> dsWork = listWork.FindAll(
+            return listWork.FindAll(
                                            delegate(Typ.ListWork c)
                                            {
                                                return c.Auftrag.IDX_Paket == 0;
                                            });
-            return dsWork;
         }
 
         /// <summary>
@@ -472,84 +459,63 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListPaketOhneDs_Check()
         {
-            List<Typ.ListWork> dsWork = listWork.FindAll(
+            return listWork.FindAll(
                                            delegate(Typ.ListWork c)
                                            {
                                                return c.Auftrag.IDX_Paket == 0 && c.Auftrag.Mode == 2 && ti.dbComputer.GetDsList(c.Auftrag.IDX_Computer).Check == CheckState.Checked;
                                            });
-            return dsWork;
         }
 
         public List<Typ.ListWork> GetListComputer(int idxComputer)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer; });
         }
 
         public List<Typ.ListWork> GetListComputerGuid(int idxComputer, int guid)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer & c.Auftrag.Guid_Auftrag == guid; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer & c.Auftrag.Guid_Auftrag == guid; });
         }
 
         public List<Typ.ListWork> GetListComputerAuftagTmp(int idxComputer, bool auftragTmp)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer & c.Auftrag.AufragTmp == auftragTmp; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer & c.Auftrag.AufragTmp == auftragTmp; });
         }
 
         public List<Typ.ListWork> GetListGruppe_AuftragTmp(int idxGruppe, bool auftragTmp)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe & c.Auftrag.AufragTmp == auftragTmp; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe & c.Auftrag.AufragTmp == auftragTmp; });
         }
 
         public List<Typ.ListWork> GetListGruppe(int idxGruppe)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe; });
         }
 
         public List<Typ.ListWork> GetListGruppe_Paket(int idxGruppe, int idxPaket)
         {
-            List<Typ.ListWork> dsWork;
             // Filters on the joined package record, so jobs without one only match with IDX 0 and
             // the name copied from the job.
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe & c.Paket.IDX == idxPaket; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe & c.Paket.IDX == idxPaket; });
         }
 
         public List<Typ.ListWork> GetListGruppe_Paket(int idxGruppe, string namePaket)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe & c.Paket.Name == namePaket; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe & c.Paket.Name == namePaket; });
         }
 
         public List<Typ.ListWork> GetListGruppe_IdNull(int idxGruppe)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe && c.Auftrag.ID == null; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe && c.Auftrag.ID == null; });
         }
 
         public List<Typ.ListWork> GetListGruppe_Force(int idxGruppe, bool force)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe && c.Auftrag.PlanungForce == force; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe && c.Auftrag.PlanungForce == force; });
         }
 
         public List<Typ.ListWork> GetListGruppe_ClrReg(int idxGruppe, bool clrReg)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe && c.Auftrag.PlanungClrReg == clrReg; });
-            return dsWork;
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Gruppe.IDX == idxGruppe && c.Auftrag.PlanungClrReg == clrReg; });
         }
 
         public List<Typ.ListWork> GetListGruppe_SetSoll_Install(int idxGruppe)
@@ -593,22 +559,18 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListGruppe_GuidUngleich(int idxGruppe)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(
+            return listWork.FindAll(
                                       delegate(Typ.ListWork c)
                                       {
                                           return c.Gruppe.IDX == idxGruppe
                                                  && !(c.Auftrag.Guid_Auftrag == c.Auftrag.Guid_Paket);
                                       });
-            return dsWork;
         }
 
         public List<Typ.ListWork> GetListAuftrag_Computer(int idxComputer)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer &&
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer &&
                                                                         !(c.Auftrag.Guid_Auftrag == c.Auftrag.Guid_Paket); });
-            return dsWork;
         }
 
         /// <summary>
@@ -618,12 +580,10 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetList_ErrorComputer(int idxComputer)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer && 
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.IDX_Computer == idxComputer && 
                                             (c.Auftrag.Status != 5 & c.Auftrag.Status != 0 | 
                                              c.Auftrag.Error != 0 |
                                              c.Auftrag.RetCode != c.Paket.ReturCodeOK); });
-            return dsWork;
         }
 
         /// <summary>
@@ -631,12 +591,10 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetList_ErrorPaket(string namePaket)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.PaketName == namePaket &&
+            return listWork.FindAll(delegate(Typ.ListWork c) { return c.Auftrag.PaketName == namePaket &&
                                            (c.Auftrag.Status != 5 & c.Auftrag.Status != 0 |
                                             c.Auftrag.Error != 0 |
                                             c.Auftrag.RetCode != c.Paket.ReturCodeOK); });
-            return dsWork;
         }
 
         /// <summary>
@@ -772,8 +730,7 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListAuftrag()
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(item => 
+            return listWork.FindAll(item => 
                 item.Paket.Wartungspaket == false & 
                 item.Auftrag.PlanungSoll & 
                 item.Auftrag.Mode == 1 & 
@@ -791,7 +748,6 @@ namespace QUATEREX
                 item.Auftrag.ErrorDisable == false ||
                 item.Auftrag.PlanungForce ||
                 item.Auftrag.PlanungClrReg);
-            return dsWork;
         }
 
         /// <summary>
@@ -800,8 +756,7 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListAuftrag(int idxGruppe)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(item =>
+            return listWork.FindAll(item =>
                 item.Gruppe.IDX == idxGruppe & 
                 item.Paket.Wartungspaket == false & 
                 item.Auftrag.PlanungSoll & 
@@ -825,7 +780,6 @@ namespace QUATEREX
                 item.Auftrag.PlanungForce ||
                 item.Gruppe.IDX == idxGruppe &
                 item.Auftrag.PlanungClrReg);
-            return dsWork;
         }
 
         /// <summary>
@@ -833,8 +787,7 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListAuftrag(int idxGruppe, int idxPaket)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(item =>
+            return listWork.FindAll(item =>
                 item.Gruppe.IDX == idxGruppe & 
                 item.Paket.IDX == idxPaket &
                 item.Paket.Wartungspaket == false &
@@ -860,7 +813,6 @@ namespace QUATEREX
                 item.Gruppe.IDX == idxGruppe &
                 item.Paket.IDX == idxPaket &
                 item.Auftrag.PlanungClrReg);
-            return dsWork;
         }
 
         /// <summary>
@@ -868,8 +820,7 @@ namespace QUATEREX
         /// </summary>
         public List<Typ.ListWork> GetListAuftrag(int idxGruppe, string namePaket)
         {
-            List<Typ.ListWork> dsWork;
-            dsWork = listWork.FindAll(item =>
+            return listWork.FindAll(item =>
                 item.Gruppe.IDX == idxGruppe & 
                 item.Paket.Name == namePaket &
                 item.Paket.Wartungspaket == false & 
@@ -895,7 +846,6 @@ namespace QUATEREX
                 item.Gruppe.IDX == idxGruppe &
                 item.Paket.Name == namePaket &
                 item.Auftrag.PlanungClrReg);
-            return dsWork;
         }
 
         public bool GetDsBool_ErrorDissable(int idxComputer, int idxPaket)

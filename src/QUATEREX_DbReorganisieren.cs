@@ -250,14 +250,12 @@ namespace QUATEREX
         public string GetPath_PCIniTmp(string name)
         {
             string verzeichnis = DRANODOR.DRANODORFile.userTmp_getVerzeichnis("QUATEREX\\PcIni");
-            string path = System.IO.Path.Combine(verzeichnis, name);
-            return path;
+            return System.IO.Path.Combine(verzeichnis, name);
         }
         public string GetGuidPCini(DRANODOR.DRANODORIniParser pcIni)
         {
             // Einlesen die GUID des jeweiligen Auftrages
-            string autragGuid = pcIni.GetValue("DESCRIPTION", "GUID", "");
-            return autragGuid;
+            return pcIni.GetValue("DESCRIPTION", "GUID", "");
         }
     }
 }

@@ -352,8 +352,7 @@ namespace QUATEREX
             if (dsPaket.Wartungspaket) return -1;
 
             // Mode 2 counts the computers on which the package is installed.
-            int countRow = ti.dbWork.GetCount_idxPaket_Mode(dsPaket.IDX, 2); // installed
-            return countRow;
+            return ti.dbWork.GetCount_idxPaket_Mode(dsPaket.IDX, 2); // installed
         }
         // vereinfachte Funktionen  ------------------------------------------
 
@@ -405,8 +404,7 @@ namespace QUATEREX
         private Typ.TabellePaket GetDatensatz(int idxRow)
         {
             int idxSql = Convert.ToInt32(ti.dgv_Paket.Rows[idxRow].Cells["IDX"].Value);
-            Typ.TabellePaket dsPaket = ti.dbPaket.GetDs_IDX(idxSql);
-            return dsPaket;
+            return ti.dbPaket.GetDs_IDX(idxSql);
         }
         // wird nur im Deploy verwendet -----------------------------------------
         /// <summary>
